@@ -2,7 +2,6 @@ namespace sistemi_free
 {
     using System;
     using System.Collections.Generic;
-    using static sistemi_free.Class_general;
     using static sistemi_free.opz_3gen.opzione_3gen;
 
     partial class Class_elaboratore_combinazioni

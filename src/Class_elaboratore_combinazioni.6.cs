@@ -2,7 +2,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Android.Support.V4.App;

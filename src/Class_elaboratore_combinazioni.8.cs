@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Views;
-using Android.Util;
 using Android.App;
 using Android.Graphics;
 

@@ -21,9 +21,11 @@ namespace sistemi_free
         /// </summary>
         public static bool aggiorna_versione = false;
 
-        public static readonly string link_estrazione = "https://zaldalia.example/supersistemi/api/estrazione";
-        public static readonly string link_archivio = "https://zaldalia.example/supersistemi/api/archivio";
-        public static readonly string link_statistiche = "https://zaldalia.example/supersistemi/api/statistiche_lotto_old";
+        // Base address of the data server; the SISTEMI_SERVER environment variable can set it.
+        static readonly string indirizzo_server = System.Environment.GetEnvironmentVariable("SISTEMI_SERVER") ?? "https://zaldalia.example/supersistemi/api";
+        public static readonly string link_estrazione = indirizzo_server + "/estrazione";
+        public static readonly string link_archivio = indirizzo_server + "/archivio";
+        public static readonly string link_statistiche = indirizzo_server + "/statistiche_lotto_old";
 
         /// <summary>
         /// Ad unit identifiers passed to Google Mobile Ads for the rewarded video and the banner.

@@ -19,16 +19,11 @@ using Android.Gms.Ads;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
-using Android.Animation;
 using Android.Views.Animations;
 using Android.Graphics;
-using Android.Gms.Ads.Doubleclick;
 using Android.Net;
-using sistemi_free.Resources.values;
 using Android.Text;
-using sistemi_free.Resources.fonctions;
 using Android.Content.Res;
-using Arrow;
 
 namespace sistemi_free
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Android.App;
 using Android.Widget;
 using Android.Support.V7.App;
-using Org.Json;
 using sistemi_free.classi;
 using sistemi_free.componenti;
 

@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using Android.Widget;
 using Android.OS;
-using Android.Icu.Util;
 using Android.Support.V7.App;
 using System.Globalization;
 

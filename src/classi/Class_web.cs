@@ -6,7 +6,6 @@ using System.Threading;
 using Android.App;
 using Android.Widget;
 using Android.OS;
-using Android.Icu.Util;
 using Android.Support.V7.App;
 
 namespace sistemi_free.classi

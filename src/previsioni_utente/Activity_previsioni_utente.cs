@@ -11,12 +11,10 @@ using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Support.V7.App;
 using Android.Support.V7.Widget;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 using System.IO;
 
-using Android.Media;
 using Android.Graphics;
 using Newtonsoft.Json.Linq;
 using System.Net;
@@ -29,7 +27,6 @@ using Microsoft.AppCenter.Crashes;
 using Microsoft.AppCenter.Analytics;
 
 using System.Net.Http;
-using Android.Views.InputMethods;
 using Android.Gms.Ads;
 
 namespace sistemi_free.previsioni_utente

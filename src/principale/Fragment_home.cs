@@ -7,18 +7,14 @@ using Android.Support.V4.App;
 using Android.Support.Design.Widget;
 using Android.Content;
 using Android.Content.PM;
-using Android.Util;
 using Android.Text;
 using Android.Graphics;
 using Android.Net;
 using sistemi_free.salva_numeri;
 using Android.App;
-using Android.Animation;
 using Android.Views.Animations;
-using Android.Provider;
 
 using Newtonsoft.Json;
-using Java.IO;
 
 namespace sistemi_free.principale
 {

@@ -7,13 +7,10 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Media;
 using Android.Support.V7.App;
 
-using Android.Telephony;
 using Newtonsoft.Json.Linq;
 using static sistemi_free.GLOBALI;
 using Android.Graphics.Drawables;
@@ -27,7 +24,6 @@ using Android.Gms.Ads;
 using Android.Support.Design.Widget;
 using System.Net.Http;
 using static sistemi_free.principale.Fragment_previsioni;
-using Android.Support.V4.Content;
 using Android.Support.V4.App;
 
 namespace sistemi_free.principale

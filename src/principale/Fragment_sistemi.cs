@@ -8,13 +8,10 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Media;
 using Android.Support.V7.App;
 
-using Android.Telephony;
 using Newtonsoft.Json.Linq;
 using static sistemi_free.GLOBALI;
 using Android.Graphics.Drawables;
@@ -28,15 +25,11 @@ using Android.Gms.Ads;
 using Android.Support.Design.Widget;
 using System.Net.Http;
 using static sistemi_free.principale.Fragment_previsioni;
-using static Android.App.ActionBar;
 using Android.Views.Animations;
 using Android.Support.V4.App;
 
-using static Android.Media.AudioRecord;
 using System.Net.Http.Headers;
-using static Android.Graphics.Paint;
 using static Android.Content.Res.Resources;
-using static Java.Util.Jar.Attributes;
 namespace sistemi_free.principale
 {
     /// <summary>

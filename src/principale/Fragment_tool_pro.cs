@@ -7,13 +7,10 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Media;
 using Android.Support.V7.App;
 
-using Android.Telephony;
 using Newtonsoft.Json.Linq;
 using static sistemi_free.GLOBALI;
 using Android.Graphics.Drawables;

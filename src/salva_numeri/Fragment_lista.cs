@@ -12,11 +12,6 @@ using sistemi_free;
 namespace sistemi_free.salva_numeri
 {
     //componenti del dialog custom
-    public class DialogEventArgs : EventArgs
-    {
-        public string s1 { get; set; }
-    }
-
     public delegate void DialogEventHandler(object sender, DialogEventArgs args);
 
     //estrazione da mostrare nel selettore

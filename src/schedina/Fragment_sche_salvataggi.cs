@@ -280,7 +280,7 @@ namespace sistemi_free.schedina
         /// </summary>
         void avvia1_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[0].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[0].Text + ".sc");
 
@@ -290,7 +290,7 @@ namespace sistemi_free.schedina
 
         void avvia2_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[1].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[1].Text + ".sc");
 
@@ -300,7 +300,7 @@ namespace sistemi_free.schedina
 
         void avvia3_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[2].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[2].Text + ".sc");
 
@@ -309,7 +309,7 @@ namespace sistemi_free.schedina
         }
         void avvia4_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[3].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[3].Text + ".sc");
 
@@ -319,7 +319,7 @@ namespace sistemi_free.schedina
 
         void avvia5_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[4].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[4].Text + ".sc");
 
@@ -329,7 +329,7 @@ namespace sistemi_free.schedina
 
         void avvia6_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[5].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[5].Text + ".sc");
 
@@ -339,7 +339,7 @@ namespace sistemi_free.schedina
 
         void avvia7_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[6].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[6].Text + ".sc");
 
@@ -349,7 +349,7 @@ namespace sistemi_free.schedina
 
         void avvia8_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[7].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[7].Text + ".sc");
 
@@ -359,7 +359,7 @@ namespace sistemi_free.schedina
 
         void avvia9_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[8].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[8].Text + ".sc");
 
@@ -368,7 +368,7 @@ namespace sistemi_free.schedina
 
         void avvia10_Click(object sender, EventArgs e)
         {
-            sistemi_free.schedina.Class_operazioni schedina = new sistemi_free.schedina.Class_operazioni();
+            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
             schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[9].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[9].Text + ".sc");
 

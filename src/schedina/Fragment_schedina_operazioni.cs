@@ -125,7 +125,7 @@ namespace sistemi_free.schedina
             }
 
             f_string = dett.ruota + " numeri vin: " + s_numeri + " est:" + dett.estratto.ToString() + " det:" + dett.determinato.ToString() + " amb:" + dett.ambo.ToString()
-            + " ambett:" + dett.ambetto.ToString() + " ter:" + dett.terno.ToString() + " qua:" + dett.quaterna.ToString() + " cin:" + dett.ciquina.ToString() + Environment.NewLine;
+            + " ambett:" + dett.ambetto.ToString() + " ter:" + dett.terno.ToString() + " qua:" + dett.quaterna.ToString() + " cin:" + dett.ciquina.ToString() + System.Environment.NewLine;
 
             return f_string;
         }

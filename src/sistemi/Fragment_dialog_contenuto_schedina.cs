@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using static Android.Widget.TableLayout;
 using Android.Graphics.Drawables;
 using Newtonsoft.Json;
 

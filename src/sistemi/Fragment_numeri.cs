@@ -13,7 +13,6 @@ using Newtonsoft.Json;
 using sistemi_free.salva_numeri;
 using System;
 using System.Linq;
-using static Android.Content.ClipData;
 
 namespace sistemi_free.sistemi
 {

@@ -2,7 +2,7 @@ using Android.App;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using static sistemi_free.Activity_statistica;
+using static sistemi_free.statistica.Activity_statistica;
 
 namespace sistemi_free.statistica
 {

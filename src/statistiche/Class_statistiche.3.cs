@@ -4,9 +4,7 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.Design.Widget;
-using Android.Support.V4.Content;
 using Android.Support.V7.App;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Microsoft.AppCenter;
@@ -21,20 +19,10 @@ using System.Net.NetworkInformation;
 using Java.Lang;
 using Android.Graphics.Drawables;
 using Android.Support.V4.App;
-using sistemi_free.ruote;
-using sistemi_free.F.previsioni;
 using sistemi_free.statistiche;
 using static Android.Views.View;
-using static sistemi_free.ruote.AdapterClasse_posizione_ruote;
-using static sistemi_free.ruote.ClasseAdapterPrevisioni;
 using Android.Support.V4.Widget;
-using Android.Support.V4.Hardware.Fingerprint;
-using Android.Hardware.Fingerprints;
-using Android.Hardware;
-using Android.Support.V4.Hardware;
-using Android.Media;
 using Android.Support.V7.Widget;
-using Java.Util;
 
 namespace sistemi_free.statistiche
 {

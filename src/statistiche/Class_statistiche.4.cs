@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Support.V7.App;
-using Android.Util;
 
 using Android.Support.V7.Widget;
 using Android.Views;
@@ -13,9 +12,6 @@ using Android.Widget;
 using System.Net.Http;
 using Fragment = Android.Support.V4.App.Fragment;
 using Android.Gms.Ads;
-using sistemi_free.firebase;
-using sistemi_free.MC_stimato;
-using sistemi_free.funzioni;
 
 namespace sistemi_free.statistiche
 {

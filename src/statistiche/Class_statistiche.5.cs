@@ -7,7 +7,6 @@ using Android.Widget;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using Newtonsoft.Json;
-using sistemi_free.Storage;
 
 namespace sistemi_free.statistiche
 {

@@ -4,7 +4,7 @@ using sistemi_free.componenti;
 
 namespace sistemi_free.statistiche
 {
-    class Class_statistiche
+    partial class Class_statistiche
     {
         /// <summary>
         /// Returns the first "numeri" draws, reading the years in lista_anni from index 0 to 4, and

@@ -5,29 +5,21 @@ using Android.OS;
 using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
-using sistemi_free.puntate;
 using static Android.Support.Design.Widget.TabLayout;
 using Android.Support.V4.Widget;
-using static Android.Support.V4.Widget.SwipeRefreshLayout;
 using Android.Support.V7.Widget;
 using sistemi_free.componenti;
 using sistemi_free.salva_numeri;
 using Java.Lang;
-using Android.Support.V4.Content;
-using Android.Support.V4.Graphics;
 using Android.Graphics.Drawables;
 using Android.Graphics;
-using Android.Animation;
 using Android.Views.Animations;
-using static public_Variables_GLib;
 using Newtonsoft.Json;
 using Android.Support.V7.App;
 using Android.Content;
-using Android.Views.InputMethods;
 using Android.Content.PM;
 using Newtonsoft.Json.Linq;
 using Android.Gms.Ads;
-using static sistemi_free.runotos;
 
 namespace sistemi_free.statistiche
 {

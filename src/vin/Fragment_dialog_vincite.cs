@@ -3,7 +3,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Support.V4.App;
 using Android.App;
-using Java.Util;
 using Android.Support.Design.Widget;
 using sistemi_free.vin;
 

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+
+namespace sistemi_free.componenti
+{
+    /// <summary>
+    /// Adapter per ListView: una combinazione del sistema per riga, con i 10 numeri, le poste e la ruota.
+    /// </summary>
+    internal class Class_custom_listview_visualizza_numeri : BaseAdapter<lista_visualizza_numeri>
+    {
+        private Context contesto;
+        private List<lista_visualizza_numeri> lista;
+
+        public Class_custom_listview_visualizza_numeri(Context ctx, List<lista_visualizza_numeri> elementi)
+        {
+            contesto = ctx;
+            lista = elementi;
+        }
+
+        public override lista_visualizza_numeri this[int position]
+        {
+            get
+            {
+                return lista[position];
+            }
+        }
+
+        public override int Count
+        {
+            get
+            {
+                return lista.Count;
+            }
+        }
+
+        public override long GetItemId(int position)
+        {
+            return position;
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            View riga = convertView;
+            if (riga == null)
+            {
+                riga = LayoutInflater.From(contesto).Inflate(Resource.Layout.riga_visualizza_numeri, parent, false);
+            }
+            mostra_combinazione(riga, lista[position].riga);
+            return riga;
+        }
+
+        /// <summary>
+        /// Scrive numeri, poste e ruota della combinazione nelle viste della riga
+        /// (usato anche da Recyclerview_ada).
+        /// </summary>
+        internal static void mostra_combinazione(View riga, struttura_sistema_lotto lotto)
+        {
+            int[] id_numeri = new int[]
+            {
+                Resource.Id.riga_numero1, Resource.Id.riga_numero2, Resource.Id.riga_numero3, Resource.Id.riga_numero4, Resource.Id.riga_numero5,
+                Resource.Id.riga_numero6, Resource.Id.riga_numero7, Resource.Id.riga_numero8, Resource.Id.riga_numero9, Resource.Id.riga_numero10
+            };
+            for (int i = 0; i < id_numeri.Length; i++)
+            {
+                // caselle vuote o mancanti restano senza numero
+                riga.FindViewById<TextView>(id_numeri[i]).Text = i < lotto.combinazione.Length ? lotto.combinazione[i] : "";
+            }
+
+            riga.FindViewById<TextView>(Resource.Id.riga_estratto).Text = "Estratto " + lotto.estratto.ToString("0.00");
+            riga.FindViewById<TextView>(Resource.Id.riga_ambo).Text = "Ambo " + lotto.ambo.ToString("0.00");
+            riga.FindViewById<TextView>(Resource.Id.riga_terno).Text = "Terno " + lotto.terno.ToString("0.00");
+            riga.FindViewById<TextView>(Resource.Id.riga_quaterna).Text = "Quaterna " + lotto.quaterna.ToString("0.00");
+            riga.FindViewById<TextView>(Resource.Id.riga_cinquina).Text = "Cinquina " + lotto.cinquina.ToString("0.00");
+            riga.FindViewById<TextView>(Resource.Id.riga_ruota).Text = lotto.ruota;
+        }
+    }
+}

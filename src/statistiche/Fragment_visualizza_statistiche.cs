@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Support.V7.Widget;
+using Android.Views;
+using Android.Widget;
+using sistemi_free.componenti;
+using sistemi_free.salva_numeri;
+
+namespace sistemi_free.statistiche
+{
+    /// <summary>
+    /// Mostra lista_statistiche, riempita da Fragment_classiche e Fragment_assoluto; i numeri
+    /// selezionati si salvano come gruppo col nome Class_numeri_salvati.nome_salva_numeri.
+    /// </summary>
+    public class Fragment_visualizza_statistiche : Android.Support.V4.App.Fragment
+    {
+        public static List<lista_visualizza_statistica> lista_statistiche = new List<lista_visualizza_statistica>();
+
+        private static RecyclerView lista;
+        private static TextView titolo;
+        private static Android.App.Activity attivita;
+
+        public Fragment_visualizza_statistiche(Android.App.Activity act)
+        {
+            attivita = act;
+        }
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            View view = inflater.Inflate(Resource.Layout.fragment_visualizza_statistiche, container, false);
+            titolo = view.FindViewById<TextView>(Resource.Id.textView_visualizza_statistiche_titolo);
+            lista = view.FindViewById<RecyclerView>(Resource.Id.recyclerView_visualizza_statistiche);
+            lista.SetLayoutManager(new LinearLayoutManager(Context, LinearLayoutManager.Vertical, false));
+            Button salva = view.FindViewById<Button>(Resource.Id.button_visualizza_statistiche_salva);
+            salva.Click += Salva_Click;
+
+            mostra_lista();
+            return view;
+        }
+
+        /// <summary>
+        /// Chiamato dopo aver riempito lista_statistiche; senza vista la lista si mostra alla creazione.
+        /// </summary>
+        public static void carica_remoto()
+        {
+            if (lista != null)
+            {
+                mostra_lista();
+            }
+            Toast.MakeText(attivita, "Statistica pronta: " + lista_statistiche.Count.ToString() + " numeri", ToastLength.Short).Show();
+        }
+
+        private static void mostra_lista()
+        {
+            titolo.Text = lista_statistiche.Count == 0 ? "" : Class_numeri_salvati.nome_salva_numeri;
+            lista.SetAdapter(new Recyclerview_statistiche(lista_statistiche, lista));
+        }
+
+        private void Salva_Click(object sender, EventArgs e)
+        {
+            List<string> numeri = new List<string>();
+            foreach (lista_visualizza_statistica riga in lista_statistiche)
+            {
+                if (riga.selezionato)
+                {
+                    numeri.Add(riga.numero);
+                }
+            }
+            if (numeri.Count == 0)
+            {
+                Toast.MakeText(attivita, "Seleziona almeno un numero", ToastLength.Short).Show();
+                return;
+            }
+            new Class_numeri_salvati().inserisci_numeri(numeri.ToArray(), Class_numeri_salvati.nome_salva_numeri);
+            Toast.MakeText(attivita, "Numeri salvati", ToastLength.Short).Show();
+        }
+    }
+
+    /// <summary>
+    /// Una riga per numero; un tocco inverte selezionato. La barra vale progressivo su massimo_pro
+    /// per ritardi e frequenze; per la posizione il testo mostra pos1..pos5.
+    /// </summary>
+    public class Recyclerview_statistiche : RecyclerView.Adapter
+    {
+        private List<lista_visualizza_statistica> lista_statistiche;
+        private RecyclerView mRecyclerView;
+
+        public Recyclerview_statistiche(List<lista_visualizza_statistica> sta, RecyclerView recyclerView)
+        {
+            lista_statistiche = sta;
+            mRecyclerView = recyclerView;
+        }
+
+        public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
+        {
+            View riga = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.riga_visualizza_statistica, parent, false);
+            return new ViewHolder_statistiche(riga);
+        }
+
+        public override void OnBindViewHolder(RecyclerView.ViewHolder viewHolder, int position)
+        {
+            lista_visualizza_statistica sta = lista_statistiche[position];
+            var holder = viewHolder as ViewHolder_statistiche;
+
+            holder.numero.Text = sta.numero;
+            holder.ultima_visualizzazione.Text = sta.ultima_visualizzazione;
+            holder.selezionato.Checked = sta.selezionato;
+            if (sta.tipo_sta == lista_visualizza_statistica.tip.analisi_posizione)
+            {
+                holder.ele.Text = "1°: " + sta.pos1 + "  2°: " + sta.pos2 + "  3°: " + sta.pos3 + "  4°: " + sta.pos4 + "  5°: " + sta.pos5;
+            }
+            else
+            {
+                holder.ele.Text = sta.ele;
+            }
+            if (sta.tipo_sta == lista_visualizza_statistica.tip.ritadatario || sta.tipo_sta == lista_visualizza_statistica.tip.frequenze)
+            {
+                holder.barra.Visibility = ViewStates.Visible;
+                holder.barra.Max = sta.massimo_pro;
+                holder.barra.Progress = sta.progressivo;
+            }
+            else
+            {
+                holder.barra.Visibility = ViewStates.Gone;
+            }
+
+            holder.ItemView.Click -= Riga_Click;
+            holder.ItemView.Click += Riga_Click;
+        }
+
+        private void Riga_Click(object sender, EventArgs e)
+        {
+            View riga = (View)sender;
+            int position = mRecyclerView.GetChildPosition(riga);
+
+            lista_statistiche[position].selezionato = !lista_statistiche[position].selezionato;
+            riga.FindViewById<CheckBox>(Resource.Id.riga_statistica_selezionato).Checked = lista_statistiche[position].selezionato;
+        }
+
+        public override int ItemCount
+        {
+            get
+            {
+                return lista_statistiche.Count;
+            }
+        }
+    }
+
+    public class ViewHolder_statistiche : RecyclerView.ViewHolder
+    {
+        public TextView numero { get; private set; }
+        public TextView ultima_visualizzazione { get; private set; }
+        public TextView ele { get; private set; }
+        public ProgressBar barra { get; private set; }
+        public CheckBox selezionato { get; private set; }
+
+        public ViewHolder_statistiche(View itemView) : base(itemView)
+        {
+            numero = itemView.FindViewById<TextView>(Resource.Id.riga_statistica_numero);
+            ultima_visualizzazione = itemView.FindViewById<TextView>(Resource.Id.riga_statistica_ultima_visualizzazione);
+            ele = itemView.FindViewById<TextView>(Resource.Id.riga_statistica_ele);
+            barra = itemView.FindViewById<ProgressBar>(Resource.Id.riga_statistica_barra);
+            selezionato = itemView.FindViewById<CheckBox>(Resource.Id.riga_statistica_selezionato);
+        }
+    }
+}

@@ -1,0 +1,279 @@
+// Stand-in for the Android host: Android.App (activities and their stack, dialogs, dialog fragments).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.Content;
+using Android.Content.PM;
+using Android.Host;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.App
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public bool MainLauncher { get; set; }
+        public bool NoHistory { get; set; }
+        public string Theme { get; set; }
+        public string Icon { get; set; }
+        public ScreenOrientation ScreenOrientation { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
+    }
+
+    public class Application : Context
+    {
+        static readonly Application app = new Application();
+        public static Context Context => app;
+    }
+
+    public class Activity : Context
+    {
+        internal View content;
+        internal readonly List<Dialog> dialogs = new List<Dialog>();
+        internal readonly List<Android.Support.V4.App.Fragment> fragments = new List<Android.Support.V4.App.Fragment>();
+        internal Menu options;
+        bool finishing, resumed, stopped;
+
+        public Intent Intent { get; set; }
+        public bool IsFinishing => finishing;
+        public FragmentManager FragmentManager => new FragmentManager(this);
+        public MenuInflater MenuInflater => new MenuInflater();
+        public LayoutInflater LayoutInflater => new LayoutInflater(this);
+
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnStart() { }
+        protected virtual void OnRestart() { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStop() { }
+        protected virtual void OnDestroy() { }
+        public virtual void OnBackPressed() => Finish();
+        public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
+        public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
+
+        public void SetContentView(int layoutResID) => content = Apk.Inflate(this, layoutResID);
+        public void SetContentView(View view) => content = view;
+        public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
+        public View FindViewById(int id) => content?.FindViewById(id);
+        public void RunOnUiThread(Action action) => Device.Run(action);
+
+        public void Finish()
+        {
+            if (finishing) return;
+            finishing = true;
+            Device.Post(() => End(true));
+        }
+
+        // the options menu, made when first needed, as the action bar does
+        internal Menu Options
+        {
+            get
+            {
+                if (options == null) { options = new Menu(); OnCreateOptionsMenu(options); }
+                return options;
+            }
+        }
+
+        // StartActivity: create, start and resume X on top of the stack (on the UI thread)
+        internal static void Launch(Type type, Intent intent)
+        {
+            var prev = Device.Top;
+            var a = (Activity)Activator.CreateInstance(type);
+            a.Intent = intent ?? new Intent();
+            prev?.Pause();
+            lock (Device.stack) Device.stack.Add(a);
+            a.OnCreate(null);
+            a.OnStart();
+            a.Resume();
+            if (prev == null) return;
+            if (prev.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true) prev.End(false);
+            else prev.Stop();
+        }
+
+        void Pause()
+        {
+            if (!resumed) return;
+            resumed = false;
+            foreach (var f in fragments.ToList()) f.OnPause();
+            OnPause();
+        }
+
+        void Stop()
+        {
+            if (stopped) return;
+            stopped = true;
+            foreach (var f in fragments.ToList()) f.OnStop();
+            OnStop();
+        }
+
+        void Resume()
+        {
+            if (stopped)
+            {
+                stopped = false;
+                OnRestart();
+                OnStart();
+                foreach (var f in fragments.ToList()) f.OnStart();
+            }
+            resumed = true;
+            OnResume();
+            foreach (var f in fragments.ToList()) f.OnResume();
+            Device.Print("[activity] " + GetType().Name);
+        }
+
+        internal void End(bool resumeNext)
+        {
+            if (!Device.stack.Contains(this)) return;
+            finishing = true;
+            bool top = Device.Top == this;
+            Pause();
+            Stop();
+            foreach (var f in fragments.ToList()) f.OnDestroy();
+            OnDestroy();
+            dialogs.Clear();
+            lock (Device.stack) Device.stack.Remove(this);
+            if (!top || !resumeNext) return;
+            if (Device.Top != null) Device.Top.Resume();
+            else Device.Print("[exit]");
+        }
+    }
+
+    public class FragmentManager
+    {
+        internal readonly Activity activity;
+        internal FragmentManager(Activity a) { activity = a; }
+        public FragmentTransaction BeginTransaction() => new FragmentTransaction(activity);
+    }
+
+    public class FragmentTransaction
+    {
+        internal readonly Activity activity;
+        internal FragmentTransaction(Activity a) { activity = a; }
+        public int Commit() => 0;
+    }
+
+    public class DialogFragment : Java.Lang.Object
+    {
+        string tag;
+        public Activity Activity { get; private set; }
+        public Context Context => Activity;
+        public Dialog Dialog { get; private set; }
+        public View View { get; private set; }
+        public bool Cancelable { get; set; } = true;
+
+        public virtual void OnCreate(Bundle savedInstanceState) { }
+        public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
+        public virtual void OnActivityCreated(Bundle savedInstanceState) { }
+        public virtual void OnStart() { }
+        public virtual void OnResume() { }
+        public virtual void OnDismiss(IDialogInterface dialog) { }
+        public string GetString(int resId) => Apk.String(resId);
+
+        public void Show(FragmentTransaction transaction, string tag)
+        {
+            this.tag = tag;
+            Device.Post(() =>
+            {
+                Activity = transaction.activity;
+                OnCreate(null);
+                Dialog = new Dialog(Activity) { fragment = this, cancelable = Cancelable };
+                View = OnCreateView(Activity.LayoutInflater, null, null);
+                Dialog.content = View;
+                OnActivityCreated(null);
+                Dialog.Show();
+                OnStart();
+                OnResume();
+            });
+        }
+
+        public void Dismiss() => Dialog?.Dismiss();
+
+        internal string Caption => GetType().Name + (tag != null ? " (" + tag + ")" : "");
+    }
+
+    public class Dialog : Java.Lang.Object, IDialogInterface
+    {
+        internal View content;
+        internal string title, message;
+        internal DialogFragment fragment;
+        internal bool cancelable = true;
+        internal readonly Dictionary<string, Tuple<string, EventHandler<DialogClickEventArgs>>> buttons = new Dictionary<string, Tuple<string, EventHandler<DialogClickEventArgs>>>();
+        Activity owner;
+
+        public Dialog(Context context) { Context = context; }
+        public Dialog(Context context, int themeResId) : this(context) { }
+        public Context Context { get; }
+        public Window Window { get; } = new Window();
+        public bool IsShowing => owner != null;
+
+        public void SetContentView(int layoutResID) => content = Apk.Inflate(Context, layoutResID);
+        public void SetContentView(View view) => content = view;
+        public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
+        public void SetTitle(string title) => this.title = title;
+        public void SetCancelable(bool flag) => cancelable = flag;
+
+        internal string Caption => fragment != null ? fragment.Caption : title ?? GetType().Name;
+
+        public void Show() => Device.Run(() =>
+        {
+            if (owner != null || (owner = Device.Top) == null) return;
+            owner.dialogs.Add(this);
+            Device.Print("[dialog] " + Caption);
+        });
+
+        public void Dismiss() => Device.Run(() =>
+        {
+            if (owner == null) return;
+            owner.dialogs.Remove(this);
+            owner = null;
+            fragment?.OnDismiss(this);
+        });
+
+        public void Hide() => Dismiss();
+        public void Cancel() => Dismiss();
+
+        internal void Button(string which)
+        {
+            if (!buttons.TryGetValue(which, out var b)) return;
+            b.Item2?.Invoke(this, new DialogClickEventArgs(which == "positive" ? -1 : which == "negative" ? -2 : -3));
+            Dismiss();
+        }
+    }
+
+    public class AlertDialog : Dialog
+    {
+        public AlertDialog(Context context) : base(context) { }
+        public void SetMessage(string message) => this.message = message;
+
+        public class Builder
+        {
+            readonly AlertDialog d;
+            public Builder(Context context) { d = new AlertDialog(context); }
+            public Builder SetTitle(string title) { d.title = title; return this; }
+            public Builder SetMessage(string message) { d.message = message; return this; }
+            public Builder SetCancelable(bool cancelable) { d.cancelable = cancelable; return this; }
+            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { d.buttons["positive"] = Tuple.Create(text, handler); return this; }
+            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { d.buttons["negative"] = Tuple.Create(text, handler); return this; }
+            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { d.buttons["neutral"] = Tuple.Create(text, handler); return this; }
+            public AlertDialog Create() => d;
+            public AlertDialog Show() { d.Show(); return d; }
+        }
+    }
+
+    public class ProgressDialog : AlertDialog
+    {
+        public ProgressDialog(Context context) : base(context) { }
+
+        public static ProgressDialog Show(Context context, string title, string message, bool indeterminate)
+        {
+            var d = new ProgressDialog(context) { title = title, message = message };
+            d.Show();
+            return d;
+        }
+    }
+}
