@@ -1013,5 +1013,146 @@ namespace sistemi_free
             // There is no failure path. Empty input gives empty buckets and still returns true.
             return true;
         }
+
+        /// <summary>
+        /// Picks the system's tickets from the buckets of elabora_3gen_versione1, up to op.schedine:
+        /// first up to numeri_preferiti favourites (figure and pool tickets in turn), then up to
+        /// giocata tickets of 5 to 2 numbers, the rest from the 10 to 6 number buckets, half from
+        /// rischio_50 and a quarter from each rischio_25. The chosen wheels go to the tickets in
+        /// turn. quote receives each ticket's stakes (estratto,ambo,terno,quaterna,cinquina). When
+        /// the buckets run short the system has fewer tickets than op.schedine.
+        /// </summary>
+        public sistema ritorna_sistema_3generazione_versione1(sistemi_free.opz_3gen.opzione_3gen op, ref string[] quote, struttura_sistema_lotto[] preferiti, struttura_sistema_lotto[] preferiti_fissi, List<struttura_sistema_lotto[]> normali, sistema sit)
+        {
+            List<struttura_sistema_lotto> lista = new List<struttura_sistema_lotto>();
+
+            // punto di partenza in ogni lista, da valore_sistema e dalle schedine per formato
+            int partenza = divisore_valore_sistema(op.valore_sistema,
+                normali[0].Length + normali[1].Length + normali[2].Length,
+                normali[3].Length + normali[4].Length + normali[5].Length,
+                normali[6].Length + normali[7].Length + normali[8].Length,
+                normali[9].Length + normali[10].Length + normali[11].Length,
+                normali[12].Length + normali[13].Length + normali[14].Length,
+                normali[15].Length, normali[16].Length, normali[17].Length, normali[18].Length);
+
+            //preferiti
+            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { preferiti_fissi, preferiti }, Math.Min(op.numeri_preferiti, op.schedine), partenza, sit.numeri);
+
+            //giocate da 5 a 2 numeri
+            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { normali[15], normali[16], normali[17], normali[18] }, Math.Min(op.giocata, op.schedine - lista.Count), partenza, sit.numeri);
+
+            //da 10 a 6 numeri: 50% rischio_50, 25% rischio_25_1, 25% rischio_25_2
+            int resto = op.schedine - lista.Count;
+            int quota_25 = resto / 4;
+            struttura_sistema_lotto[][] rischio_50 = new struttura_sistema_lotto[][] { normali[0], normali[3], normali[6], normali[9], normali[12] };
+            struttura_sistema_lotto[][] rischio_25_1 = new struttura_sistema_lotto[][] { normali[1], normali[4], normali[7], normali[10], normali[13] };
+            struttura_sistema_lotto[][] rischio_25_2 = new struttura_sistema_lotto[][] { normali[2], normali[5], normali[8], normali[11], normali[14] };
+            aggiungi_schedine(lista, rischio_50, resto - quota_25 - quota_25, partenza, sit.numeri);
+            aggiungi_schedine(lista, rischio_25_1, quota_25, partenza, sit.numeri);
+            aggiungi_schedine(lista, rischio_25_2, quota_25, partenza, sit.numeri);
+
+            // se un rischio non bastava si completa con gli altri
+            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { normali[0], normali[1], normali[2], normali[3], normali[4], normali[5], normali[6], normali[7], normali[8], normali[9], normali[10], normali[11], normali[12], normali[13], normali[14] }, op.schedine - lista.Count, partenza, sit.numeri);
+
+            //ruote
+            string[] nomi_ruote = new string[] { "Bari", "Cagliari", "Firenze", "Genova", "Milano", "Napoli", "Palermo", "Roma", "Torino", "Venezia", "Tutte", "Nazionale" };
+            List<string> ruote_scelte = new List<string>();
+            for (int r = 0; r < sit.ruote.Length; r++)
+            {
+                if (sit.ruote[r])
+                {
+                    ruote_scelte.Add(nomi_ruote[r]);
+                }
+            }
+
+            quote = new string[lista.Count];
+            for (int s = 0; s < lista.Count; s++)
+            {
+                struttura_sistema_lotto schedina = lista[s];
+                if (ruote_scelte.Count > 0)
+                {
+                    schedina.ruota = ruote_scelte[s % ruote_scelte.Count];
+                }
+                lista[s] = schedina;
+                quote[s] = schedina.estratto + "," + schedina.ambo + "," + schedina.terno + "," + schedina.quaterna + "," + schedina.cinquina;
+            }
+
+            sit.lista_combinazioni = lista;
+            return sit;
+        }
+
+        /// <summary>
+        /// Adds up to quante tickets to lista, taking from the arrays of gruppi in turn, each read
+        /// from partenza on (wrapping). Invalid tickets and ones already in lista are skipped.
+        /// </summary>
+        private void aggiungi_schedine(List<struttura_sistema_lotto> lista, struttura_sistema_lotto[][] gruppi, int quante, int partenza, string[] numeri)
+        {
+            int aggiunte = 0;
+            int[] lette = new int[gruppi.Length];
+            bool altre = true;
+            while (aggiunte < quante && altre)
+            {
+                altre = false;
+                for (int g = 0; g < gruppi.Length && aggiunte < quante; g++)
+                {
+                    while (lette[g] < gruppi[g].Length)
+                    {
+                        struttura_sistema_lotto schedina = gruppi[g][(partenza + lette[g]) % gruppi[g].Length];
+                        lette[g]++;
+                        if (schedina_valida(schedina.combinazione, numeri, lista))
+                        {
+                            lista.Add(schedina);
+                            aggiunte++;
+                            altre = true;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Valid: 10 slots, at least one number, only numbers of numeri, and no ticket with the
+        /// same numbers already in lista.
+        /// </summary>
+        private bool schedina_valida(string[] comb, string[] numeri, List<struttura_sistema_lotto> lista)
+        {
+            if (comb.Length != 10)
+            {
+                return false;
+            }
+            int quanti = ritorna_numero_combinazione(comb);
+            if (quanti == 0)
+            {
+                return false;
+            }
+            for (int i = 0; i < comb.Length; i++)
+            {
+                if (comb[i] != "" && Array.IndexOf(numeri, comb[i]) < 0)
+                {
+                    return false;
+                }
+            }
+            for (int l = 0; l < lista.Count; l++)
+            {
+                string[] altra = lista[l].combinazione;
+                if (ritorna_numero_combinazione(altra) == quanti)
+                {
+                    bool uguale = true;
+                    for (int i = 0; i < comb.Length; i++)
+                    {
+                        if (comb[i] != "" && Array.IndexOf(altra, comb[i]) < 0)
+                        {
+                            uguale = false;
+                        }
+                    }
+                    if (uguale)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
     }
 }

@@ -1306,5 +1306,143 @@ namespace sistemi_free
             return lot;
         }
 
+        /// <summary>
+        /// One random number from each group, in group order. Slots past the number of groups are
+        /// "" up to 10.
+        /// </summary>
+        private string[] combo_10(string[] g1, string[] g2, string[] g3, string[] g4, string[] g5, string[] g6, string[] g7, string[] g8, string[] g9, string[] g10)
+        {
+            return new string[] { random_1_numero(g1), random_1_numero(g2), random_1_numero(g3), random_1_numero(g4), random_1_numero(g5), random_1_numero(g6), random_1_numero(g7), random_1_numero(g8), random_1_numero(g9), random_1_numero(g10) };
+        }
+        private string[] combo_9(string[] g1, string[] g2, string[] g3, string[] g4, string[] g5, string[] g6, string[] g7, string[] g8, string[] g9)
+        {
+            return new string[] { random_1_numero(g1), random_1_numero(g2), random_1_numero(g3), random_1_numero(g4), random_1_numero(g5), random_1_numero(g6), random_1_numero(g7), random_1_numero(g8), random_1_numero(g9), "" };
+        }
+        private string[] combo_8(string[] g1, string[] g2, string[] g3, string[] g4, string[] g5, string[] g6, string[] g7, string[] g8)
+        {
+            return new string[] { random_1_numero(g1), random_1_numero(g2), random_1_numero(g3), random_1_numero(g4), random_1_numero(g5), random_1_numero(g6), random_1_numero(g7), random_1_numero(g8), "", "" };
+        }
+        private string[] combo_5(string[] g1, string[] g2, string[] g3, string[] g4, string[] g5)
+        {
+            return new string[] { random_1_numero(g1), random_1_numero(g2), random_1_numero(g3), random_1_numero(g4), random_1_numero(g5), "", "", "", "", "" };
+        }
+        private string[] combo_4(string[] g1, string[] g2, string[] g3, string[] g4)
+        {
+            return new string[] { random_1_numero(g1), random_1_numero(g2), random_1_numero(g3), random_1_numero(g4), "", "", "", "", "", "" };
+        }
+        private string[] combo_3(string[] g1, string[] g2, string[] g3)
+        {
+            return new string[] { random_1_numero(g1), random_1_numero(g2), random_1_numero(g3), "", "", "", "", "", "", "" };
+        }
+
+        /// <summary>
+        /// true = draw again: a number repeats inside comb, or comb is already in the global
+        /// system.
+        /// </summary>
+        private bool ugualianza(string[] comb)
+        {
+            for (int i = 0; i < comb.Length; i++)
+            {
+                for (int ii = i + 1; ii < comb.Length; ii++)
+                {
+                    if (comb[i] != "" && comb[i] == comb[ii])
+                    {
+                        return true;
+                    }
+                }
+            }
+            return ugualianza_3gen(comb, MainActivity.SISTEMA_GLOBALE.lista_combinazioni.ToArray());
+        }
+
+        /// <summary>
+        /// true when numero is odd.
+        /// </summary>
+        private bool numero_dispari(int numero)
+        {
+            return numero % 2 != 0;
+        }
+
+        /// <summary>
+        /// Four numbers: up to 25 half ambo and half terno, 26-50 all terno, 51-75 half terno and
+        /// half quaterna, 76-100 all quaterna.
+        /// </summary>
+        private struttura_sistema_lotto rischio4(int budget, int rischio, struttura_sistema_lotto lot)
+        {
+            if (rischio <= 25)
+            {
+                lot.estratto = 0;
+                lot.ambo = Convert.ToSingle(budget) / 2;
+                lot.terno = Convert.ToSingle(budget) / 2;
+                lot.quaterna = 0;
+                lot.cinquina = 0;
+            }
+            if (rischio > 25 && rischio <= 50)
+            {
+                lot.estratto = 0;
+                lot.ambo = 0;
+                lot.terno = Convert.ToSingle(budget);
+                lot.quaterna = 0;
+                lot.cinquina = 0;
+            }
+            if (rischio > 50 && rischio <= 75)
+            {
+                lot.estratto = 0;
+                lot.ambo = 0;
+                lot.terno = Convert.ToSingle(budget) / 2;
+                lot.quaterna = Convert.ToSingle(budget) / 2;
+                lot.cinquina = 0;
+            }
+            if (rischio > 75 && rischio <= 100)
+            {
+                lot.estratto = 0;
+                lot.ambo = 0;
+                lot.terno = 0;
+                lot.quaterna = Convert.ToSingle(budget);
+                lot.cinquina = 0;
+            }
+            return lot;
+        }
+
+        /// <summary>
+        /// Three numbers: up to 25 half estratto and half ambo, 26-50 all ambo, 51-75 half ambo and
+        /// half terno, 76-100 all terno.
+        /// </summary>
+        private struttura_sistema_lotto rischio3(int budget, int rischio, struttura_sistema_lotto lot)
+        {
+            if (rischio <= 25)
+            {
+                lot.estratto = Convert.ToSingle(budget) / 2;
+                lot.ambo = Convert.ToSingle(budget) / 2;
+                lot.terno = 0;
+                lot.quaterna = 0;
+                lot.cinquina = 0;
+            }
+            if (rischio > 25 && rischio <= 50)
+            {
+                lot.estratto = 0;
+                lot.ambo = Convert.ToSingle(budget);
+                lot.terno = 0;
+                lot.quaterna = 0;
+                lot.cinquina = 0;
+            }
+            if (rischio > 50 && rischio <= 75)
+            {
+                lot.estratto = 0;
+                lot.ambo = Convert.ToSingle(budget) / 2;
+                lot.terno = Convert.ToSingle(budget) / 2;
+                lot.quaterna = 0;
+                lot.cinquina = 0;
+            }
+            if (rischio > 75 && rischio <= 100)
+            {
+                lot.estratto = 0;
+                lot.ambo = 0;
+                lot.terno = Convert.ToSingle(budget);
+                lot.quaterna = 0;
+                lot.cinquina = 0;
+            }
+            return lot;
+        }
+
     }
 }

@@ -205,6 +205,7 @@ namespace Android.Host
         static Action Menu(string id)
         {
             var a = Top ?? throw new ArgumentException("no activity");
+            if (TopDialog != null) throw new ArgumentException("a dialog is on top");
             if (id == "home") return () => a.OnOptionsItemSelected(new MenuItem { ItemId = Android.Resource.Id.Home, IdName = "home" });
             foreach (var nv in Tree(a.content).OfType<NavigationView>())
             {
