@@ -139,7 +139,7 @@ namespace Android.App
             lock (Device.stack) Device.stack.Remove(this);
             if (!top || !resumeNext) return;
             if (Device.Top != null) Device.Top.Resume();
-            else Device.Print("[exit]");
+            else Device.Post(() => { if (Device.Top == null) Device.Print("[exit]"); });
         }
     }
 
