@@ -596,7 +596,7 @@ namespace sistemi_free
                 // constructor and public members; only those members are saved.
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(struttura_connessione));
 
-                using (Stream writer = new FileStream(percorso_file_offline, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+                using (Stream writer = new FileStream(percorso_file_offline, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
                 {
                     xmlSerializer.Serialize(writer, VALORI_SERVER);
                 }

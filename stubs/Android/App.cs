@@ -38,18 +38,14 @@ namespace Android.App
         internal Menu options;
         bool finishing, resumed, stopped;
 
-        public Intent Intent { get; set; }
-        public bool IsFinishing => finishing;
         public FragmentManager FragmentManager => new FragmentManager(this);
         public MenuInflater MenuInflater => new MenuInflater();
         public LayoutInflater LayoutInflater => new LayoutInflater(this);
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
-        protected virtual void OnRestart() { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
         public virtual void OnBackPressed() => Finish();
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
@@ -57,7 +53,6 @@ namespace Android.App
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
 
         public void SetContentView(int layoutResID) => content = Apk.Inflate(this, layoutResID);
-        public void SetContentView(View view) => content = view;
         public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
         public View FindViewById(int id) => content?.FindViewById(id);
         public void RunOnUiThread(Action action) => Device.Run(action);
@@ -84,7 +79,6 @@ namespace Android.App
         {
             var prev = Device.Top;
             var a = (Activity)Activator.CreateInstance(type);
-            a.Intent = intent ?? new Intent();
             prev?.Pause();
             lock (Device.stack) Device.stack.Add(a);
             a.OnCreate(null);
@@ -107,8 +101,6 @@ namespace Android.App
         {
             if (stopped) return;
             stopped = true;
-            foreach (var f in fragments.ToList()) f.OnStop();
-            OnStop();
         }
 
         void Resume()
@@ -116,7 +108,6 @@ namespace Android.App
             if (stopped)
             {
                 stopped = false;
-                OnRestart();
                 OnStart();
                 foreach (var f in fragments.ToList()) f.OnStart();
             }
@@ -163,16 +154,12 @@ namespace Android.App
         public Activity Activity { get; private set; }
         public Context Context => Activity;
         public Dialog Dialog { get; private set; }
-        public View View { get; private set; }
-        public bool Cancelable { get; set; } = true;
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
         public virtual void OnActivityCreated(Bundle savedInstanceState) { }
         public virtual void OnStart() { }
         public virtual void OnResume() { }
-        public virtual void OnDismiss(IDialogInterface dialog) { }
-        public string GetString(int resId) => Apk.String(resId);
 
         public void Show(FragmentTransaction transaction, string tag)
         {
@@ -181,9 +168,8 @@ namespace Android.App
             {
                 Activity = transaction.activity;
                 OnCreate(null);
-                Dialog = new Dialog(Activity) { fragment = this, cancelable = Cancelable };
-                View = OnCreateView(Activity.LayoutInflater, null, null);
-                Dialog.content = View;
+                Dialog = new Dialog(Activity) { fragment = this };
+                Dialog.content = OnCreateView(Activity.LayoutInflater, null, null);
                 OnActivityCreated(null);
                 Dialog.Show();
                 OnStart();
@@ -196,12 +182,11 @@ namespace Android.App
         internal string Caption => GetType().Name + (tag != null ? " (" + tag + ")" : "");
     }
 
-    public class Dialog : Java.Lang.Object, IDialogInterface
+    public class Dialog : Java.Lang.Object
     {
         internal View content;
         internal string title, message;
         internal DialogFragment fragment;
-        internal bool cancelable = true;
         internal readonly Dictionary<string, Tuple<string, EventHandler<DialogClickEventArgs>>> buttons = new Dictionary<string, Tuple<string, EventHandler<DialogClickEventArgs>>>();
         Activity owner;
 
@@ -209,13 +194,7 @@ namespace Android.App
         public Dialog(Context context, int themeResId) : this(context) { }
         public Context Context { get; }
         public Window Window { get; } = new Window();
-        public bool IsShowing => owner != null;
 
-        public void SetContentView(int layoutResID) => content = Apk.Inflate(Context, layoutResID);
-        public void SetContentView(View view) => content = view;
-        public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
-        public void SetTitle(string title) => this.title = title;
-        public void SetCancelable(bool flag) => cancelable = flag;
 
         internal string Caption => fragment != null ? fragment.Caption : title ?? GetType().Name;
 
@@ -231,11 +210,9 @@ namespace Android.App
             if (owner == null) return;
             owner.dialogs.Remove(this);
             owner = null;
-            fragment?.OnDismiss(this);
         });
 
         public void Hide() => Dismiss();
-        public void Cancel() => Dismiss();
 
         internal void Button(string which)
         {
@@ -248,7 +225,6 @@ namespace Android.App
     public class AlertDialog : Dialog
     {
         public AlertDialog(Context context) : base(context) { }
-        public void SetMessage(string message) => this.message = message;
 
         public class Builder
         {
@@ -256,12 +232,9 @@ namespace Android.App
             public Builder(Context context) { d = new AlertDialog(context); }
             public Builder SetTitle(string title) { d.title = title; return this; }
             public Builder SetMessage(string message) { d.message = message; return this; }
-            public Builder SetCancelable(bool cancelable) { d.cancelable = cancelable; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { d.buttons["positive"] = Tuple.Create(text, handler); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { d.buttons["negative"] = Tuple.Create(text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { d.buttons["neutral"] = Tuple.Create(text, handler); return this; }
             public AlertDialog Create() => d;
-            public AlertDialog Show() { d.Show(); return d; }
         }
     }
 

@@ -47,8 +47,6 @@ namespace Android.Content
     [Flags]
     public enum ActivityFlags { ClearTop = 0x4000000, NewTask = 0x10000000 }
 
-    public interface IDialogInterface { void Dismiss(); void Cancel(); }
-
     public class DialogClickEventArgs : EventArgs
     {
         public DialogClickEventArgs(int which) { Which = which; }
@@ -238,7 +236,6 @@ namespace Java.IO
     {
         public File(string path) { Path = path; }
         public string Path { get; }
-        public string AbsolutePath => Path;
         public override string ToString() => Path;
     }
 }

@@ -25,7 +25,6 @@ namespace Android.Support.V4.App
         public virtual void OnStart() { }
         public virtual void OnResume() { }
         public virtual void OnPause() { }
-        public virtual void OnStop() { }
         public virtual void OnDestroy() { }
         public string GetString(int resId) => Apk.String(resId);
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
@@ -166,7 +165,6 @@ namespace Android.Support.V7.Widget
         public RecyclerView(Context context) : base(context) { }
         public bool NestedScrollingEnabled { get; set; }
         public void SetLayoutManager(LayoutManager layout) { }
-        public Adapter GetAdapter() => adapter;
 
         public void SetAdapter(Adapter adapter)
         {
@@ -214,7 +212,6 @@ namespace Android.Support.V7.Widget
             public abstract ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType);
             public abstract void OnBindViewHolder(ViewHolder holder, int position);
             public virtual int GetItemViewType(int position) => 0;
-            public void NotifyDataSetChanged() => owner?.Layout();
         }
 
         public abstract class ViewHolder : Java.Lang.Object
@@ -222,7 +219,6 @@ namespace Android.Support.V7.Widget
             internal int position = -1;
             protected ViewHolder(Android.Views.View itemView) { ItemView = itemView; }
             public Android.Views.View ItemView { get; }
-            public int AdapterPosition => position;
         }
 
         public abstract class LayoutManager : Java.Lang.Object { }
@@ -231,8 +227,6 @@ namespace Android.Support.V7.Widget
 
 namespace Android.Support.Design.Widget
 {
-    public class CoordinatorLayout : ViewGroup { public CoordinatorLayout(Context context) : base(context) { } }
-    public class AppBarLayout : LinearLayout { public AppBarLayout(Context context) : base(context) { } }
     public class CollapsingToolbarLayout : FrameLayout { public CollapsingToolbarLayout(Context context) : base(context) { } }
     public class FloatingActionButton : ImageButton { public FloatingActionButton(Context context) : base(context) { } }
 

@@ -28,7 +28,6 @@ namespace Android.Views
         public event EventHandler<LongClickEventArgs> LongClick;
 
         public void SetBackgroundResource(int resid) { }
-        public void SetBackgroundColor(Android.Graphics.Color color) { }
         public void SetMinimumWidth(int minWidth) { }
         public void StartAnimation(Android.Views.Animations.Animation animation) { }
 
@@ -76,7 +75,6 @@ namespace Android.Views
         internal virtual IEnumerable<View> Shown => children.ToList();
 
         public int ChildCount => children.Count;
-        public View GetChildAt(int index) => children.ElementAtOrDefault(index);
 
         public void AddView(View child)
         {
@@ -90,11 +88,6 @@ namespace Android.Views
             children.Clear();
         }
 
-        public void RemoveView(View view)
-        {
-            view.Parent = null;
-            children.Remove(view);
-        }
     }
 
     public class LayoutInflater : Java.Lang.Object

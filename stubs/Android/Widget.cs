@@ -14,7 +14,6 @@ namespace Android.Widget
     {
         string text;
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast { text = text };
-        public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast { text = Apk.String(resId) };
         public void Show() => Device.Print("[toast] " + text);
     }
 
@@ -141,19 +140,15 @@ namespace Android.Widget
 
     public class LinearLayout : ViewGroup { public LinearLayout(Context context) : base(context) { } }
     public class FrameLayout : ViewGroup { public FrameLayout(Context context) : base(context) { } }
-    public class RelativeLayout : ViewGroup { public RelativeLayout(Context context) : base(context) { } }
-    public class ScrollView : FrameLayout { public ScrollView(Context context) : base(context) { } }
     public class HorizontalScrollView : FrameLayout { public HorizontalScrollView(Context context) : base(context) { } }
     public class RadioGroup : LinearLayout { public RadioGroup(Context context) : base(context) { } }
 
     public abstract class BaseAdapter : Java.Lang.Object
     {
-        internal event Action Changed;
         public abstract int Count { get; }
         public virtual Java.Lang.Object GetItem(int position) => null;
         public virtual long GetItemId(int position) => position;
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-        public void NotifyDataSetChanged() => Changed?.Invoke();
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -176,9 +171,7 @@ namespace Android.Widget
             get => adapter;
             set
             {
-                if (adapter != null) adapter.Changed -= Layout;
                 adapter = value;
-                if (adapter != null) adapter.Changed += Layout;
                 AdapterSet();
                 Layout();
             }

@@ -30,6 +30,7 @@ namespace sistemi_free.Tests
             porta = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             Environment.SetEnvironmentVariable("ANDROID_STORAGE", storage);
+            Directory.CreateDirectory(dati_app);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dati_app);
             Environment.SetEnvironmentVariable("SISTEMI_SERVER", "http://127.0.0.1:" + porta + "/api");
             Device.Out = null;
@@ -53,6 +54,7 @@ namespace sistemi_free.Tests
             if (pulisci && Directory.Exists(radice))
             {
                 Directory.Delete(radice, true);
+                Directory.CreateDirectory(dati_app);
             }
             server_acceso(con_server);
             Device.Start(typeof(MainActivity).Assembly);

@@ -219,7 +219,7 @@ namespace Android.Host
         static void Back()
         {
             var d = TopDialog;
-            if (d != null) { if (d.cancelable) d.Cancel(); return; }
+            if (d != null) { d.Dismiss(); return; }
             var dl = Tree(Top?.content).OfType<Android.Support.V4.Widget.DrawerLayout>().FirstOrDefault(x => x.open);
             if (dl != null) dl.CloseDrawers();
             else Top?.OnBackPressed();
