@@ -502,10 +502,7 @@ namespace sistemi_free.schedina
         }
 
         /// <summary>
-        /// Lines for entries named "tutte" are added to the result. For other entries, only the
-        /// last one's line is kept, and it appears only when some "tutte" line is not empty. If no
-        /// "tutte" line has a win, the method returns "Nessuna vincita" even when single wheels
-        /// won.
+        /// One line per winning wheel, "tutte" first; "Nessuna vincita" when no line has a win.
         /// </summary>
         private string elabora_dettaglio_vincita_in_string(struttura_vincite_schedina det)
         {
@@ -516,14 +513,14 @@ namespace sistemi_free.schedina
                 struttura_vincite_schedina_dettaglio dett = det.dettaglio_ruota[a];
                 if (dett.ruota != "tutte")
                 {
-                    ruote = elebora_ruota(dett);
+                    ruote += elebora_ruota(dett);
                 }
                 else
                 {
                     vincita += elebora_ruota(dett);
                 }
             }
-            if (vincita == string.Empty)
+            if (vincita + ruote == string.Empty)
                 return "Nessuna vincita";
             else
                 return vincita + ruote;
@@ -627,6 +624,8 @@ namespace sistemi_free.schedina
                 costo_quaterna[a].Checked = MainActivity.SCHEDINA_GLOBALE.giocata_quaterna[a];
                 costo_cinquina[a].Checked = MainActivity.SCHEDINA_GLOBALE.giocata_cinquina[a];
             }
+            // cost and maximum win of the loaded ticket, as OnStart does
+            calcolo_euro();
             Toast.MakeText(Application.Context, "Schedina caricata con successo", ToastLength.Long).Show();
         }
         void determinato_pos1_Click(object sender, EventArgs e)
@@ -894,15 +893,13 @@ namespace sistemi_free.schedina
             if (tutte)
             {
                 vincita_schedina.Text = ((vincita_estratta) * (numero_ruote) + (vincita_estratta / 11)).ToString("0.00");
-                dett_estratto.Text = "ESTRATTO = Costo giocata: " + costo_estraz + " Possibili combinazioni: " + combinazioni_estratto[a - 1] + " Vincita singola combinazione: " + estratto[a - 1].ToString() + " Euro Vincita totale combianzioni: " + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1] * numero_ruote + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1] * numero_ruote) / 11).ToString("0.00") + " Euro";
-                // Here the eleventh is taken from one wheel's positional payout, while the other
-                // bet types divide the figure already multiplied by numero_ruote.
+                dett_estratto.Text = "ESTRATTO = Costo giocata: " + costo_estraz + " Possibili combinazioni: " + combinazioni_estratto[a - 1] + " Vincita singola combinazione: " + estratto[a - 1].ToString() + " Euro Vincita totale combianzioni: " + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1] * numero_ruote + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1]) / 11).ToString("0.00") + " Euro";
                 dett_determinato.Text = "ESTATTO DETERMINATO = Costo giocata: " + (costo_det * determia) + " Vincita totale combianzioni: " + (costo_det * estratto_determinato[a - 1] * numero_ruote + (costo_det * estratto_determinato[a - 1]) / 11).ToString("0.00");
-                dett_ambo.Text = "AMBO = Costo giocata: " + costo_ab + " Possibili combinazioni: " + combinazioni_ambo[a - 1] + " Vincita singola combinazione: " + ambo[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1] * numero_ruote + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1] * numero_ruote) / 11).ToString("0.00") + " Euro";
-                dett_ambetto.Text = "AMBETTO = Costo giocata: " + costo_ambe + " Possibili combinazioni: " + combinazioni_ambetto[a - 1] + " Vincita singola combinazione: " + ambetto[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1] * numero_ruote + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1] * numero_ruote) / 11).ToString("0.00") + " Euro";
-                dett_terno.Text = "TERNO = Costo giocata: " + costo_ter + " Possibili combinazioni: " + combinazioni_terno[a - 1] + " Vincita singola combinazione: " + terno[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1] * numero_ruote + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1] * numero_ruote) / 11).ToString("0.00") + " Euro";
-                dett_quaterna.Text = "QUATERNA = Costo giocata: " + costo_qua + " Possibili combinazioni: " + combinazioni_quaterna[a - 1] + " Vincita singola combinazione: " + quaterna[a - 1] + " Euro Vincita totale combianzioni: " + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1] * numero_ruote + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1] * numero_ruote) / 11).ToString("0.00") + " Euro";
-                dett_cinquina.Text = "CINQUINA = Costo giocata: " + costo_cin + " Possibili combinazioni: " + combinazioni_cinquina[a - 1] + " Vincita singola combinazione: " + cinquina[a - 1] + " Euro Vincita totale combianzioni: " + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1] * numero_ruote + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1] * numero_ruote) / 11).ToString("0.00") + " Euro";
+                dett_ambo.Text = "AMBO = Costo giocata: " + costo_ab + " Possibili combinazioni: " + combinazioni_ambo[a - 1] + " Vincita singola combinazione: " + ambo[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1] * numero_ruote + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1]) / 11).ToString("0.00") + " Euro";
+                dett_ambetto.Text = "AMBETTO = Costo giocata: " + costo_ambe + " Possibili combinazioni: " + combinazioni_ambetto[a - 1] + " Vincita singola combinazione: " + ambetto[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1] * numero_ruote + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1]) / 11).ToString("0.00") + " Euro";
+                dett_terno.Text = "TERNO = Costo giocata: " + costo_ter + " Possibili combinazioni: " + combinazioni_terno[a - 1] + " Vincita singola combinazione: " + terno[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1] * numero_ruote + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1]) / 11).ToString("0.00") + " Euro";
+                dett_quaterna.Text = "QUATERNA = Costo giocata: " + costo_qua + " Possibili combinazioni: " + combinazioni_quaterna[a - 1] + " Vincita singola combinazione: " + quaterna[a - 1] + " Euro Vincita totale combianzioni: " + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1] * numero_ruote + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1]) / 11).ToString("0.00") + " Euro";
+                dett_cinquina.Text = "CINQUINA = Costo giocata: " + costo_cin + " Possibili combinazioni: " + combinazioni_cinquina[a - 1] + " Vincita singola combinazione: " + cinquina[a - 1] + " Euro Vincita totale combianzioni: " + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1] * numero_ruote + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1]) / 11).ToString("0.00") + " Euro";
             }
             else
             {

@@ -238,6 +238,7 @@ namespace sistemi_free.schedina
             // The stored path has no ".sc" extension. GetFileNameWithoutExtension still gives the
             // typed name unless that name itself contains a dot.
             SCHEDINA_GLOBALE.percorso = percorso_cartella_schedine + "/" + edit_salva.Text;
+            SCHEDINA_GLOBALE.salva = true;
             nome_salvataggio.Text = Path.GetFileNameWithoutExtension(SCHEDINA_GLOBALE.percorso);
 
         }

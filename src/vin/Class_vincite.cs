@@ -2,6 +2,7 @@ using Android.App;
 using sistemi_free.schedina;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace sistemi_free.vin {
 	class Class_vincite {
@@ -572,9 +573,8 @@ namespace sistemi_free.vin {
 			}
 			if(sche.ruote[10]) {
 				sdr = new struttura_vincite_schedina_dettaglio() { ruota = "tutte", ruota_numero = 10, ambetto = 0, ambo = 0, ciquina = 0, determinato = 0, estratto = 0, quaterna = 0, terno = 0 };
-				// "tutte" reuses one detail record for all eleven wheels, so each call writes over
-				// or adds to the same counters. It is added to the list once, after the last
-				// wheel.
+				// "tutte" reuses one detail record for all eleven wheels, so each call adds to the
+				// same counters. It is added to the list once, after the last wheel.
 				dettaglio_ruota(MainActivity.VALORI_SERVER.bari, sche, ret, ref sdr);
 				dettaglio_ruota(MainActivity.VALORI_SERVER.cagliari, sche, ret, ref sdr);
 				dettaglio_ruota(MainActivity.VALORI_SERVER.firenze, sche, ret, ref sdr);
@@ -615,10 +615,9 @@ namespace sistemi_free.vin {
 				}
 			}
 
-			// This is assigned, not added, so within a "tutte" record the last wheel processed
-			// sets this value.
+			// Added, so a "tutte" record sums the hits of every wheel.
 			if(vin.estratto) {
-				det.estratto = num_vin.Length;
+				det.estratto += num_vin.Length;
 			}
 
 			if(vin.determinato) {
@@ -639,7 +638,7 @@ namespace sistemi_free.vin {
 					// The combination tables are indexed by hits minus one. With 3 hits this reads
 					// combinazioni_ambo[2], and each table needs an entry for every possible hit
 					// count.
-					det.ambo = Fragment_sche_numeri.combinazioni_ambo[num_vin.Length - 1];
+					det.ambo += Fragment_sche_numeri.combinazioni_ambo[num_vin.Length - 1];
 				}
 			}
 			if(vin.ambetto && !esci_da_ambetto) {
@@ -673,7 +672,8 @@ namespace sistemi_free.vin {
 				foreach(var Lis in ri) {
 					for(int i = 0;i < Lis.Length;i++) {
 						for(int s = 0;s < numeri_ruota.Length;s++) {
-							Int32 ambetto = 0;
+							// the exact hit is one of the two numbers, the neighbour drawn the other
+							Int32 ambetto = 1;
 							if(numeri_ruota[s] == Lis[i]) {
 								ambetto++;
 							}
@@ -686,18 +686,18 @@ namespace sistemi_free.vin {
 			}
 			// Reads the same hits-minus-one index as the ambo table.
 			if(vin.terno && num_vin.Length >= 3) {
-				det.terno = Fragment_sche_numeri.combinazioni_terno[num_vin.Length - 1];
+				det.terno += Fragment_sche_numeri.combinazioni_terno[num_vin.Length - 1];
 			}
 
 			if(vin.quaterna && num_vin.Length >= 4) {
-				det.quaterna = Fragment_sche_numeri.combinazioni_quaterna[num_vin.Length - 1];
+				det.quaterna += Fragment_sche_numeri.combinazioni_quaterna[num_vin.Length - 1];
 			}
 			if(vin.cinquina && num_vin.Length >= 5) {
-				det.ciquina = Fragment_sche_numeri.combinazioni_cinquina[num_vin.Length - 1];
+				det.ciquina += Fragment_sche_numeri.combinazioni_cinquina[num_vin.Length - 1];
 			}
 			// The matched numbers are stored in the order they were found: by combination
 			// position, then by draw position.
-			det.numeri = num_vin;
+			det.numeri = det.numeri == null ? num_vin : det.numeri.Concat(num_vin).ToArray();
 		}
 
 		/// <summary>

@@ -9,8 +9,8 @@ using sistemi_free.vin;
 namespace sistemi_free.vin
 {
     /// <summary>
-    /// Dialog that shows the outcome of a combination check; it holds no data of its own and reads
-    /// everything from GLOBALI, so those values must be filled before it is shown.
+    /// Dialog that shows the winnings of the system in MainActivity.SISTEMA_GLOBALE, so that
+    /// system must be loaded before it is shown.
     /// </summary>
     public class Fragment_dialog_vincite : Android.App.DialogFragment
     {
@@ -47,8 +47,8 @@ namespace sistemi_free.vin
             totale_spesa = view.FindViewById<TextView>(Resource.Id.tot_spesa);
             lista = view.FindViewById<ListView>(Resource.Id.mylistview);
 
-            // The list reflects GLOBALI.RISULTATO_CONTROLLO_VINCITA as it is when the view is
-            // built; later changes need the view rebuilt.
+            // winnings of the system just loaded, not of the last one checked
+            new Class_vincite().elabora_vincite();
             componenti.Class_custom_controllo_vincite iAdapter = new componenti.Class_custom_controllo_vincite(view.Context, GLOBALI.RISULTATO_CONTROLLO_VINCITA);
             lista.Adapter = iAdapter;
 

@@ -75,7 +75,7 @@ namespace Android.App
         }
 
         // StartActivity: create, start and resume X on top of the stack (on the UI thread)
-        internal static void Launch(Type type, Intent intent)
+        internal static void Launch(Type type)
         {
             var prev = Device.Top;
             var a = (Activity)Activator.CreateInstance(type);
@@ -86,7 +86,7 @@ namespace Android.App
             a.Resume();
             if (prev == null) return;
             if (prev.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true) prev.End(false);
-            else prev.Stop();
+            else prev.stopped = true;
         }
 
         void Pause()
@@ -95,12 +95,6 @@ namespace Android.App
             resumed = false;
             foreach (var f in fragments.ToList()) f.OnPause();
             OnPause();
-        }
-
-        void Stop()
-        {
-            if (stopped) return;
-            stopped = true;
         }
 
         void Resume()
@@ -123,7 +117,6 @@ namespace Android.App
             finishing = true;
             bool top = Device.Top == this;
             Pause();
-            Stop();
             foreach (var f in fragments.ToList()) f.OnDestroy();
             OnDestroy();
             dialogs.Clear();
@@ -145,7 +138,6 @@ namespace Android.App
     {
         internal readonly Activity activity;
         internal FragmentTransaction(Activity a) { activity = a; }
-        public int Commit() => 0;
     }
 
     public class DialogFragment : Java.Lang.Object
@@ -200,7 +192,10 @@ namespace Android.App
 
         public void Show() => Device.Run(() =>
         {
-            if (owner != null || (owner = Device.Top) == null) return;
+            // the window goes on its activity (or on the top one for an application context)
+            var a = Context as Activity ?? Device.Top;
+            if (owner != null || a == null || !Device.stack.Contains(a)) return;
+            owner = a;
             owner.dialogs.Add(this);
             Device.Print("[dialog] " + Caption);
         });

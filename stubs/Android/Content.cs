@@ -24,7 +24,7 @@ namespace Android.Content
 
         public void StartActivity(Intent intent)
         {
-            if (intent.component != null) Device.Post(() => Android.App.Activity.Launch(intent.component, intent));
+            if (intent.component != null) Device.Post(() => Android.App.Activity.Launch(intent.component));
             else if (intent.action == Intent.ActionView) Device.Print("[browser] " + intent.data);
         }
     }

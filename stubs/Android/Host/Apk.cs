@@ -59,8 +59,9 @@ namespace Android.Host
             if (strings == null)
             {
                 var f = Path.Combine(Dir, "Resources", "values", "strings.xml");
+                // unescaped quotes only delimit the text, as aapt reads them
                 strings = File.Exists(f) ? XDocument.Load(f).Root.Elements("string").ToDictionary(e => (string)e.Attribute("name"),
-                    e => e.Value.Replace("\\'", "'").Replace("\\\"", "\"").Replace("\\n", "\n")) : new Dictionary<string, string>();
+                    e => System.Text.RegularExpressions.Regex.Replace(e.Value, "(?<!\\\\)\"", "").Replace("\\'", "'").Replace("\\\"", "\"").Replace("\\n", "\n")) : new Dictionary<string, string>();
             }
             return strings.TryGetValue(name, out var s) ? s : throw new Exception("Resources$NotFoundException: String resource " + name);
         }

@@ -50,7 +50,7 @@ namespace Android.Host
             if (app != null) Apk.App = app;
             ui ??= new Looper();
             var main = Apk.App.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-            Post(() => Activity.Launch(main, null));
+            Post(() => Activity.Launch(main));
             WaitIdle();
             lock (Events) seen = Events.Count;
         }
