@@ -153,7 +153,7 @@ namespace sistemi_free.statistica
         }
         /// <summary>
         /// The entries are read in groups of three: numbers, frequency and last draw. The last row
-        /// reads testo[118], so the array must hold at least 119 entries or an
+        /// reads testo[119], so the array must hold at least 120 entries or an
         /// IndexOutOfRangeException is thrown. Any entry that is null shows as empty text after
         /// "numeri" or "frequenza=".
         /// </summary>
@@ -189,25 +189,25 @@ namespace sistemi_free.statistica
             a6[2].Text = "numeri " + testo[66] + " frequenza= " + testo[67] + " ult.= " + testo[68];
             a6[3].Text = "numeri " + testo[69] + " frequenza= " + testo[70] + " ult.= " + testo[71];
 
-            a7[0].Text = "numeri " + testo[72] + " frequenza= " + testo[72] + " ult.= " + testo[73];
-            a7[1].Text = "numeri " + testo[74] + " frequenza= " + testo[75] + " ult.= " + testo[76];
-            a7[2].Text = "numeri " + testo[77] + " frequenza= " + testo[78] + " ult.= " + testo[79];
-            a7[3].Text = "numeri " + testo[80] + " frequenza= " + testo[81] + " ult.= " + testo[82];
+            a7[0].Text = "numeri " + testo[72] + " frequenza= " + testo[73] + " ult.= " + testo[74];
+            a7[1].Text = "numeri " + testo[75] + " frequenza= " + testo[76] + " ult.= " + testo[77];
+            a7[2].Text = "numeri " + testo[78] + " frequenza= " + testo[79] + " ult.= " + testo[80];
+            a7[3].Text = "numeri " + testo[81] + " frequenza= " + testo[82] + " ult.= " + testo[83];
 
-            a8[0].Text = "numeri " + testo[83] + " frequenza= " + testo[84] + " ult.= " + testo[85];
-            a8[1].Text = "numeri " + testo[86] + " frequenza= " + testo[87] + " ult.= " + testo[88];
-            a8[2].Text = "numeri " + testo[89] + " frequenza= " + testo[90] + " ult.= " + testo[91];
-            a8[3].Text = "numeri " + testo[92] + " frequenza= " + testo[93] + " ult.= " + testo[94];
+            a8[0].Text = "numeri " + testo[84] + " frequenza= " + testo[85] + " ult.= " + testo[86];
+            a8[1].Text = "numeri " + testo[87] + " frequenza= " + testo[88] + " ult.= " + testo[89];
+            a8[2].Text = "numeri " + testo[90] + " frequenza= " + testo[91] + " ult.= " + testo[92];
+            a8[3].Text = "numeri " + testo[93] + " frequenza= " + testo[94] + " ult.= " + testo[95];
 
-            a9[0].Text = "numeri " + testo[95] + " frequenza= " + testo[96] + " ult.= " + testo[97];
-            a9[1].Text = "numeri " + testo[98] + " frequenza= " + testo[99] + " ult.= " + testo[100];
-            a9[2].Text = "numeri " + testo[101] + " frequenza= " + testo[102] + " ult.= " + testo[103];
-            a9[3].Text = "numeri " + testo[104] + " frequenza= " + testo[105] + " ult.= " + testo[106];
+            a9[0].Text = "numeri " + testo[96] + " frequenza= " + testo[97] + " ult.= " + testo[98];
+            a9[1].Text = "numeri " + testo[99] + " frequenza= " + testo[100] + " ult.= " + testo[101];
+            a9[2].Text = "numeri " + testo[102] + " frequenza= " + testo[103] + " ult.= " + testo[104];
+            a9[3].Text = "numeri " + testo[105] + " frequenza= " + testo[106] + " ult.= " + testo[107];
 
-            a10[0].Text = "numeri " + testo[107] + " frequenza= " + testo[108] + " ult.= " + testo[109];
-            a10[1].Text = "numeri " + testo[110] + " frequenza= " + testo[111] + " ult.= " + testo[112];
-            a10[2].Text = "numeri " + testo[113] + " frequenza= " + testo[114] + " ult.= " + testo[115];
-            a10[3].Text = "numeri " + testo[116] + " frequenza= " + testo[117] + " ult.= " + testo[118];
+            a10[0].Text = "numeri " + testo[108] + " frequenza= " + testo[109] + " ult.= " + testo[110];
+            a10[1].Text = "numeri " + testo[111] + " frequenza= " + testo[112] + " ult.= " + testo[113];
+            a10[2].Text = "numeri " + testo[114] + " frequenza= " + testo[115] + " ult.= " + testo[116];
+            a10[3].Text = "numeri " + testo[117] + " frequenza= " + testo[118] + " ult.= " + testo[119];
         
         }
         /// <summary>
