@@ -6,7 +6,7 @@ namespace sistemi_free
     partial class Class_elaboratore_combinazioni
     {
         /// <summary>
-        /// Builds the candidate tickets for one run and always returns true. The result goes out
+        /// Builds the candidate tickets for one run; false when the exclusions leave no number. The result goes out
         /// through the ref arguments. Whatever preferiti and preferiti_fissi held on entry is
         /// replaced, and normali is replaced by a new list of 19 arrays in a fixed order.
         /// </summary>
@@ -15,7 +15,7 @@ namespace sistemi_free
 
 
             // lista starts as the same array as sit.numeri. The exclusion steps further down
-            // reassign lista to new arrays and leave sit.numeri itself as it was.
+            // reassign lista to new arrays; the tickets are then drawn from what is left.
             string[] lista = sit.numeri;
             // Pool of extra numbers taken from the chosen set by the rules below. It grows by one
             // slot per number, so the order of the rule blocks sets the order of the pool.
@@ -569,6 +569,12 @@ namespace sistemi_free
                 lista = funz_escludi_zerati(lista);
             }
             //fine numeri esclusi
+            if (lista.Length == 0)
+            {
+                return false;
+            }
+            // sit is a copy: the system keeps all its numbers
+            sit.numeri = lista;
 
             do
             {
@@ -1010,7 +1016,8 @@ namespace sistemi_free
             }
 
 
-            // There is no failure path. Empty input gives empty buckets and still returns true.
+            // Fails only when the exclusions leave no number. Empty input otherwise gives empty
+            // buckets and still returns true.
             return true;
         }
 

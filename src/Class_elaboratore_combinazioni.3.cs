@@ -291,8 +291,9 @@ namespace sistemi_free
                             + (ritorna_numero(combo[6]) 
                             + (ritorna_numero(combo[7]) 
                             + (ritorna_numero(combo[8]) + ritorna_numero(combo[9]))))))))));
-                if (((somma2 <= (somma - scarto)) 
-                            && (somma2 >= (somma + scarto))))
+                // sums within somma +/- scarto are the excluded ones
+                if (((somma2 < (somma - scarto)) 
+                            || (somma2 > (somma + scarto))))
                 {
                     System.Array.Resize(ref array_finale, (array_finale.Length + 1));
                     array_finale[(array_finale.Length - 1)] = numeri[a];

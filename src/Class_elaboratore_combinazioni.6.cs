@@ -411,17 +411,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = costro % 2;
-                    lotto.terno = costro % 2;
+                    lotto.ambo = costro / 2f;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = costro % 2;
+                    lotto.estratto = costro / 2f;
                     lotto.ambo = 0;
-                    lotto.terno = costro % 2;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -429,8 +429,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = costro % 2;
-                lotto.ambo = costro  % 2;
+                lotto.estratto = costro / 2f;
+                lotto.ambo = costro / 2f;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -580,17 +580,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = costro % 2;
-                    lotto.terno = costro % 2;
+                    lotto.ambo = costro / 2f;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = costro % 2;
+                    lotto.estratto = costro / 2f;
                     lotto.ambo = 0;
-                    lotto.terno = costro % 2;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -598,8 +598,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = costro  % 2;
-                lotto.ambo = costro % 2;
+                lotto.estratto = costro / 2f;
+                lotto.ambo = costro / 2f;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -749,17 +749,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = costro % 2;
-                    lotto.terno = costro % 2;
+                    lotto.ambo = costro / 2f;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = costro % 2;
+                    lotto.estratto = costro / 2f;
                     lotto.ambo = 0;
-                    lotto.terno = costro % 2;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -767,8 +767,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = costro % 2;
-                lotto.ambo = costro  % 2;
+                lotto.estratto = costro / 2f;
+                lotto.ambo = costro / 2f;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -918,17 +918,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = costro % 2;
-                    lotto.terno = costro % 2;
+                    lotto.ambo = costro / 2f;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = costro % 2;
+                    lotto.estratto = costro / 2f;
                     lotto.ambo = 0;
-                    lotto.terno = costro % 2;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -936,8 +936,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = costro  % 2;
-                lotto.ambo = costro  % 2;
+                lotto.estratto = costro / 2f;
+                lotto.ambo = costro / 2f;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -1087,17 +1087,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = costro % 2;
-                    lotto.terno =costro % 2;
+                    lotto.ambo = costro / 2f;
+                    lotto.terno =costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = costro % 2;
+                    lotto.estratto = costro / 2f;
                     lotto.ambo = 0;
-                    lotto.terno = costro % 2;
+                    lotto.terno = costro / 2f;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1105,8 +1105,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = costro  % 2;
-                lotto.ambo = costro  % 2;
+                lotto.estratto = costro / 2f;
+                lotto.ambo = costro / 2f;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;

@@ -277,8 +277,8 @@ namespace sistemi_free
             // numbers.
             if(comb[c] != "")
             {
-               // Comparison starts at index 1, so vin[0] is never treated as a drawn number.
-               for(int n=1 ; n < vin.Length ; n++)
+               // archive wheels hold the five drawn numbers at 0..4
+               for(int n=0 ; n < vin.Length ; n++)
                {
                   // Numbers are compared as integers, so "7" and "07" match. A non-numeric entry
                   // makes Convert.ToInt32 throw.
@@ -388,26 +388,24 @@ namespace sistemi_free
             }
 
 
-            // Running totals are updated before the euro lines, which multiply by these updated
-            // test fields rather than by the parameters.
             test.ambo += ambo;
             test.terno += terno;
             test.quaterna += quaterna;
             test.cinquina += cinquina;
 
-            // Quota times the stake lot.ambo times the hit total, rounded to cents in double
+            // euro already holds hits times quota: times the stake, rounded to cents in double
             // before it is stored as float.
-            test.vin_due += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.ambo) * Convert.ToDouble(lot.ambo) * Convert.ToDouble(test.ambo)), 2)));
-            test.vin_tre += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.terno) * Convert.ToDouble(lot.terno) * Convert.ToDouble(test.terno)), 2)));
-            test.vin_quattro += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.quaterna) *Convert.ToDouble(lot.quaterna) * Convert.ToDouble(test.quaterna)), 2)));
-            test.vin_cinque += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.cinquina) * Convert.ToDouble(lot.cinquina) * Convert.ToDouble(test.cinquina)),  2)));
+            test.vin_due += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.ambo) * Convert.ToDouble(lot.ambo)), 2)));
+            test.vin_tre += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.terno) * Convert.ToDouble(lot.terno)), 2)));
+            test.vin_quattro += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.quaterna) *Convert.ToDouble(lot.quaterna)), 2)));
+            test.vin_cinque += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.cinquina) * Convert.ToDouble(lot.cinquina)),  2)));
 
             // The _tutte variants use one tenth of the quota. Example: 10.44 / 10 = 1.044 before
             // multiplying by the stake.
-            test.vin_due_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.ambo) / 10.0) * Convert.ToDouble(lot.ambo ) * Convert.ToDouble(test.ambo), 2)));
-            test.vin_tre_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.terno) / 10.0) * Convert.ToDouble(lot.terno ) * Convert.ToDouble(test.terno) , 2)));
-            test.vin_quattro_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.quaterna) / 10.0) * Convert.ToDouble(lot.quaterna) * Convert.ToDouble(test.quaterna), 2)));
-            test.vin_cinque_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.cinquina) / 10.0) * Convert.ToDouble(lot.cinquina) * Convert.ToDouble(test.cinquina),2)));
+            test.vin_due_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.ambo) / 10.0) * Convert.ToDouble(lot.ambo ), 2)));
+            test.vin_tre_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.terno) / 10.0) * Convert.ToDouble(lot.terno ), 2)));
+            test.vin_quattro_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.quaterna) / 10.0) * Convert.ToDouble(lot.quaterna), 2)));
+            test.vin_cinque_tutte += (Convert.ToSingle(Math.Round((Convert.ToDouble(euro.cinquina) / 10.0) * Convert.ToDouble(lot.cinquina),2)));
         }
     }
 }

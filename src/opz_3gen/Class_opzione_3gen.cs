@@ -164,7 +164,7 @@ namespace sistemi_free.opz_3gen
             op.quaterne_radicali = Convert.ToBoolean(txt[0]);
 
             txt = valore[scarto_preferisci + 10];
-            op.gemelli = Convert.ToBoolean(txt[0]);
+            op.ambi_vertibili = Convert.ToBoolean(txt[0]);
 
             txt = valore[scarto_preferisci + 11];
             op.zerati = Convert.ToBoolean(txt[0]);
@@ -355,7 +355,7 @@ namespace sistemi_free.opz_3gen
 
             valore.Add(new string[] {op.numeretti.ToString()});
             valore.Add(new string[] { op.quaterne_radicali.ToString() });
-            valore.Add(new string[] { op.gemelli.ToString() });
+            valore.Add(new string[] { op.ambi_vertibili.ToString() });
             valore.Add(new string[] { op.zerati.ToString() });
             valore.Add(new string[] { op.somma.ToString(), op.valore_somma.ToString(),
             tipo_somma_to_string( op.somma_tipo_somma), op.valore_somma_scarto.ToString()});

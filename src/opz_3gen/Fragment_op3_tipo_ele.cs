@@ -310,6 +310,19 @@ namespace sistemi_free.opz_3gen
             spinner_fisso3 = view.FindViewById<Android.Widget.Spinner>(Resource.Id.spinnerfissi3);
             spinner_fisso3.ItemSelected += Spinner_fisso3_ItemSelected;
 
+            // the fixed numbers are picked among the system's numbers
+            List<componenti.lista_semplice> numeri_sistema = new List<componenti.lista_semplice>();
+            foreach (string numero in MainActivity.SISTEMA_GLOBALE.numeri)
+            {
+                numeri_sistema.Add(new componenti.lista_semplice() { testo = numero });
+            }
+            lista_numeri_fissi1.AddRange(MainActivity.SISTEMA_GLOBALE.numeri);
+            lista_numeri_fissi2.AddRange(MainActivity.SISTEMA_GLOBALE.numeri);
+            lista_numeri_fissi3.AddRange(MainActivity.SISTEMA_GLOBALE.numeri);
+            spinner_fisso1.Adapter = new componenti.Class_custom_listview(Activity, numeri_sistema);
+            spinner_fisso2.Adapter = new componenti.Class_custom_listview(Activity, numeri_sistema);
+            spinner_fisso3.Adapter = new componenti.Class_custom_listview(Activity, numeri_sistema);
+
          
        
 

@@ -284,9 +284,9 @@ namespace sistemi_free.sistemi
             dividi_valori(lotto.terno, ref costo_terno);
             dividi_valori(lotto.quaterna, ref costo_quaterna);
             dividi_valori(lotto.cinquina, ref costo_cinquina);
-            // The wheel name is turned into an index into ruote_, and that index is used to tick
-            // an entry of ruote. An unknown name gives index 0.
-            ruote[ritorna_ruota(lotto.ruota)].Checked = true;
+            // ruote holds nazionale first, then Bari..Tutte as ruote_: index + 1, Nazionale to 0.
+            // An unknown name ticks Bari.
+            ruote[(ritorna_ruota(lotto.ruota) + 1) % 12].Checked = true;
             carica_ruote(lotto.ruota);
             return view;
         }

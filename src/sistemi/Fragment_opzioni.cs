@@ -220,8 +220,8 @@ namespace sistemi_free.sistemi
             { sk_schedine.Progress = MainActivity.SISTEMA_GLOBALE.lista_combinazioni.Count - 1; }
 
             // A stored value of 0 means nothing has been chosen yet. The bounce leaves the slider
-            // at 0, and that writes 1 back into valore_sistema.
-            if (MainActivity.opzioni_compilatore.valore_sistema == 0)
+            // at 0, and that writes 1 back into valore_sistema; 1 also maps to progress 0.
+            if (MainActivity.opzioni_compilatore.valore_sistema <= 1)
             {
                 sk_valore_sistema.Progress = 1;
                 sk_valore_sistema.Progress = 0;

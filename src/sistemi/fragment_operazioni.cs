@@ -434,6 +434,8 @@ namespace sistemi_free.sistemi
 
 			if (tipo_salvataggio == 0)
 			{
+				// the file shown, so saving again under this name overwrites it
+				nome_salvataggio.Text = edit_salva.Text;
 				Toast.MakeText(Context, GetString(Resource.String.lab_operazioni_testo_003), ToastLength.Long).Show();
 				return;
 			}
