@@ -93,7 +93,7 @@ namespace Android.App
         {
             if (!resumed) return;
             resumed = false;
-            foreach (var f in fragments.ToList()) f.OnPause();
+            foreach (var f in fragments.Where(f => f.View != null).ToList()) f.OnPause();
             OnPause();
         }
 
@@ -103,11 +103,11 @@ namespace Android.App
             {
                 stopped = false;
                 OnStart();
-                foreach (var f in fragments.ToList()) f.OnStart();
+                foreach (var f in fragments.Where(f => f.View != null).ToList()) f.OnStart();
             }
             resumed = true;
             OnResume();
-            foreach (var f in fragments.ToList()) f.OnResume();
+            foreach (var f in fragments.Where(f => f.View != null).ToList()) f.OnResume();
             Device.Print("[activity] " + GetType().Name);
         }
 

@@ -29,17 +29,27 @@ namespace Android.Support.V4.App
         public string GetString(int resId) => Apk.String(resId);
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
-        // added to its activity: the lifecycle up to resumed
+        // added to its activity (or its view made again): the lifecycle up to resumed
         internal View Attach(FragmentActivity activity, ViewGroup container)
         {
-            Activity = activity;
-            activity.fragments.Add(this);
-            OnCreate(null);
+            if (Activity == null)
+            {
+                Activity = activity;
+                activity.fragments.Add(this);
+                OnCreate(null);
+            }
             View = OnCreateView(activity.LayoutInflater, container, null);
             OnActivityCreated(null);
             OnStart();
             OnResume();
             return View;
+        }
+
+        // detached by its pager: the view goes, the fragment stays
+        internal void Detach()
+        {
+            OnPause();
+            View = null;
         }
     }
 
@@ -83,11 +93,12 @@ namespace Android.Support.V4.View
     public class ViewPager : ViewGroup
     {
         PagerAdapter adapter;
-        readonly List<Android.Views.View> pages = new List<Android.Views.View>();
+        Android.Support.V4.App.Fragment[] fragments = { };
+        Android.Views.View[] pages = { };
         int current;
         public ViewPager(Context context) : base(context) { }
 
-        // pages are made on the next layout pass, every page's fragment view
+        // pages are made on the next layout pass
         public PagerAdapter Adapter
         {
             get => adapter;
@@ -96,15 +107,10 @@ namespace Android.Support.V4.View
                 adapter = value;
                 Device.Post(() =>
                 {
-                    pages.Clear();
                     RemoveAllViews();
-                    if (adapter is Android.Support.V4.App.FragmentPagerAdapter fa)
-                        for (int i = 0; i < fa.Count; i++)
-                        {
-                            var v = fa.GetItem(i).Attach(fa.fm.activity, this);
-                            pages.Add(v);
-                            if (v != null) AddView(v);
-                        }
+                    fragments = new Android.Support.V4.App.Fragment[adapter.Count];
+                    pages = new Android.Views.View[adapter.Count];
+                    Layout();
                 });
             }
         }
@@ -112,7 +118,33 @@ namespace Android.Support.V4.View
         public int CurrentItem
         {
             get => current;
-            set => current = Math.Max(0, Math.Min(value, (adapter?.Count ?? 1) - 1));
+            set
+            {
+                current = Math.Max(0, Math.Min(value, (adapter?.Count ?? 1) - 1));
+                Layout();
+            }
+        }
+
+        // as FragmentPagerAdapter with one page kept on each side: farther pages lose their view
+        void Layout()
+        {
+            if (adapter is not Android.Support.V4.App.FragmentPagerAdapter fa) return;
+            for (int i = 0; i < pages.Length; i++)
+            {
+                bool vicina = Math.Abs(i - current) <= 1;
+                if (vicina && pages[i] == null)
+                {
+                    fragments[i] ??= fa.GetItem(i);
+                    pages[i] = fragments[i].Attach(fa.fm.activity, this);
+                    if (pages[i] != null) AddView(pages[i]);
+                }
+                else if (!vicina && pages[i] != null)
+                {
+                    RemoveView(pages[i]);
+                    fragments[i].Detach();
+                    pages[i] = null;
+                }
+            }
         }
 
         internal override IEnumerable<Android.Views.View> Shown => pages.Skip(current).Take(1).Where(v => v != null);

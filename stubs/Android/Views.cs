@@ -82,6 +82,12 @@ namespace Android.Views
             children.Add(child);
         }
 
+        public void RemoveView(View child)
+        {
+            child.Parent = null;
+            children.Remove(child);
+        }
+
         public void RemoveAllViews()
         {
             foreach (var c in children) c.Parent = null;
