@@ -1,79 +1,30 @@
 using System;
 using System.Collections.Generic;
-using Android.OS;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using sistemi_free.componenti;
-using sistemi_free.salva_numeri;
 
 namespace sistemi_free.statistiche
 {
     /// <summary>
-    /// Mostra lista_statistiche, riempita da Fragment_spia: ogni numero coi suoi 5 numeri spia. I
-    /// numeri selezionati si salvano come gruppo col nome Class_numeri_salvati.nome_salva_numeri.
+    /// I numeri di Fragment_spia, ognuno coi suoi 5 numeri spia; si salva il numero delle righe
+    /// selezionate.
     /// </summary>
-    public class Fragment_visualizza_spia : Android.Support.V4.App.Fragment
+    public class Fragment_visualizza_spia : Fragment_visualizza_lista<lista_spia>
     {
-        public static List<lista_spia> lista_statistiche = new List<lista_spia>();
-
-        private static RecyclerView lista;
-        private static TextView titolo;
-        private static Android.App.Activity attivita;
-
-        public Fragment_visualizza_spia(Android.App.Activity act)
+        public Fragment_visualizza_spia(Android.App.Activity act) : base(act)
         {
-            attivita = act;
         }
 
-        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        protected override RecyclerView.Adapter adattatore(List<lista_spia> righe, RecyclerView recyclerView)
         {
-            View view = inflater.Inflate(Resource.Layout.fragment_visualizza_spia, container, false);
-            titolo = view.FindViewById<TextView>(Resource.Id.textView_visualizza_spia_titolo);
-            lista = view.FindViewById<RecyclerView>(Resource.Id.recyclerView_visualizza_spia);
-            lista.SetLayoutManager(new LinearLayoutManager(Context, LinearLayoutManager.Vertical, false));
-            Button salva = view.FindViewById<Button>(Resource.Id.button_visualizza_spia_salva);
-            salva.Click += Salva_Click;
-
-            mostra_lista();
-            return view;
+            return new Recyclerview_spia(righe, recyclerView);
         }
 
-        /// <summary>
-        /// Chiamato dopo aver riempito lista_statistiche; senza vista la lista si mostra alla creazione.
-        /// </summary>
-        public static void carica_remoto()
+        protected override string numero_selezionato(lista_spia riga)
         {
-            if (lista != null)
-            {
-                mostra_lista();
-            }
-            Toast.MakeText(attivita, "Statistica pronta: " + lista_statistiche.Count.ToString() + " numeri", ToastLength.Short).Show();
-        }
-
-        private static void mostra_lista()
-        {
-            titolo.Text = lista_statistiche.Count == 0 ? "" : Class_numeri_salvati.nome_salva_numeri;
-            lista.SetAdapter(new Recyclerview_spia(lista_statistiche, lista));
-        }
-
-        private void Salva_Click(object sender, EventArgs e)
-        {
-            List<string> numeri = new List<string>();
-            foreach (lista_spia riga in lista_statistiche)
-            {
-                if (riga.selezionato)
-                {
-                    numeri.Add(riga.numero);
-                }
-            }
-            if (numeri.Count == 0)
-            {
-                Toast.MakeText(attivita, "Seleziona almeno un numero", ToastLength.Short).Show();
-                return;
-            }
-            new Class_numeri_salvati().inserisci_numeri(numeri.ToArray(), Class_numeri_salvati.nome_salva_numeri);
-            Toast.MakeText(attivita, "Numeri salvati", ToastLength.Short).Show();
+            return riga.selezionato ? riga.numero : null;
         }
     }
 

@@ -10,21 +10,26 @@ using sistemi_free.salva_numeri;
 namespace sistemi_free.statistiche
 {
     /// <summary>
-    /// Mostra lista_statistiche, riempita da Fragment_classiche e Fragment_assoluto; i numeri
-    /// selezionati si salvano come gruppo col nome Class_numeri_salvati.nome_salva_numeri.
+    /// Mostra lista_statistiche, riempita dai fragment di statistica; i numeri selezionati si
+    /// salvano come gruppo col nome Class_numeri_salvati.nome_salva_numeri.
     /// </summary>
-    public class Fragment_visualizza_statistiche : Android.Support.V4.App.Fragment
+    public abstract class Fragment_visualizza_lista<T> : Android.Support.V4.App.Fragment
     {
-        public static List<lista_visualizza_statistica> lista_statistiche = new List<lista_visualizza_statistica>();
+        public static List<T> lista_statistiche = new List<T>();
 
-        private static RecyclerView lista;
-        private static TextView titolo;
+        private static Fragment_visualizza_lista<T> vista;
         private static Android.App.Activity attivita;
+        private RecyclerView lista;
+        private TextView titolo;
 
-        public Fragment_visualizza_statistiche(Android.App.Activity act)
+        protected Fragment_visualizza_lista(Android.App.Activity act)
         {
             attivita = act;
         }
+
+        // l'adapter delle righe, e il numero di una riga se è selezionata (altrimenti null)
+        protected abstract RecyclerView.Adapter adattatore(List<T> righe, RecyclerView recyclerView);
+        protected abstract string numero_selezionato(T riga);
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
@@ -35,6 +40,7 @@ namespace sistemi_free.statistiche
             Button salva = view.FindViewById<Button>(Resource.Id.button_visualizza_statistiche_salva);
             salva.Click += Salva_Click;
 
+            vista = this;
             mostra_lista();
             return view;
         }
@@ -44,27 +50,27 @@ namespace sistemi_free.statistiche
         /// </summary>
         public static void carica_remoto()
         {
-            if (lista != null)
+            if (vista != null)
             {
-                mostra_lista();
+                vista.mostra_lista();
             }
             Toast.MakeText(attivita, "Statistica pronta: " + lista_statistiche.Count.ToString() + " numeri", ToastLength.Short).Show();
         }
 
-        private static void mostra_lista()
+        private void mostra_lista()
         {
             titolo.Text = lista_statistiche.Count == 0 ? "" : Class_numeri_salvati.nome_salva_numeri;
-            lista.SetAdapter(new Recyclerview_statistiche(lista_statistiche, lista));
+            lista.SetAdapter(adattatore(lista_statistiche, lista));
         }
 
         private void Salva_Click(object sender, EventArgs e)
         {
             List<string> numeri = new List<string>();
-            foreach (lista_visualizza_statistica riga in lista_statistiche)
+            foreach (T riga in lista_statistiche)
             {
-                if (riga.selezionato)
+                if (numero_selezionato(riga) != null)
                 {
-                    numeri.Add(riga.numero);
+                    numeri.Add(numero_selezionato(riga));
                 }
             }
             if (numeri.Count == 0)
@@ -74,6 +80,26 @@ namespace sistemi_free.statistiche
             }
             new Class_numeri_salvati().inserisci_numeri(numeri.ToArray(), Class_numeri_salvati.nome_salva_numeri);
             Toast.MakeText(attivita, "Numeri salvati", ToastLength.Short).Show();
+        }
+    }
+
+    /// <summary>
+    /// Le statistiche di Fragment_classiche e Fragment_assoluto.
+    /// </summary>
+    public class Fragment_visualizza_statistiche : Fragment_visualizza_lista<lista_visualizza_statistica>
+    {
+        public Fragment_visualizza_statistiche(Android.App.Activity act) : base(act)
+        {
+        }
+
+        protected override RecyclerView.Adapter adattatore(List<lista_visualizza_statistica> righe, RecyclerView recyclerView)
+        {
+            return new Recyclerview_statistiche(righe, recyclerView);
+        }
+
+        protected override string numero_selezionato(lista_visualizza_statistica riga)
+        {
+            return riga.selezionato ? riga.numero : null;
         }
     }
 
