@@ -351,6 +351,7 @@ namespace sistemi_free
                     euro.ambo = (float)(ambo * 6.53f);
                     euro.terno = (float)(terno * 50.36f);
                     euro.quaterna = (float)(quaterna * 895.24f);
+                    euro.cinquina = (float)(cinquina * 47619f);
                     break;
                 case 8:
                     euro.ambo = (float)(ambo * 8.39f);
@@ -384,6 +385,9 @@ namespace sistemi_free
                 case 3:
                     euro.ambo = (float)(ambo * 78.33f);
                     euro.terno = (float)(terno * 4230.00f);
+                    break;
+                case 2:
+                    euro.ambo = (float)(ambo * 250f);
                     break;
             }
 

@@ -98,7 +98,7 @@ namespace sistemi_free.schedina
             4500.00f,
             1125.00f,
             450.00f,
-            55.00f,
+            225.00f,
             128.57f,
             80.36f,
             53.57f,

@@ -25,6 +25,15 @@ namespace sistemi_free.Tests
         static string testo(string id) => Device.Find<TextView>(id).Text;
 
         [Fact]
+        public void terno_con_sei_numeri_vincita_massima()
+        {
+            apri_schedina();
+            Dispositivo.esegui("tap n1", "tap n2", "tap n3", "tap n4", "tap n5", "tap n6", "tap bari", "tap t1", "tap button4");
+            // 20 terni × 4500 / C(6,3)
+            Assert.Equal("4500.00", testo("max_v"));
+        }
+
+        [Fact]
         public void costo_e_vincita_massima_con_dieci_numeri()
         {
             apri_schedina();
