@@ -112,6 +112,23 @@ namespace sistemi_free
         }
 
 
+        private string[] funz_escludi_40_60(string[] numeri)
+        {
+            string[] array_finale = new string[0];
+            for (int a = 0; (a <= (numeri.Length - 1)); a = (a + 1))
+            {
+                // Keeps numbers outside 40..60 inclusive.
+                if (((System.Convert.ToInt32(numeri[a]) < 40) 
+                            || (System.Convert.ToInt32(numeri[a]) > 60)))
+                {
+                    System.Array.Resize(ref array_finale, (array_finale.Length + 1));
+                    array_finale[(array_finale.Length - 1)] = numeri[a];
+                }
+            }
+            return array_finale;
+        }
+
+
         private string[] funz_escludi_81_90(string[] numeri)
         {
             string[] array_finale = new string[0];

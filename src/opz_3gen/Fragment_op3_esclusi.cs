@@ -47,6 +47,8 @@ namespace sistemi_free.opz_3gen
             escludi_71_90.CheckedChange += Escludi_71_90_TextChanged;
             var escludi_61_90 = view.FindViewById<Switch>(Resource.Id.escludi_61_90);
             escludi_61_90.CheckedChange += Escludi_61_90_TextChanged;
+            var escludi_somma = view.FindViewById<Switch>(Resource.Id.escludi_somma);
+            escludi_somma.CheckedChange += Escludi_somma_CheckedChange;
             var somma_maggiore = view.FindViewById<RadioButton>(Resource.Id.escludi_somma_maggiore);
             somma_maggiore.CheckedChange += Pre_somma_maggiore_CheckedChange1;
             var somma_minore = view.FindViewById<RadioButton>(Resource.Id.escludi_somma_minore);
@@ -70,6 +72,7 @@ namespace sistemi_free.opz_3gen
             escludi_81_90.Checked = MainActivity.opzioni_compilatore.escludi_81_90;
             escludi_71_90.Checked = MainActivity.opzioni_compilatore.escludi_71_90;
             escludi_61_90.Checked = MainActivity.opzioni_compilatore.escludi_61_90;
+            escludi_somma.Checked = MainActivity.opzioni_compilatore.escludi_somma;
             // Only the three listed kinds are handled. Any other stored value leaves every radio
             // button unchecked.
             switch (MainActivity.opzioni_compilatore.escludi_somma_tipo_somma) {
@@ -140,6 +143,11 @@ namespace sistemi_free.opz_3gen
                 return;
             }
             MainActivity.opzioni_compilatore.escludi_valore_somma_scarto = temp;
+        }
+
+        private void Escludi_somma_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
+            var item = (Switch)sender;
+            MainActivity.opzioni_compilatore.escludi_somma = item.Checked;
         }
 
         private void Escludi_somma_uguale_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {

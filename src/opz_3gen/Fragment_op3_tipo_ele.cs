@@ -331,17 +331,17 @@ namespace sistemi_free.opz_3gen
             // SeekBar fires ProgressChanged only when the value actually changes. Stepping through
             // 0 and 1 makes sure at least one event fires, so the label is filled even if the
             // saved value equals the current progress. Each step also writes its value into the
-            // options, so the saved value has to be assigned last to end up stored.
+            // options, so the saved values are read before the steps.
+            int giocata = MainActivity.opzioni_compilatore.giocata;
+            int preferiti = MainActivity.opzioni_compilatore.numeri_preferiti;
             sk_inserisci_giocata.Progress = 0;
             sk_inserisci_giocata.Progress = 1; //ho dovuto fare così perchè a seconda del progresso c'è un messaggio
-            sk_inserisci_giocata.Progress = MainActivity.opzioni_compilatore.giocata;
+            sk_inserisci_giocata.Progress = giocata;
                
-            // Same step-through as for the stake, applied to the number of favourites. The last
-            // assignment must be the saved value, because the earlier steps overwrite
-            // numeri_preferiti.
+            // Same step-through as for the stake, applied to the number of favourites.
             sk_inserisci_preferiti.Progress = 0;
             sk_inserisci_preferiti.Progress = 1; //ho dovuto fare così perchè a seconda del progresso c'è un messaggio
-            sk_inserisci_preferiti.Progress = MainActivity.opzioni_compilatore.numeri_preferiti;
+            sk_inserisci_preferiti.Progress = preferiti;
 
             // Setting progress 0 on a bar that is already at 0 fires no event. These labels are
             // therefore preset to match position 0 before the saved risk levels are applied.

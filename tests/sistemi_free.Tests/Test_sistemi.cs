@@ -84,7 +84,7 @@ namespace sistemi_free.Tests
             Dispositivo.esegui(scelti.Select(n => "tap Numero_" + n).ToArray());
             Assert.Contains("[toast] Devi selezionare almeno una ruota", Dispositivo.esegui("tab 1", "tap Button_elabora"));
 
-            Dispositivo.esegui("tap chekruotaBA5", "seek SbSchedine_15 9", "seek SbCostoSchedina_15 1", "tap Button_esclusi", "tap escludi_pari", "back");
+            Dispositivo.esegui("tap chekruotaBA5", "seek SbSchedine_15 9", "seek SbCostoSchedina_15 9", "tap Button_esclusi", "tap escludi_pari", "back");
             // low risk, 10 numbers on ambo and terno, the first chosen number fixed
             Dispositivo.esegui("tap button_tipo_elaborazione", "seek seekBar_50 0", "seek seekBar_25_1 0", "seek seekBar_25_2 0",
                 "tap switchpreferisci_9", "tap switchpreferisci_8", "tap checkpreferisci_10_ambo", "tap checkpreferisci_10_quaterna",
@@ -98,8 +98,9 @@ namespace sistemi_free.Tests
                 Assert.All(numeri(s), n => Assert.True(scelti.Contains(n) && n % 2 == 1, n + " non scelto o pari"));
                 Assert.Contains(1, numeri(s));
                 Assert.Equal("Napoli", s.ruota);
-                Assert.Equal(1f, s.ambo, 3);
-                Assert.Equal(1f, s.terno, 3);
+                // the cost bar stops at 5 €
+                Assert.Equal(2.5f, s.ambo, 3);
+                Assert.Equal(2.5f, s.terno, 3);
             });
             Dispositivo.esegui("tab 2");
             Assert.Equal(schedine.Count, Device.Find<RecyclerView>("recyclerView_visualizza").ChildCount);
@@ -123,27 +124,30 @@ namespace sistemi_free.Tests
             Assert.True(Device.Find<CheckBox>("cagliari").Checked);
         }
 
-        [Fact]
-        public void test_su_un_mese_conta_le_vincite_dell_archivio()
+        // a system of these tickets on Bari, saved as the app saves it and opened from the saved systems
+        static void apri_sistema(params struttura_sistema_lotto[] lista)
         {
             Dispositivo.avvia(pulisci: true);
             Dispositivo.esegui("tab 1", "tap btn_pers15");
-            // Bari of 23/03/2021, one ticket staked 1 on ambo, terno, quaterna and cinquina
-            string[] bari = { "30", "24", "39", "60", "65", "", "", "", "", "" };
             sistema s = MainActivity.SISTEMA_GLOBALE;
-            s.numeri = bari.Take(5).ToArray();
+            s.numeri = lista[0].combinazione.Where(n => n != "").ToArray();
             s.ruote[0] = true;
-            s.lista_combinazioni = new List<struttura_sistema_lotto>
-            {
-                new struttura_sistema_lotto { combinazione = bari, ambo = 1, terno = 1, quaterna = 1, cinquina = 1, ruota = "Bari" }
-            };
-            Assert.Equal(0, new Class_operazioni().salva_sistema(Path.Combine(MainActivity.percorso_cartella_progetti, "marzo.s"), ref s));
+            s.lista_combinazioni = lista.ToList();
+            Assert.Equal(0, new Class_operazioni().salva_sistema(Path.Combine(MainActivity.percorso_cartella_progetti, "prova.s"), ref s));
 
             Dispositivo.avvia();
             Assert.Contains("[activity] Activity_sistemi", Dispositivo.esegui("menu Openfile", "tap imageButton_apri_1", "wait 500"));
+        }
+
+        static float numero(string id) => float.Parse(testo(id).Replace("Euro", "").Trim(), CultureInfo.CurrentCulture);
+
+        [Fact]
+        public void test_su_un_mese_conta_le_vincite_dell_archivio()
+        {
+            // Bari of 23/03/2021, one ticket staked 1 on ambo, terno, quaterna and cinquina
+            apri_sistema(new struttura_sistema_lotto { combinazione = "30,24,39,60,65,,,,,".Split(','), ambo = 1, terno = 1, quaterna = 1, cinquina = 1, ruota = "Bari" });
             Dispositivo.esegui("tab 3", "tap r_anno_mese", "pick spi_anno 0", "pick spi_mese 2", "tap esegui_operazione");
 
-            float numero(string id) => float.Parse(testo(id).Replace("Euro", "").Trim(), CultureInfo.CurrentCulture);
             Assert.Equal(1, numero("test_d5"));
             Assert.InRange(numero("test_d4"), 5, 6);
             // each win paid once: hits times the 5-number quota times the stake
@@ -151,6 +155,35 @@ namespace sistemi_free.Tests
             Assert.Equal(numero("test_d3") * 423f, numero("test_d6"), 1);
             Assert.Equal(numero("test_d4") * 22560f, numero("test_s0"), 1);
             Assert.Equal(5640000f, numero("test_s1"), 1);
+        }
+
+        [Fact]
+        public void test_su_un_giorno_paga_ogni_misura_di_schedina()
+        {
+            // Bari of 30/12/2021: 34 67 53 50 79; a cinquina on 9 numbers, an ambo on 2
+            apri_sistema(new struttura_sistema_lotto { combinazione = "34,67,53,50,79,1,2,3,4,".Split(','), cinquina = 1, ruota = "Bari" },
+                new struttura_sistema_lotto { combinazione = "34,67,,,,,,,,".Split(','), ambo = 1, ruota = "Bari" });
+            Dispositivo.esegui("tab 3", "tap r_anno_mese_giorno", "pick spi_anno 0", "pick spi_mese 11", "pick spi_giorno 0", "tap esegui_operazione");
+
+            Assert.Equal(1, numero("test_d5"));
+            Assert.Equal(47619f, numero("test_s1"), 1);
+            Assert.Equal(250f, numero("test_d51"), 1);
+        }
+
+        [Fact]
+        public void dialoghi_delle_opzioni_conservano_i_valori()
+        {
+            apri("btn_pers15");
+            Dispositivo.esegui("tab 1", "tap Button_esclusi", "tap escludi_somma", "back",
+                "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 4", "seek seekBar_inserisci_giocata 3", "back");
+            Assert.True(MainActivity.opzioni_compilatore.escludi_somma);
+
+            Dispositivo.esegui("tap button_tipo_elaborazione");
+            Assert.Equal(4, Device.Find<SeekBar>("seekBar_selezione_preferiti").Progress);
+            Assert.Equal(3, MainActivity.opzioni_compilatore.giocata);
+            Assert.Equal(4, MainActivity.opzioni_compilatore.numeri_preferiti);
+            Dispositivo.esegui("back", "tap Button_esclusi");
+            Assert.True(Device.Find<Switch>("escludi_somma").Checked);
         }
 
         [Fact]
@@ -187,9 +220,9 @@ namespace sistemi_free.Tests
             return op;
         }
 
-        static bool genera(opzione_3gen op, out List<struttura_sistema_lotto> lista)
+        static bool genera(opzione_3gen op, out List<struttura_sistema_lotto> lista, string[] numeri_sistema = null)
         {
-            sistema sit = new sistema { numeri = trenta, ruote = new bool[12], lista_combinazioni = new List<struttura_sistema_lotto>() };
+            sistema sit = new sistema { numeri = numeri_sistema ?? trenta, ruote = new bool[12], lista_combinazioni = new List<struttura_sistema_lotto>() };
             sit.ruote[0] = true;
             var x = new Class_elaboratore_combinazioni();
             var preferiti = new struttura_sistema_lotto[0];
@@ -206,6 +239,7 @@ namespace sistemi_free.Tests
         [InlineData("escludi_dispari", 1, 90, 1)]
         [InlineData("escludi_1_30", 1, 30, -1)]
         [InlineData("escludi_40_50", 40, 50, -1)]
+        [InlineData("escludi_40_60", 40, 60, -1)]
         [InlineData("escludi_81_90", 81, 90, -1)]
         public void generatore_esclude_i_numeri(string opzione, int da, int a, int resto)
         {
@@ -214,6 +248,18 @@ namespace sistemi_free.Tests
             Assert.True(genera(op, out var lista));
             Assert.NotEmpty(lista);
             Assert.All(lista.SelectMany(numeri), n => Assert.False(n >= da && n <= a && (resto < 0 || n % 2 == resto), n + " escluso"));
+        }
+
+        [Fact]
+        public void generatore_preferiti_senza_numeri_esclusi()
+        {
+            opzione_3gen op = opzioni();
+            op.conseutivi = true;
+            op.numeri_preferiti = op.schedine;
+            op.escludi_1_10 = true;
+            Assert.True(genera(op, out var lista, Enumerable.Range(1, 30).Select(n => n.ToString()).ToArray()));
+            Assert.NotEmpty(lista);
+            Assert.All(lista.SelectMany(numeri), n => Assert.True(n > 10, n + " escluso"));
         }
 
         [Fact]
