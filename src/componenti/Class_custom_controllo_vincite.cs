@@ -9,51 +9,19 @@ namespace sistemi_free.componenti
     /// <summary>
     /// Adapter per ListView del dialog vincite: per ogni combinazione le vincite di ogni ruota.
     /// </summary>
-    internal class Class_custom_controllo_vincite : BaseAdapter<risultato_vincita>
+    internal class Class_custom_controllo_vincite : Class_custom_listview_base<risultato_vincita>
     {
         //stesso ordine degli indici di risultato_vincita (Class_vincite.elabora_vincite)
         private static readonly string[] nomi_ruote = new string[] { "Bari", "Cagliari", "Firenze", "Genova", "Milano", "Napoli", "Palermo", "Roma", "Torino", "Venezia", "Nazionale" };
 
-        private Context contesto;
-        private List<risultato_vincita> lista;
-
-        public Class_custom_controllo_vincite(Context ctx, List<risultato_vincita> elementi)
+        public Class_custom_controllo_vincite(Context ctx, List<risultato_vincita> elementi) : base(ctx, elementi, Resource.Layout.riga_controllo_vincite)
         {
-            contesto = ctx;
-            lista = elementi;
         }
 
-        public override risultato_vincita this[int position]
+        protected override void mostra(View riga, int position)
         {
-            get
-            {
-                return lista[position];
-            }
-        }
-
-        public override int Count
-        {
-            get
-            {
-                return lista.Count;
-            }
-        }
-
-        public override long GetItemId(int position)
-        {
-            return position;
-        }
-
-        public override View GetView(int position, View convertView, ViewGroup parent)
-        {
-            View riga = convertView;
-            if (riga == null)
-            {
-                riga = LayoutInflater.From(contesto).Inflate(Resource.Layout.riga_controllo_vincite, parent, false);
-            }
             riga.FindViewById<TextView>(Resource.Id.riga_controllo_combinazione).Text = "Combinazione " + (position + 1).ToString();
             riga.FindViewById<TextView>(Resource.Id.riga_controllo_vincite).Text = testo_vincite(lista[position]);
-            return riga;
         }
 
         /// <summary>

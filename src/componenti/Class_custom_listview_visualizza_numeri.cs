@@ -8,47 +8,15 @@ namespace sistemi_free.componenti
     /// <summary>
     /// Adapter per ListView: una combinazione del sistema per riga, con i 10 numeri, le poste e la ruota.
     /// </summary>
-    internal class Class_custom_listview_visualizza_numeri : BaseAdapter<lista_visualizza_numeri>
+    internal class Class_custom_listview_visualizza_numeri : Class_custom_listview_base<lista_visualizza_numeri>
     {
-        private Context contesto;
-        private List<lista_visualizza_numeri> lista;
-
-        public Class_custom_listview_visualizza_numeri(Context ctx, List<lista_visualizza_numeri> elementi)
+        public Class_custom_listview_visualizza_numeri(Context ctx, List<lista_visualizza_numeri> elementi) : base(ctx, elementi, Resource.Layout.riga_visualizza_numeri)
         {
-            contesto = ctx;
-            lista = elementi;
         }
 
-        public override lista_visualizza_numeri this[int position]
+        protected override void mostra(View riga, int position)
         {
-            get
-            {
-                return lista[position];
-            }
-        }
-
-        public override int Count
-        {
-            get
-            {
-                return lista.Count;
-            }
-        }
-
-        public override long GetItemId(int position)
-        {
-            return position;
-        }
-
-        public override View GetView(int position, View convertView, ViewGroup parent)
-        {
-            View riga = convertView;
-            if (riga == null)
-            {
-                riga = LayoutInflater.From(contesto).Inflate(Resource.Layout.riga_visualizza_numeri, parent, false);
-            }
             mostra_combinazione(riga, lista[position].riga);
-            return riga;
         }
 
         /// <summary>

@@ -7,37 +7,41 @@ using Android.Widget;
 namespace sistemi_free.componenti
 {
     /// <summary>
-    /// Gruppi di numeri salvati. Un tocco sulla riga inverte selezionato dell'elemento e lo mostra
+    /// Righe con una casella: un tocco sulla riga inverte selezionato dell'elemento e lo mostra
     /// nella casella della riga.
     /// </summary>
-    public class Recyclerview_numeri : RecyclerView.Adapter
+    public abstract class Recyclerview_selezione<T> : RecyclerView.Adapter where T : riga_selezionabile
     {
-        private List<Class_lista_numeri> lista_numeri;
+        protected List<T> lista;
         private RecyclerView mRecyclerView;
+        private int layout_riga;
+        private int id_casella;
 
-        public Recyclerview_numeri(List<Class_lista_numeri> num, RecyclerView recyclerView, Activity act)
+        protected Recyclerview_selezione(List<T> righe, RecyclerView recyclerView, int layout, int casella)
         {
-            lista_numeri = num;
+            lista = righe;
             mRecyclerView = recyclerView;
+            layout_riga = layout;
+            id_casella = casella;
         }
+
+        // scrive l'elemento nelle viste della riga, casella esclusa
+        protected abstract void mostra(View riga, T elemento);
 
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
-            View riga = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.riga_numeri_salvati, parent, false);
-            return new ViewHolder_numeri(riga);
+            View riga = LayoutInflater.From(parent.Context).Inflate(layout_riga, parent, false);
+            return new ViewHolder_selezione(riga);
         }
 
         public override void OnBindViewHolder(RecyclerView.ViewHolder viewHolder, int position)
         {
-            Class_lista_numeri gruppo = lista_numeri[position];
-            var holder = viewHolder as ViewHolder_numeri;
+            mostra(viewHolder.ItemView, lista[position]);
+            viewHolder.ItemView.FindViewById<CheckBox>(id_casella).Checked = lista[position].selezionato;
 
-            holder.nome.Text = gruppo.nome;
-            holder.numeri.Text = string.Join(" ", gruppo.numeri);
-            holder.selezionato.Checked = gruppo.selezionato;
-
-            holder.ItemView.Click -= Riga_Click;
-            holder.ItemView.Click += Riga_Click;
+            // il holder viene riusato: un solo gestore per riga
+            viewHolder.ItemView.Click -= Riga_Click;
+            viewHolder.ItemView.Click += Riga_Click;
         }
 
         private void Riga_Click(object sender, System.EventArgs e)
@@ -45,30 +49,40 @@ namespace sistemi_free.componenti
             View riga = (View)sender;
             int position = mRecyclerView.GetChildPosition(riga);
 
-            lista_numeri[position].selezionato = !lista_numeri[position].selezionato;
-            riga.FindViewById<CheckBox>(Resource.Id.riga_numeri_selezionato).Checked = lista_numeri[position].selezionato;
+            lista[position].selezionato = !lista[position].selezionato;
+            riga.FindViewById<CheckBox>(id_casella).Checked = lista[position].selezionato;
         }
 
         public override int ItemCount
         {
             get
             {
-                return lista_numeri.Count;
+                return lista.Count;
             }
         }
     }
 
-    public class ViewHolder_numeri : RecyclerView.ViewHolder
+    public class ViewHolder_selezione : RecyclerView.ViewHolder
     {
-        public TextView nome { get; private set; }
-        public TextView numeri { get; private set; }
-        public CheckBox selezionato { get; private set; }
-
-        public ViewHolder_numeri(View itemView) : base(itemView)
+        public ViewHolder_selezione(View itemView) : base(itemView)
         {
-            nome = itemView.FindViewById<TextView>(Resource.Id.riga_numeri_nome);
-            numeri = itemView.FindViewById<TextView>(Resource.Id.riga_numeri_numeri);
-            selezionato = itemView.FindViewById<CheckBox>(Resource.Id.riga_numeri_selezionato);
+        }
+    }
+
+    /// <summary>
+    /// Gruppi di numeri salvati, selezionabili.
+    /// </summary>
+    public class Recyclerview_numeri : Recyclerview_selezione<Class_lista_numeri>
+    {
+        public Recyclerview_numeri(List<Class_lista_numeri> num, RecyclerView recyclerView, Activity act)
+            : base(num, recyclerView, Resource.Layout.riga_numeri_salvati, Resource.Id.riga_numeri_selezionato)
+        {
+        }
+
+        protected override void mostra(View riga, Class_lista_numeri gruppo)
+        {
+            riga.FindViewById<TextView>(Resource.Id.riga_numeri_nome).Text = gruppo.nome;
+            riga.FindViewById<TextView>(Resource.Id.riga_numeri_numeri).Text = string.Join(" ", gruppo.numeri);
         }
     }
 }

@@ -1,10 +1,9 @@
 namespace sistemi_free.componenti
 {
     //numero con i suoi 5 numeri spia e quante volte sono usciti
-    public class lista_spia
+    public class lista_spia : riga_selezionabile
     {
         public string numero;
-        public bool selezionato;
 
         public string numero1;
         public string numero2;

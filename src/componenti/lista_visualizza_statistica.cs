@@ -1,7 +1,7 @@
 namespace sistemi_free.componenti
 {
     //riga delle statistiche (ritardi, frequenze, analisi, posizione)
-    public class lista_visualizza_statistica
+    public class lista_visualizza_statistica : riga_selezionabile
     {
         public enum tip
         {
@@ -14,7 +14,6 @@ namespace sistemi_free.componenti
         public string numero;
         public string ultima_visualizzazione;
         public string ele;
-        public bool selezionato;
         public int progressivo;
         public int massimo_pro;
 

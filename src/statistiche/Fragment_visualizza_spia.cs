@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Android.Support.V7.Widget;
 using Android.Views;
@@ -31,69 +30,21 @@ namespace sistemi_free.statistiche
     /// <summary>
     /// Una riga per numero coi suoi numeri spia e le volte; un tocco inverte selezionato.
     /// </summary>
-    public class Recyclerview_spia : RecyclerView.Adapter
+    public class Recyclerview_spia : Recyclerview_selezione<lista_spia>
     {
-        private List<lista_spia> lista_statistiche;
-        private RecyclerView mRecyclerView;
-
         public Recyclerview_spia(List<lista_spia> spia, RecyclerView recyclerView)
+            : base(spia, recyclerView, Resource.Layout.riga_visualizza_spia, Resource.Id.riga_spia_selezionato)
         {
-            lista_statistiche = spia;
-            mRecyclerView = recyclerView;
         }
 
-        public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
+        protected override void mostra(View riga, lista_spia spia)
         {
-            View riga = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.riga_visualizza_spia, parent, false);
-            return new ViewHolder_spia(riga);
-        }
-
-        public override void OnBindViewHolder(RecyclerView.ViewHolder viewHolder, int position)
-        {
-            lista_spia spia = lista_statistiche[position];
-            var holder = viewHolder as ViewHolder_spia;
-
-            holder.numero.Text = spia.numero;
-            holder.numeri.Text = spia.numero1 + " (" + spia.numero1_volte + ")  "
+            riga.FindViewById<TextView>(Resource.Id.riga_spia_numero).Text = spia.numero;
+            riga.FindViewById<TextView>(Resource.Id.riga_spia_numeri).Text = spia.numero1 + " (" + spia.numero1_volte + ")  "
                 + spia.numero2 + " (" + spia.numero2_volte + ")  "
                 + spia.numero3 + " (" + spia.numero3_volte + ")  "
                 + spia.numero4 + " (" + spia.numero4_volte + ")  "
                 + spia.numero5 + " (" + spia.numero5_volte + ")";
-            holder.selezionato.Checked = spia.selezionato;
-
-            holder.ItemView.Click -= Riga_Click;
-            holder.ItemView.Click += Riga_Click;
-        }
-
-        private void Riga_Click(object sender, EventArgs e)
-        {
-            View riga = (View)sender;
-            int position = mRecyclerView.GetChildPosition(riga);
-
-            lista_statistiche[position].selezionato = !lista_statistiche[position].selezionato;
-            riga.FindViewById<CheckBox>(Resource.Id.riga_spia_selezionato).Checked = lista_statistiche[position].selezionato;
-        }
-
-        public override int ItemCount
-        {
-            get
-            {
-                return lista_statistiche.Count;
-            }
-        }
-    }
-
-    public class ViewHolder_spia : RecyclerView.ViewHolder
-    {
-        public TextView numero { get; private set; }
-        public TextView numeri { get; private set; }
-        public CheckBox selezionato { get; private set; }
-
-        public ViewHolder_spia(View itemView) : base(itemView)
-        {
-            numero = itemView.FindViewById<TextView>(Resource.Id.riga_spia_numero);
-            numeri = itemView.FindViewById<TextView>(Resource.Id.riga_spia_numeri);
-            selezionato = itemView.FindViewById<CheckBox>(Resource.Id.riga_spia_selezionato);
         }
     }
 }

@@ -107,87 +107,37 @@ namespace sistemi_free.statistiche
     /// Una riga per numero; un tocco inverte selezionato. La barra vale progressivo su massimo_pro
     /// per ritardi e frequenze; per la posizione il testo mostra pos1..pos5.
     /// </summary>
-    public class Recyclerview_statistiche : RecyclerView.Adapter
+    public class Recyclerview_statistiche : Recyclerview_selezione<lista_visualizza_statistica>
     {
-        private List<lista_visualizza_statistica> lista_statistiche;
-        private RecyclerView mRecyclerView;
-
         public Recyclerview_statistiche(List<lista_visualizza_statistica> sta, RecyclerView recyclerView)
+            : base(sta, recyclerView, Resource.Layout.riga_visualizza_statistica, Resource.Id.riga_statistica_selezionato)
         {
-            lista_statistiche = sta;
-            mRecyclerView = recyclerView;
         }
 
-        public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
+        protected override void mostra(View riga, lista_visualizza_statistica sta)
         {
-            View riga = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.riga_visualizza_statistica, parent, false);
-            return new ViewHolder_statistiche(riga);
-        }
-
-        public override void OnBindViewHolder(RecyclerView.ViewHolder viewHolder, int position)
-        {
-            lista_visualizza_statistica sta = lista_statistiche[position];
-            var holder = viewHolder as ViewHolder_statistiche;
-
-            holder.numero.Text = sta.numero;
-            holder.ultima_visualizzazione.Text = sta.ultima_visualizzazione;
-            holder.selezionato.Checked = sta.selezionato;
+            riga.FindViewById<TextView>(Resource.Id.riga_statistica_numero).Text = sta.numero;
+            riga.FindViewById<TextView>(Resource.Id.riga_statistica_ultima_visualizzazione).Text = sta.ultima_visualizzazione;
+            TextView ele = riga.FindViewById<TextView>(Resource.Id.riga_statistica_ele);
             if (sta.tipo_sta == lista_visualizza_statistica.tip.analisi_posizione)
             {
-                holder.ele.Text = "1°: " + sta.pos1 + "  2°: " + sta.pos2 + "  3°: " + sta.pos3 + "  4°: " + sta.pos4 + "  5°: " + sta.pos5;
+                ele.Text = "1°: " + sta.pos1 + "  2°: " + sta.pos2 + "  3°: " + sta.pos3 + "  4°: " + sta.pos4 + "  5°: " + sta.pos5;
             }
             else
             {
-                holder.ele.Text = sta.ele;
+                ele.Text = sta.ele;
             }
+            ProgressBar barra = riga.FindViewById<ProgressBar>(Resource.Id.riga_statistica_barra);
             if (sta.tipo_sta == lista_visualizza_statistica.tip.ritadatario || sta.tipo_sta == lista_visualizza_statistica.tip.frequenze)
             {
-                holder.barra.Visibility = ViewStates.Visible;
-                holder.barra.Max = sta.massimo_pro;
-                holder.barra.Progress = sta.progressivo;
+                barra.Visibility = ViewStates.Visible;
+                barra.Max = sta.massimo_pro;
+                barra.Progress = sta.progressivo;
             }
             else
             {
-                holder.barra.Visibility = ViewStates.Gone;
+                barra.Visibility = ViewStates.Gone;
             }
-
-            holder.ItemView.Click -= Riga_Click;
-            holder.ItemView.Click += Riga_Click;
-        }
-
-        private void Riga_Click(object sender, EventArgs e)
-        {
-            View riga = (View)sender;
-            int position = mRecyclerView.GetChildPosition(riga);
-
-            lista_statistiche[position].selezionato = !lista_statistiche[position].selezionato;
-            riga.FindViewById<CheckBox>(Resource.Id.riga_statistica_selezionato).Checked = lista_statistiche[position].selezionato;
-        }
-
-        public override int ItemCount
-        {
-            get
-            {
-                return lista_statistiche.Count;
-            }
-        }
-    }
-
-    public class ViewHolder_statistiche : RecyclerView.ViewHolder
-    {
-        public TextView numero { get; private set; }
-        public TextView ultima_visualizzazione { get; private set; }
-        public TextView ele { get; private set; }
-        public ProgressBar barra { get; private set; }
-        public CheckBox selezionato { get; private set; }
-
-        public ViewHolder_statistiche(View itemView) : base(itemView)
-        {
-            numero = itemView.FindViewById<TextView>(Resource.Id.riga_statistica_numero);
-            ultima_visualizzazione = itemView.FindViewById<TextView>(Resource.Id.riga_statistica_ultima_visualizzazione);
-            ele = itemView.FindViewById<TextView>(Resource.Id.riga_statistica_ele);
-            barra = itemView.FindViewById<ProgressBar>(Resource.Id.riga_statistica_barra);
-            selezionato = itemView.FindViewById<CheckBox>(Resource.Id.riga_statistica_selezionato);
         }
     }
 }
