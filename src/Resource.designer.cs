@@ -2941,8 +2941,6 @@ namespace sistemi_free {
 			
 			public const int activity_sistemi = 2131296265;
 			
-			public const int activity_spia = 2131296266;
-			
 			public const int activity_statistica = 2131296267;
 			
 			public const int activity_statistiche = 2131296268;

@@ -30,11 +30,17 @@ namespace sistemi_free.statistiche
             TabLayout tabLayout = FindViewById<TabLayout>(Resource.Id.tabs);
             ViewPager viewPager = FindViewById<ViewPager>(Resource.Id.viewpager);
             Activity_principale.TabAdapter adapter = new Activity_principale.TabAdapter(SupportFragmentManager);
+            aggiungi_schede(adapter);
+            viewPager.Adapter = adapter;
+            tabLayout.SetupWithViewPager(viewPager);
+        }
+
+        // le schede che calcolano, poi Visualizza che mostra
+        protected virtual void aggiungi_schede(Activity_principale.TabAdapter adapter)
+        {
             adapter.AddFragment(new Fragment_classiche(this), "Classiche");
             adapter.AddFragment(new Fragment_assoluto(this), "Assoluto");
             adapter.AddFragment(new Fragment_visualizza_statistiche(this), "Visualizza");
-            viewPager.Adapter = adapter;
-            tabLayout.SetupWithViewPager(viewPager);
         }
 
         public override void OnBackPressed()
