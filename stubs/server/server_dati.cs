@@ -118,7 +118,7 @@ namespace sistemi_free.server
             return e[1] + ":" + e[0] + ":" + string.Join(":", venti) + ":" + bari[0] + ":" + bari[1];
         }
 
-        // The JSON of /work/helpers/stat_shape.md: fields named as statistica.struttura_statistiche's.
+        // The JSON that Activity_statistica reads: fields named as statistica.struttura_statistiche's.
         static string statistiche(List<string[]> estrazioni)
         {
             int anno_ultimo = int.Parse(estrazioni[0][1].Substring(6));
