@@ -14,9 +14,68 @@ namespace sistemi_free
         {
 
 
-            // lista starts as the same array as sit.numeri. The exclusion steps further down
-            // reassign lista to new arrays; the tickets are then drawn from what is left.
+            // lista starts as the same array as sit.numeri. The exclusion steps below reassign
+            // lista to new arrays; every pool and ticket is then drawn from what is left.
             string[] lista = sit.numeri;
+            //inizio numeri esclusi
+            if (op.escludi_pari == true)
+            {
+                // From here on the exclusions run one after another, each on the result of the one
+                // before. Switching on several of them narrows lista further each time.
+                lista = funz_escludi_pari(lista);
+            }
+            if (op.escludi_dispari == true)
+            {
+                lista = funz_escludi_dispari(lista);
+            }
+            if (op.escludi_1_10 == true)
+            {
+                lista = funz_escludi_1_10(lista);
+            }
+            if (op.escludi_1_20 == true)
+            {
+                lista = funz_escludi_1_20(lista);
+            }
+            if (op.escludi_1_30 == true)
+            {
+                lista = funz_escludi_1_30(lista);
+            }
+            if (op.escludi_40_50 == true)
+            {
+                lista = funz_escludi_40_50(lista);
+            }
+            if (op.escludi_40_60 == true)
+            {
+                lista = funz_escludi_40_60(lista);
+            }
+            if (op.escludi_81_90 == true)
+            {
+                lista = funz_escludi_81_90(lista);
+            }
+            if (op.escludi_71_90 == true)
+            {
+                lista = funz_escludi_71_90(lista);
+            }
+            if (op.escludi_61_90 == true)
+            {
+                lista = funz_escludi_61_90(lista);
+            }
+            if (op.escludi_gemelli == true)
+            {
+                lista = funz_escludi_gemelli(lista);
+            }
+            if (op.escludi_zerati == true)
+            {
+                lista = funz_escludi_zerati(lista);
+            }
+            //fine numeri esclusi
+            if (lista.Length == 0)
+            {
+                return false;
+            }
+            // sit is a copy: the system keeps all its numbers
+            sit.numeri = lista;
+
             // Pool of extra numbers taken from the chosen set by the rules below. It grows by one
             // slot per number, so the order of the rule blocks sets the order of the pool.
             string[] nuova_lista = new string[] { };
@@ -519,67 +578,6 @@ namespace sistemi_free
             preferiti_fissi = new struttura_sistema_lotto[] { };
 
 
-            //inizio numeri esclusi
-            if (op.escludi_pari == true)
-            {
-                // From here on the exclusions run one after another, each on the result of the one
-                // before. Switching on several of them narrows lista further each time.
-                // nuova_lista and nuove_figure were already built above from lista before these
-                // steps.
-                lista = funz_escludi_pari(lista);
-            }
-            if (op.escludi_dispari == true)
-            {
-                lista = funz_escludi_dispari(lista);
-            }
-            if (op.escludi_1_10 == true)
-            {
-                lista = funz_escludi_1_10(lista);
-            }
-            if (op.escludi_1_20 == true)
-            {
-                lista = funz_escludi_1_20(lista);
-            }
-            if (op.escludi_1_30 == true)
-            {
-                lista = funz_escludi_1_30(lista);
-            }
-            if (op.escludi_40_50 == true)
-            {
-                lista = funz_escludi_40_50(lista);
-            }
-            if (op.escludi_40_60 == true)
-            {
-                lista = funz_escludi_40_60(lista);
-            }
-            if (op.escludi_81_90 == true)
-            {
-                lista = funz_escludi_81_90(lista);
-            }
-            if (op.escludi_71_90 == true)
-            {
-                lista = funz_escludi_71_90(lista);
-            }
-            if (op.escludi_61_90 == true)
-            {
-                lista = funz_escludi_61_90(lista);
-            }
-            if (op.escludi_gemelli == true)
-            {
-                lista = funz_escludi_gemelli(lista);
-            }
-            if (op.escludi_zerati == true)
-            {
-                lista = funz_escludi_zerati(lista);
-            }
-            //fine numeri esclusi
-            if (lista.Length == 0)
-            {
-                return false;
-            }
-            // sit is a copy: the system keeps all its numbers, its tickets only these
-            sit.numeri = numeri_rimasti = lista;
-
             do
             {
                 // The limit is checked at the top of each round with ">". A bucket can therefore
@@ -1025,9 +1023,6 @@ namespace sistemi_free
             return true;
         }
 
-        // the numbers left by the exclusions of elabora_3gen_versione1
-        string[] numeri_rimasti;
-
         /// <summary>
         /// Picks the system's tickets from the buckets of elabora_3gen_versione1, up to op.schedine:
         /// first up to numeri_preferiti favourites (figure and pool tickets in turn), then up to
@@ -1050,10 +1045,10 @@ namespace sistemi_free
                 normali[15].Length, normali[16].Length, normali[17].Length, normali[18].Length);
 
             //preferiti
-            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { preferiti_fissi, preferiti }, Math.Min(op.numeri_preferiti, op.schedine), partenza, numeri_rimasti);
+            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { preferiti_fissi, preferiti }, Math.Min(op.numeri_preferiti, op.schedine), partenza, sit.numeri);
 
             //giocate da 5 a 2 numeri
-            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { normali[15], normali[16], normali[17], normali[18] }, Math.Min(op.giocata, op.schedine - lista.Count), partenza, numeri_rimasti);
+            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { normali[15], normali[16], normali[17], normali[18] }, Math.Min(op.giocata, op.schedine - lista.Count), partenza, sit.numeri);
 
             //da 10 a 6 numeri: 50% rischio_50, 25% rischio_25_1, 25% rischio_25_2
             int resto = op.schedine - lista.Count;
@@ -1061,12 +1056,12 @@ namespace sistemi_free
             struttura_sistema_lotto[][] rischio_50 = new struttura_sistema_lotto[][] { normali[0], normali[3], normali[6], normali[9], normali[12] };
             struttura_sistema_lotto[][] rischio_25_1 = new struttura_sistema_lotto[][] { normali[1], normali[4], normali[7], normali[10], normali[13] };
             struttura_sistema_lotto[][] rischio_25_2 = new struttura_sistema_lotto[][] { normali[2], normali[5], normali[8], normali[11], normali[14] };
-            aggiungi_schedine(lista, rischio_50, resto - quota_25 - quota_25, partenza, numeri_rimasti);
-            aggiungi_schedine(lista, rischio_25_1, quota_25, partenza, numeri_rimasti);
-            aggiungi_schedine(lista, rischio_25_2, quota_25, partenza, numeri_rimasti);
+            aggiungi_schedine(lista, rischio_50, resto - quota_25 - quota_25, partenza, sit.numeri);
+            aggiungi_schedine(lista, rischio_25_1, quota_25, partenza, sit.numeri);
+            aggiungi_schedine(lista, rischio_25_2, quota_25, partenza, sit.numeri);
 
             // se un rischio non bastava si completa con gli altri
-            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { normali[0], normali[1], normali[2], normali[3], normali[4], normali[5], normali[6], normali[7], normali[8], normali[9], normali[10], normali[11], normali[12], normali[13], normali[14] }, op.schedine - lista.Count, partenza, numeri_rimasti);
+            aggiungi_schedine(lista, new struttura_sistema_lotto[][] { normali[0], normali[1], normali[2], normali[3], normali[4], normali[5], normali[6], normali[7], normali[8], normali[9], normali[10], normali[11], normali[12], normali[13], normali[14] }, op.schedine - lista.Count, partenza, sit.numeri);
 
             //ruote
             string[] nomi_ruote = new string[] { "Bari", "Cagliari", "Firenze", "Genova", "Milano", "Napoli", "Palermo", "Roma", "Torino", "Venezia", "Tutte", "Nazionale" };

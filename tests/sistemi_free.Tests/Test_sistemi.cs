@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Host;
 using Android.Support.V7.Widget;
 using Android.Widget;
@@ -171,6 +172,20 @@ namespace sistemi_free.Tests
         }
 
         [Fact]
+        public async Task elabora_con_esclusi_e_preferiti_finisce_senza_numeri_esclusi()
+        {
+            apri("btn_pers20");
+            Dispositivo.esegui(Enumerable.Range(1, 20).Select(n => "tap Numero_" + n).ToArray());
+            Dispositivo.esegui("tab 1", "tap Button_Preferiti", "tap Switch_consecutivi_pre", "back", "tap Button_esclusi", "tap escludi_1_10", "back",
+                "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 3", "back", "tap checkruotaBA", "seek SbSchedine_15 4");
+            // Elabora runs on the main thread: a loop that does not end fails here with a TimeoutException
+            string testo = await Task.Run(() => Dispositivo.esegui("tap Button_elabora")).WaitAsync(TimeSpan.FromMinutes(2));
+            Assert.Contains("[toast] Combinazioni aggiornate", testo);
+            Assert.Equal(5, schedine.Count);
+            Assert.All(schedine.SelectMany(numeri), n => Assert.InRange(n, 11, 20));
+        }
+
+        [Fact]
         public void dialoghi_delle_opzioni_conservano_i_valori()
         {
             apri("btn_pers15");
@@ -220,9 +235,9 @@ namespace sistemi_free.Tests
             return op;
         }
 
-        static bool genera(opzione_3gen op, out List<struttura_sistema_lotto> lista, string[] numeri_sistema = null)
+        static bool genera(opzione_3gen op, out List<struttura_sistema_lotto> lista)
         {
-            sistema sit = new sistema { numeri = numeri_sistema ?? trenta, ruote = new bool[12], lista_combinazioni = new List<struttura_sistema_lotto>() };
+            sistema sit = new sistema { numeri = trenta, ruote = new bool[12], lista_combinazioni = new List<struttura_sistema_lotto>() };
             sit.ruote[0] = true;
             var x = new Class_elaboratore_combinazioni();
             var preferiti = new struttura_sistema_lotto[0];
@@ -248,18 +263,6 @@ namespace sistemi_free.Tests
             Assert.True(genera(op, out var lista));
             Assert.NotEmpty(lista);
             Assert.All(lista.SelectMany(numeri), n => Assert.False(n >= da && n <= a && (resto < 0 || n % 2 == resto), n + " escluso"));
-        }
-
-        [Fact]
-        public void generatore_preferiti_senza_numeri_esclusi()
-        {
-            opzione_3gen op = opzioni();
-            op.conseutivi = true;
-            op.numeri_preferiti = op.schedine;
-            op.escludi_1_10 = true;
-            Assert.True(genera(op, out var lista, Enumerable.Range(1, 30).Select(n => n.ToString()).ToArray()));
-            Assert.NotEmpty(lista);
-            Assert.All(lista.SelectMany(numeri), n => Assert.True(n > 10, n + " escluso"));
         }
 
         [Fact]

@@ -60,6 +60,13 @@ namespace Android.Host
         {
             if (ui == null) return;
             WaitIdle();
+            // a main thread that still does not answer is left, as Android ends an app not responding;
+            // renamed, it no longer counts as the app's worker
+            if (!ui.Idle)
+            {
+                File.WriteAllText("/proc/self/task/" + ui.tid + "/comm", "left");
+                ui = new Looper();
+            }
             ui.Send(_ =>
             {
                 while (Top != null) Top.End(false);
