@@ -482,8 +482,13 @@ namespace sistemi_free
             //somma
             if (op.somma == true)
             {
-                // The sum rule is computed here, but its result is not added to nuova_lista.
+                // The sum rule adds its numbers to nuova_lista in the same way as the rules above.
                 string[] somme = estrai_somma(lista, op.valore_somma.ToString(), op.somma_tipo_somma, op.valore_somma_scarto.ToString());
+                for (int n = 0; n < somme.Length; n++)
+                {
+                    Array.Resize(ref nuova_lista, (nuova_lista.Length + 1));
+                    nuova_lista[nuova_lista.Length - 1] = somme[n];
+                }
             }
 
             //eliminiamo i doppioni
