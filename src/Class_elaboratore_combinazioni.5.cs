@@ -544,7 +544,7 @@ namespace sistemi_free
                 case tipo_somma.uguale:
                     for (Int32 i = 0; i < numeri.Length; i++)
                     {
-                        if (Convert.ToInt32(numeri[i]) <= (vero_valore - vero_scarto) && Convert.ToInt32(numeri[i]) >= (vero_valore + vero_scarto))
+                        if (Convert.ToInt32(numeri[i]) >= (vero_valore - vero_scarto) && Convert.ToInt32(numeri[i]) <= (vero_valore + vero_scarto))
                         {
                             Array.Resize(ref sommati, sommati.Length + 1);
                             sommati[sommati.Length - 1] = numeri[i];
