@@ -43,19 +43,19 @@ namespace sistemi_free
         string[] pentagonale3 = { "3", "21", "39", "57", "75" };
         string[] pentagonale4 = { "4", "22", "40", "58", "76" };
         string[] pentagonale5 = { "5", "23", "41", "59", "77" };
-        string[] pentagonale6 = { "6", "24", "41", "60", "78" };
-        string[] pentagonale7 = { "7", "25", "42", "61", "79" };
-        string[] pentagonale8 = { "8", "26", "43", "62", "80" };
-        string[] pentagonale9 = { "9", "27", "44", "63", "81" };
-        string[] pentagonale10 = { "10", "28", "45", "64", "82" };
-        string[] pentagonale11 = { "11", "29", "46", "65", "83" };
-        string[] pentagonale12 = { "12", "30", "47", "66", "84" };
-        string[] pentagonale13 = { "13", "31", "48", "67", "85" };
-        string[] pentagonale14 = { "14", "32", "49", "68", "86" };
-        string[] pentagonale15 = { "15", "33", "50", "69", "87" };
-        string[] pentagonale16 = { "16", "34", "51", "70", "88" };
-        string[] pentagonale17 = { "17", "35", "52", "71", "89" };
-        string[] pentagonale18 = { "18", "36", "53", "72", "90" };
+        string[] pentagonale6 = { "6", "24", "42", "60", "78" };
+        string[] pentagonale7 = { "7", "25", "43", "61", "79" };
+        string[] pentagonale8 = { "8", "26", "44", "62", "80" };
+        string[] pentagonale9 = { "9", "27", "45", "63", "81" };
+        string[] pentagonale10 = { "10", "28", "46", "64", "82" };
+        string[] pentagonale11 = { "11", "29", "47", "65", "83" };
+        string[] pentagonale12 = { "12", "30", "48", "66", "84" };
+        string[] pentagonale13 = { "13", "31", "49", "67", "85" };
+        string[] pentagonale14 = { "14", "32", "50", "68", "86" };
+        string[] pentagonale15 = { "15", "33", "51", "69", "87" };
+        string[] pentagonale16 = { "16", "34", "52", "70", "88" };
+        string[] pentagonale17 = { "17", "35", "53", "71", "89" };
+        string[] pentagonale18 = { "18", "36", "54", "72", "90" };
 
         /// <summary>
         /// This group holds 90 in place of 0, so each of the ten groups still has ten numbers.
