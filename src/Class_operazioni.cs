@@ -570,7 +570,7 @@ namespace sistemi_free
                         }
                         // Loading overwrites the global options with the ones stored in the file,
                         // even though sit is the object being filled.
-                        MainActivity.opzioni_compilatore = ottione.carica(sit.lista_opzioni);
+                        MainActivity.opzioni_compilatore = ottione.carica(sit.lista_opzioni) ?? MainActivity.opzioni_compilatore;
 
                         sit.data_creazione = modello[6];
 
@@ -649,7 +649,7 @@ namespace sistemi_free
                         {
                             sit.lista_opzioni.Add(modello_all[i].Split(','));
                         }
-                        MainActivity.opzioni_compilatore = ottione.carica(sit.lista_opzioni);
+                        MainActivity.opzioni_compilatore = ottione.carica(sit.lista_opzioni) ?? MainActivity.opzioni_compilatore;
 
                         sit.data_creazione = modello[6];
 

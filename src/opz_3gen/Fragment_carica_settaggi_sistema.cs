@@ -92,9 +92,9 @@ namespace sistemi_free.opz_3gen
         }
 
         /// <summary>
-        /// Replaces the shared settings with whatever carica returns, which is null for an
-        /// unsupported version. A missing file or a malformed file throws here, and the dialog is
-        /// then not dismissed.
+        /// Replaces the shared settings with what carica returns; for an unsupported version carica
+        /// returns null and the settings are left as they were. A missing file or a malformed file
+        /// throws here, and the dialog is then not dismissed.
         /// </summary>
         void List_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
@@ -106,7 +106,7 @@ namespace sistemi_free.opz_3gen
 
             Class_opzione_3gen o = new Class_opzione_3gen();
             List<string[]> list_valori = o.carica_da_file(contenuto_file);
-            MainActivity.opzioni_compilatore = o.carica(list_valori);
+            MainActivity.opzioni_compilatore = o.carica(list_valori) ?? MainActivity.opzioni_compilatore;
             this.Dismiss();
         }
 
