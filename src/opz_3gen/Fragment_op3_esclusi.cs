@@ -98,17 +98,19 @@ namespace sistemi_free.opz_3gen
         }
 
         /// <summary>
-        /// Every radio handler writes its own kind whenever its checked state changes. The sum rule
+        /// Every radio handler writes its own kind when its button becomes checked. The sum rule
         /// kept in the options is the last one written.
         /// </summary>
         private void Pre_somma_minore_CheckedChange1(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (RadioButton)sender;
-            MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.minore;
+            if (e.IsChecked)
+                MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.minore;
         }
 
         private void Pre_somma_maggiore_CheckedChange1(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (RadioButton)sender;
-            MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.maggiore;
+            if (e.IsChecked)
+                MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.maggiore;
         }
 
 
@@ -152,7 +154,8 @@ namespace sistemi_free.opz_3gen
 
         private void Escludi_somma_uguale_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (RadioButton)sender;
-            MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.uguale;
+            if (e.IsChecked)
+                MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.uguale;
         }
 
         /// <summary>
