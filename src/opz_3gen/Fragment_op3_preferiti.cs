@@ -315,33 +315,36 @@ namespace sistemi_free.opz_3gen
         }
 
         /// <summary>
-        /// Writes uguale whenever CheckedChange fires for this button. The handler does not read
-        /// e.IsChecked or radio.Checked.
+        /// Writes uguale when this button becomes checked. Unchecking it leaves the stored type
+        /// as it is.
         /// </summary>
         private void Pre_somma_uguale_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
         {
             RadioButton radio = (RadioButton)sender;
-            MainActivity.opzioni_compilatore.somma_tipo_somma = opzione_3gen.tipo_somma.uguale;
+            if (radio.Checked)
+                MainActivity.opzioni_compilatore.somma_tipo_somma = opzione_3gen.tipo_somma.uguale;
         }
 
         /// <summary>
-        /// Writes minore whenever CheckedChange fires for this button. The handler does not read
-        /// e.IsChecked or radio.Checked.
+        /// Writes minore when this button becomes checked. Unchecking it leaves the stored type
+        /// as it is.
         /// </summary>
         private void Pre_somma_minore_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
         {
             RadioButton radio = (RadioButton)sender;
-            MainActivity.opzioni_compilatore.somma_tipo_somma = opzione_3gen.tipo_somma.minore;
+            if (radio.Checked)
+                MainActivity.opzioni_compilatore.somma_tipo_somma = opzione_3gen.tipo_somma.minore;
         }
 
         /// <summary>
-        /// Writes maggiore whenever CheckedChange fires for this button. The handler does not read
-        /// e.IsChecked or radio.Checked.
+        /// Writes maggiore when this button becomes checked. Unchecking it leaves the stored type
+        /// as it is.
         /// </summary>
         private void Pre_somma_maggiore_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
         {
             RadioButton radio = (RadioButton)sender;
-            MainActivity.opzioni_compilatore.somma_tipo_somma = opzione_3gen.tipo_somma.maggiore;
+            if (radio.Checked)
+                MainActivity.opzioni_compilatore.somma_tipo_somma = opzione_3gen.tipo_somma.maggiore;
         }
 
         /// <summary>
