@@ -158,7 +158,7 @@ namespace sistemi_free.statistiche
                 lettura_archiviolista= sta.carica_estrazioni_archivio(5);
                                                                                       
                 // rpp holds one list per wheel, and each entry carries alti, bassi and the
-                // counters d1 to d5. Only the list for the chosen wheel is read below.
+                // counters d1 to d6. Only the list for the chosen wheel is read below.
                 ruote_analizza_estrazione rpp = sta.carica_analizza_da_archivio(lettura_archiviolista);
             
             // comp is cleared before the switch. If no case matches, comp ends up empty while the
@@ -169,7 +169,7 @@ namespace sistemi_free.statistiche
 
 
             // The totals start at zero on every click, so results never build up across presses.
-            // val1 to val5 add up d1 to d5 over all draws in the chosen list.
+            // val1 to val6 add up d1 to d6 over all draws in the chosen list.
             int val1 = 0;
             int val2 = 0;
             int val3 = 0;
@@ -201,6 +201,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.bari[t].d3;
                         val4 = val4 + rpp.bari[t].d4;
                         val5 = val5 + rpp.bari[t].d5;
+                        val6 = val6 + rpp.bari[t].d6;
                     }
                     // The label text sits right against the number with no space. The views are
                     // only written after the loop, so a partial total is never shown.
@@ -209,8 +210,6 @@ namespace sistemi_free.statistiche
                     num20.Text = "Numeri da 31 a 45:" + val3;
                     num30.Text = "Numeri da 46 a 60:" + val4;
                     num40.Text = "Numeri da 61 a 75:" + val5;
-                    // val6 is still at its starting value here, because the loop above never adds
-                    // to it.
                     num50.Text = "Numeri da 76 a 90:" + val6;
                     break;
                 //fine bari
@@ -226,6 +225,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.cagliari[t].d3;
                         val4 = val4 + rpp.cagliari[t].d4;
                         val5 = val5 + rpp.cagliari[t].d5;
+                        val6 = val6 + rpp.cagliari[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -245,6 +245,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.firenze[t].d3;
                         val4 = val4 + rpp.firenze[t].d4;
                         val5 = val5 + rpp.firenze[t].d5;
+                        val6 = val6 + rpp.firenze[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -264,6 +265,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.genova[t].d3;
                         val4 = val4 + rpp.genova[t].d4;
                         val5 = val5 + rpp.genova[t].d5;
+                        val6 = val6 + rpp.genova[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -283,6 +285,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.milano[t].d3;
                         val4 = val4 + rpp.milano[t].d4;
                         val5 = val5 + rpp.milano[t].d5;
+                        val6 = val6 + rpp.milano[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -302,6 +305,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.napoli[t].d3;
                         val4 = val4 + rpp.napoli[t].d4;
                         val5 = val5 + rpp.napoli[t].d5;
+                        val6 = val6 + rpp.napoli[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -321,6 +325,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.palermo[t].d3;
                         val4 = val4 + rpp.palermo[t].d4;
                         val5 = val5 + rpp.palermo[t].d5;
+                        val6 = val6 + rpp.palermo[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -340,6 +345,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.roma[t].d3;
                         val4 = val4 + rpp.roma[t].d4;
                         val5 = val5 + rpp.roma[t].d5;
+                        val6 = val6 + rpp.roma[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -359,6 +365,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.torino[t].d3;
                         val4 = val4 + rpp.torino[t].d4;
                         val5 = val5 + rpp.torino[t].d5;
+                        val6 = val6 + rpp.torino[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -378,6 +385,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.venezia[t].d3;
                         val4 = val4 + rpp.venezia[t].d4;
                         val5 = val5 + rpp.venezia[t].d5;
+                        val6 = val6 + rpp.venezia[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -397,6 +405,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.nazionale[t].d3;
                         val4 = val4 + rpp.nazionale[t].d4;
                         val5 = val5 + rpp.nazionale[t].d5;
+                        val6 = val6 + rpp.nazionale[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -437,8 +446,7 @@ namespace sistemi_free.statistiche
 
 
 
-            // Fresh totals on each press. val1 to val5 follow d1 to d5, and val6 is printed as it
-            // stands.
+            // Fresh totals on each press. val1 to val6 follow d1 to d6.
             int val1 = 0;
             int val2 = 0;
             int val3 = 0;
@@ -463,6 +471,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.bari[t].d3;
                         val4 = val4 + rpp.bari[t].d4;
                         val5 = val5 + rpp.bari[t].d5;
+                        val6 = val6 + rpp.bari[t].d6;
                     }
                     // The range labels are written once, after the loop, with no space between the
                     // colon and the total.
@@ -484,6 +493,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.cagliari[t].d3;
                         val4 = val4 + rpp.cagliari[t].d4;
                         val5 = val5 + rpp.cagliari[t].d5;
+                        val6 = val6 + rpp.cagliari[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -503,6 +513,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.firenze[t].d3;
                         val4 = val4 + rpp.firenze[t].d4;
                         val5 = val5 + rpp.firenze[t].d5;
+                        val6 = val6 + rpp.firenze[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -522,6 +533,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.genova[t].d3;
                         val4 = val4 + rpp.genova[t].d4;
                         val5 = val5 + rpp.genova[t].d5;
+                        val6 = val6 + rpp.genova[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -541,6 +553,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.milano[t].d3;
                         val4 = val4 + rpp.milano[t].d4;
                         val5 = val5 + rpp.milano[t].d5;
+                        val6 = val6 + rpp.milano[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -560,6 +573,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.napoli[t].d3;
                         val4 = val4 + rpp.napoli[t].d4;
                         val5 = val5 + rpp.napoli[t].d5;
+                        val6 = val6 + rpp.napoli[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -579,6 +593,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.palermo[t].d3;
                         val4 = val4 + rpp.palermo[t].d4;
                         val5 = val5 + rpp.palermo[t].d5;
+                        val6 = val6 + rpp.palermo[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -598,6 +613,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.roma[t].d3;
                         val4 = val4 + rpp.roma[t].d4;
                         val5 = val5 + rpp.roma[t].d5;
+                        val6 = val6 + rpp.roma[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -617,6 +633,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.torino[t].d3;
                         val4 = val4 + rpp.torino[t].d4;
                         val5 = val5 + rpp.torino[t].d5;
+                        val6 = val6 + rpp.torino[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -636,6 +653,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.venezia[t].d3;
                         val4 = val4 + rpp.venezia[t].d4;
                         val5 = val5 + rpp.venezia[t].d5;
+                        val6 = val6 + rpp.venezia[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -655,6 +673,7 @@ namespace sistemi_free.statistiche
                         val3 = val3 + rpp.nazionale[t].d3;
                         val4 = val4 + rpp.nazionale[t].d4;
                         val5 = val5 + rpp.nazionale[t].d5;
+                        val6 = val6 + rpp.nazionale[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;

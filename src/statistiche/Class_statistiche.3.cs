@@ -74,7 +74,7 @@ namespace sistemi_free.statistiche
                 //PRIMA ESTRAZIONE
                 int gruppo = analizza_gruppo_numero(System.Convert.ToInt32(p.bari[0]));
 
-                // The group returned for the first number selects which of d1 to d5 to increment.
+                // The group returned for the first number selects which of d1 to d6 to increment.
                 // A group value with no matching case increments nothing, but the same number is
                 // still counted in alti or bassi below.
                 switch (gruppo)
@@ -93,6 +93,9 @@ namespace sistemi_free.statistiche
                         break;
                     case 4:
                         analizza_singola_lettura.d5++;
+                        break;
+                    case 5:
+                        analizza_singola_lettura.d6++;
                         break;
                 }
 
@@ -129,6 +132,9 @@ namespace sistemi_free.statistiche
                     case 4:
                         analizza_singola_lettura.d5++;
                         break;
+                    case 5:
+                        analizza_singola_lettura.d6++;
+                        break;
                 }
 
 
@@ -157,6 +163,9 @@ namespace sistemi_free.statistiche
                         break;
                     case 4:
                         analizza_singola_lettura.d5++;
+                        break;
+                    case 5:
+                        analizza_singola_lettura.d6++;
                         break;
                 }
 
@@ -187,6 +196,9 @@ namespace sistemi_free.statistiche
                     case 4:
                         analizza_singola_lettura.d5++;
                         break;
+                    case 5:
+                        analizza_singola_lettura.d6++;
+                        break;
                 }
 
 
@@ -215,6 +227,9 @@ namespace sistemi_free.statistiche
                         break;
                     case 4:
                         analizza_singola_lettura.d5++;
+                        break;
+                    case 5:
+                        analizza_singola_lettura.d6++;
                         break;
                 }
 
