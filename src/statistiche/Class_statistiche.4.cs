@@ -236,7 +236,7 @@ namespace sistemi_free.statistiche
             {
                 int test = 0;
                 int test_uguale = 0;
-                for (int j = 0; j < num.bari.Length; j++)
+                for (int j = 0; j < num.milano.Length; j++)
                 {
                     if (i != j)
                     {
@@ -633,7 +633,7 @@ namespace sistemi_free.statistiche
             {
                 int test = 0;
                 int test_uguale = 0;
-                for (int j = 0; j < num.bari.Length; j++)
+                for (int j = 0; j < num.milano.Length; j++)
                 {
                     if (i != j)
                     {
