@@ -650,7 +650,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.bari[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Cagliari":
                     for (int i = 0; i < max; i++)
@@ -675,7 +675,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.cagliari[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Firenze":
                     for (int i = 0; i < max; i++)
@@ -700,7 +700,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.firenze[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Genova":
                     for (int i = 0; i < max; i++)
@@ -725,7 +725,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.genova[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Milano":
                     for (int i = 0; i < max; i++)
@@ -750,7 +750,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.milano[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Napoli":
                     for (int i = 0; i < max; i++)
@@ -775,7 +775,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.napoli[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Palermo":
                     for (int i = 0; i < max; i++)
@@ -800,7 +800,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.palermo[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Roma":
                     for (int i = 0; i < max; i++)
@@ -825,7 +825,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.roma[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Torino":
                     for (int i = 0; i < max; i++)
@@ -850,7 +850,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.torino[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Venezia":
                     for (int i = 0; i < max; i++)
@@ -875,7 +875,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.venezia[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 case "Nazionale":
                     for (int i = 0; i < max; i++)
@@ -900,7 +900,7 @@ namespace sistemi_free.statistiche
                             progressivo = n.nazionale[i].volte
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. frequenti " + text_frequenze + " estrazioni " + text_frequenze_ruota;
                     break;
                 default:
                     break;
@@ -957,7 +957,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Cagliari":
                     for (int i = 0; i < n.cagliari.Length; i++)
@@ -980,7 +980,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Firenze":
                     for (int i = 0; i < n.firenze.Length; i++)
@@ -1003,7 +1003,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Genova":
                     for (int i = 0; i < n.genova.Length; i++)
@@ -1026,7 +1026,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Milano":
                     for (int i = 0; i < n.milano.Length; i++)
@@ -1049,7 +1049,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Napoli":
                     for (int i = 0; i < n.napoli.Length; i++)
@@ -1072,7 +1072,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Palermo":
                     for (int i = 0; i < n.palermo.Length; i++)
@@ -1095,7 +1095,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Roma":
                     for (int i = 0; i < n.roma.Length; i++)
@@ -1118,7 +1118,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Torino":
                     for (int i = 0; i < n.torino.Length; i++)
@@ -1141,7 +1141,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Venezia":
                     for (int i = 0; i < n.venezia.Length; i++)
@@ -1164,7 +1164,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 case "Nazionale":
                     for (int i = 0; i < n.nazionale.Length; i++)
@@ -1187,7 +1187,7 @@ namespace sistemi_free.statistiche
                             ele = sele
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. analisi " + text_analisi + " estrazioni " + text_analisi_ruota;
                     break;
                 default:
                     break;
@@ -1280,7 +1280,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Cagliari":
                     for (int i = 0; i < n.cagliari.Length; i++)
@@ -1336,7 +1336,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Firenze":
                     for (int i = 0; i < n.firenze.Length; i++)
@@ -1392,7 +1392,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Genova":
                     for (int i = 0; i < n.genova.Length; i++)
@@ -1448,7 +1448,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Milano":
                     for (int i = 0; i < n.milano.Length; i++)
@@ -1504,7 +1504,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Napoli":
                     for (int i = 0; i < n.napoli.Length; i++)
@@ -1560,7 +1560,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Palermo":
                     for (int i = 0; i < n.palermo.Length; i++)
@@ -1616,7 +1616,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Roma":
                     for (int i = 0; i < n.roma.Length; i++)
@@ -1672,7 +1672,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Torino":
                     for (int i = 0; i < n.torino.Length; i++)
@@ -1728,7 +1728,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Venezia":
                     for (int i = 0; i < n.venezia.Length; i++)
@@ -1784,7 +1784,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 case "Nazionale":
                     for (int i = 0; i < n.nazionale.Length; i++)
@@ -1840,7 +1840,7 @@ namespace sistemi_free.statistiche
                             pos5 = quin
                         });
                     }
-                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_ritardi_ruota;
+                    sistemi_free.salva_numeri.Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. posizione " + text_posizione + " estrazioni " + text_posizione_ruota;
                     break;
                 default:
                     break;
