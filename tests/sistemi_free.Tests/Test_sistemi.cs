@@ -186,12 +186,26 @@ namespace sistemi_free.Tests
         }
 
         [Fact]
+        public void elabora_con_somma_preferita_sceglie_i_numeri_entro_lo_scarto()
+        {
+            apri("btn_pers20");
+            Dispositivo.esegui(Enumerable.Range(1, 20).Select(n => "tap Numero_" + n).ToArray());
+            // maggiore, then uguale 10 with scarto 5: the preferred numbers are 5 to 15
+            Dispositivo.esegui("tab 1", "tap Button_Preferiti", "tap Switch_somma_pre", "tap Radio_tipo_somma_maggiore_pre", "tap Radio_tipo_somma_uguale_pre",
+                "type Edit_somma_pre 10", "type Edit_somma_scarto_pre 5", "back",
+                "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 3", "back", "tap checkruotaBA", "seek SbSchedine_15 4");
+            Assert.Contains("[toast] Combinazioni aggiornate", Dispositivo.esegui("tap Button_elabora"));
+            Assert.All(schedine.Take(3).SelectMany(numeri), n => Assert.InRange(n, 5, 15));
+        }
+
+        [Fact]
         public void dialoghi_delle_opzioni_conservano_i_valori()
         {
             apri("btn_pers15");
-            Dispositivo.esegui("tab 1", "tap Button_esclusi", "tap escludi_somma", "back",
+            Dispositivo.esegui("tab 1", "tap Button_esclusi", "tap escludi_somma", "tap escludi_somma_maggiore", "tap escludi_somma_minore", "back",
                 "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 4", "seek seekBar_inserisci_giocata 3", "back");
             Assert.True(MainActivity.opzioni_compilatore.escludi_somma);
+            Assert.Equal(opzione_3gen.tipo_somma.minore, MainActivity.opzioni_compilatore.escludi_somma_tipo_somma);
 
             Dispositivo.esegui("tap button_tipo_elaborazione");
             Assert.Equal(4, Device.Find<SeekBar>("seekBar_selezione_preferiti").Progress);
