@@ -157,9 +157,9 @@ namespace sistemi_free.statistiche
                 // difference between the two archive loads.
                 lettura_archiviolista= sta.carica_estrazioni_archivio(5);
                                                                                       
-                // rpp holds one list per wheel, and each entry carries alti, bassi and the
+                // ruote_analisi holds one list per wheel, and each entry carries alti, bassi and the
                 // counters d1 to d6. Only the list for the chosen wheel is read below.
-                ruote_analizza_estrazione rpp = sta.carica_analizza_da_archivio(lettura_archiviolista);
+                ruote_analizza_estrazione ruote_analisi = sta.carica_analizza_da_archivio(lettura_archiviolista);
             
             // comp is cleared before the switch. If no case matches, comp ends up empty while the
             // num views keep the values of the previous run.
@@ -179,29 +179,28 @@ namespace sistemi_free.statistiche
            
             // The wheel name is read at click time, so changing the spinner has no effect until
             // the button is pressed again.
-            string testo = text_200;
             // A C# switch on a null string matches no case and throws nothing. Pressing before any
             // selection therefore only clears comp.
-            switch (testo)
+            switch (text_200)
             {
                 //inizio bari
                 case "Bari":
                     // With an empty list the loop does not run. comp stays empty and every range
                     // label shows 0.
-                    for (int t = 0; t < rpp.bari.Count; t++)
+                    for (int t = 0; t < ruote_analisi.bari.Count; t++)
                     {
                         // Each draw appends "alti/bassi" followed by a space. For example, draws
                         // with 3 high/2 low and 1 high/4 low give "3/2 1/4 ", with a trailing
                         // space.
-                        comp.Text = comp.Text + rpp.bari[t].alti + "/" + rpp.bari[t].bassi + " ";
+                        comp.Text = comp.Text + ruote_analisi.bari[t].alti + "/" + ruote_analisi.bari[t].bassi + " ";
                         // Totals add up across draws. For example, d1 values of 2 and 1 across two
                         // draws show "Numeri da 1 a 15:3".
-                        val1 = val1 + rpp.bari[t].d1;
-                        val2 = val2 + rpp.bari[t].d2;
-                        val3 = val3 + rpp.bari[t].d3;
-                        val4 = val4 + rpp.bari[t].d4;
-                        val5 = val5 + rpp.bari[t].d5;
-                        val6 = val6 + rpp.bari[t].d6;
+                        val1 = val1 + ruote_analisi.bari[t].d1;
+                        val2 = val2 + ruote_analisi.bari[t].d2;
+                        val3 = val3 + ruote_analisi.bari[t].d3;
+                        val4 = val4 + ruote_analisi.bari[t].d4;
+                        val5 = val5 + ruote_analisi.bari[t].d5;
+                        val6 = val6 + ruote_analisi.bari[t].d6;
                     }
                     // The label text sits right against the number with no space. The views are
                     // only written after the loop, so a partial total is never shown.
@@ -215,17 +214,17 @@ namespace sistemi_free.statistiche
                 //fine bari
                 //inizio Cagliari
                 case "Cagliari":
-                    // Every wheel case repeats the Bari pattern on its own list from rpp. A change
+                    // Every wheel case repeats the Bari pattern on its own list from ruote_analisi. A change
                     // to the output format must be made in all eleven cases of both handlers.
-                    for (int t = 0; t < rpp.cagliari.Count; t++)
+                    for (int t = 0; t < ruote_analisi.cagliari.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.cagliari[t].alti + "/" + rpp.cagliari[t].bassi + " ";
-                        val1 = val1 + rpp.cagliari[t].d1;
-                        val2 = val2 + rpp.cagliari[t].d2;
-                        val3 = val3 + rpp.cagliari[t].d3;
-                        val4 = val4 + rpp.cagliari[t].d4;
-                        val5 = val5 + rpp.cagliari[t].d5;
-                        val6 = val6 + rpp.cagliari[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.cagliari[t].alti + "/" + ruote_analisi.cagliari[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.cagliari[t].d1;
+                        val2 = val2 + ruote_analisi.cagliari[t].d2;
+                        val3 = val3 + ruote_analisi.cagliari[t].d3;
+                        val4 = val4 + ruote_analisi.cagliari[t].d4;
+                        val5 = val5 + ruote_analisi.cagliari[t].d5;
+                        val6 = val6 + ruote_analisi.cagliari[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -237,15 +236,15 @@ namespace sistemi_free.statistiche
                 //fine Cagliari
                 //inizio Firenze
                 case "Firenze":
-                    for (int t = 0; t < rpp.firenze.Count; t++)
+                    for (int t = 0; t < ruote_analisi.firenze.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.firenze[t].alti + "/" + rpp.firenze[t].bassi + " ";
-                        val1 = val1 + rpp.firenze[t].d1;
-                        val2 = val2 + rpp.firenze[t].d2;
-                        val3 = val3 + rpp.firenze[t].d3;
-                        val4 = val4 + rpp.firenze[t].d4;
-                        val5 = val5 + rpp.firenze[t].d5;
-                        val6 = val6 + rpp.firenze[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.firenze[t].alti + "/" + ruote_analisi.firenze[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.firenze[t].d1;
+                        val2 = val2 + ruote_analisi.firenze[t].d2;
+                        val3 = val3 + ruote_analisi.firenze[t].d3;
+                        val4 = val4 + ruote_analisi.firenze[t].d4;
+                        val5 = val5 + ruote_analisi.firenze[t].d5;
+                        val6 = val6 + ruote_analisi.firenze[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -257,15 +256,15 @@ namespace sistemi_free.statistiche
                 //fine Firenze
                 //inizio genova
                 case "Genova":
-                    for (int t = 0; t < rpp.genova.Count; t++)
+                    for (int t = 0; t < ruote_analisi.genova.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.genova[t].alti + "/" + rpp.genova[t].bassi + " ";
-                        val1 = val1 + rpp.genova[t].d1;
-                        val2 = val2 + rpp.genova[t].d2;
-                        val3 = val3 + rpp.genova[t].d3;
-                        val4 = val4 + rpp.genova[t].d4;
-                        val5 = val5 + rpp.genova[t].d5;
-                        val6 = val6 + rpp.genova[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.genova[t].alti + "/" + ruote_analisi.genova[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.genova[t].d1;
+                        val2 = val2 + ruote_analisi.genova[t].d2;
+                        val3 = val3 + ruote_analisi.genova[t].d3;
+                        val4 = val4 + ruote_analisi.genova[t].d4;
+                        val5 = val5 + ruote_analisi.genova[t].d5;
+                        val6 = val6 + ruote_analisi.genova[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -277,15 +276,15 @@ namespace sistemi_free.statistiche
                 //fine genova
                 //inizio Milano
                 case "Milano":
-                    for (int t = 0; t < rpp.milano.Count; t++)
+                    for (int t = 0; t < ruote_analisi.milano.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.milano[t].alti + "/" + rpp.milano[t].bassi + " ";
-                        val1 = val1 + rpp.milano[t].d1;
-                        val2 = val2 + rpp.milano[t].d2;
-                        val3 = val3 + rpp.milano[t].d3;
-                        val4 = val4 + rpp.milano[t].d4;
-                        val5 = val5 + rpp.milano[t].d5;
-                        val6 = val6 + rpp.milano[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.milano[t].alti + "/" + ruote_analisi.milano[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.milano[t].d1;
+                        val2 = val2 + ruote_analisi.milano[t].d2;
+                        val3 = val3 + ruote_analisi.milano[t].d3;
+                        val4 = val4 + ruote_analisi.milano[t].d4;
+                        val5 = val5 + ruote_analisi.milano[t].d5;
+                        val6 = val6 + ruote_analisi.milano[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -297,15 +296,15 @@ namespace sistemi_free.statistiche
                 //fine milano
                 //inizio Napoli
                 case "Napoli":
-                    for (int t = 0; t < rpp.napoli.Count; t++)
+                    for (int t = 0; t < ruote_analisi.napoli.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.napoli[t].alti + "/" + rpp.napoli[t].bassi + " ";
-                        val1 = val1 + rpp.napoli[t].d1;
-                        val2 = val2 + rpp.napoli[t].d2;
-                        val3 = val3 + rpp.napoli[t].d3;
-                        val4 = val4 + rpp.napoli[t].d4;
-                        val5 = val5 + rpp.napoli[t].d5;
-                        val6 = val6 + rpp.napoli[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.napoli[t].alti + "/" + ruote_analisi.napoli[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.napoli[t].d1;
+                        val2 = val2 + ruote_analisi.napoli[t].d2;
+                        val3 = val3 + ruote_analisi.napoli[t].d3;
+                        val4 = val4 + ruote_analisi.napoli[t].d4;
+                        val5 = val5 + ruote_analisi.napoli[t].d5;
+                        val6 = val6 + ruote_analisi.napoli[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -317,15 +316,15 @@ namespace sistemi_free.statistiche
                 //fine Napoli
                 //inizio Palermo
                 case "Palermo":
-                    for (int t = 0; t < rpp.palermo.Count; t++)
+                    for (int t = 0; t < ruote_analisi.palermo.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.palermo[t].alti + "/" + rpp.palermo[t].bassi + " ";
-                        val1 = val1 + rpp.palermo[t].d1;
-                        val2 = val2 + rpp.palermo[t].d2;
-                        val3 = val3 + rpp.palermo[t].d3;
-                        val4 = val4 + rpp.palermo[t].d4;
-                        val5 = val5 + rpp.palermo[t].d5;
-                        val6 = val6 + rpp.palermo[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.palermo[t].alti + "/" + ruote_analisi.palermo[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.palermo[t].d1;
+                        val2 = val2 + ruote_analisi.palermo[t].d2;
+                        val3 = val3 + ruote_analisi.palermo[t].d3;
+                        val4 = val4 + ruote_analisi.palermo[t].d4;
+                        val5 = val5 + ruote_analisi.palermo[t].d5;
+                        val6 = val6 + ruote_analisi.palermo[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -337,15 +336,15 @@ namespace sistemi_free.statistiche
                 //fine palermo
                 //inizio roma
                 case "Roma":
-                    for (int t = 0; t < rpp.roma.Count; t++)
+                    for (int t = 0; t < ruote_analisi.roma.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.roma[t].alti + "/" + rpp.roma[t].bassi + " ";
-                        val1 = val1 + rpp.roma[t].d1;
-                        val2 = val2 + rpp.roma[t].d2;
-                        val3 = val3 + rpp.roma[t].d3;
-                        val4 = val4 + rpp.roma[t].d4;
-                        val5 = val5 + rpp.roma[t].d5;
-                        val6 = val6 + rpp.roma[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.roma[t].alti + "/" + ruote_analisi.roma[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.roma[t].d1;
+                        val2 = val2 + ruote_analisi.roma[t].d2;
+                        val3 = val3 + ruote_analisi.roma[t].d3;
+                        val4 = val4 + ruote_analisi.roma[t].d4;
+                        val5 = val5 + ruote_analisi.roma[t].d5;
+                        val6 = val6 + ruote_analisi.roma[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -357,15 +356,15 @@ namespace sistemi_free.statistiche
                 //fine roma
                 //inizio torino
                 case "Torino":
-                    for (int t = 0; t < rpp.torino.Count; t++)
+                    for (int t = 0; t < ruote_analisi.torino.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.torino[t].alti + "/" + rpp.torino[t].bassi + " ";
-                        val1 = val1 + rpp.torino[t].d1;
-                        val2 = val2 + rpp.torino[t].d2;
-                        val3 = val3 + rpp.torino[t].d3;
-                        val4 = val4 + rpp.torino[t].d4;
-                        val5 = val5 + rpp.torino[t].d5;
-                        val6 = val6 + rpp.torino[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.torino[t].alti + "/" + ruote_analisi.torino[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.torino[t].d1;
+                        val2 = val2 + ruote_analisi.torino[t].d2;
+                        val3 = val3 + ruote_analisi.torino[t].d3;
+                        val4 = val4 + ruote_analisi.torino[t].d4;
+                        val5 = val5 + ruote_analisi.torino[t].d5;
+                        val6 = val6 + ruote_analisi.torino[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -377,15 +376,15 @@ namespace sistemi_free.statistiche
                 //fine torino
                 //inizio venezia
                 case "Venezia":
-                    for (int t = 0; t < rpp.venezia.Count; t++)
+                    for (int t = 0; t < ruote_analisi.venezia.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.venezia[t].alti + "/" + rpp.venezia[t].bassi + " ";
-                        val1 = val1 + rpp.venezia[t].d1;
-                        val2 = val2 + rpp.venezia[t].d2;
-                        val3 = val3 + rpp.venezia[t].d3;
-                        val4 = val4 + rpp.venezia[t].d4;
-                        val5 = val5 + rpp.venezia[t].d5;
-                        val6 = val6 + rpp.venezia[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.venezia[t].alti + "/" + ruote_analisi.venezia[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.venezia[t].d1;
+                        val2 = val2 + ruote_analisi.venezia[t].d2;
+                        val3 = val3 + ruote_analisi.venezia[t].d3;
+                        val4 = val4 + ruote_analisi.venezia[t].d4;
+                        val5 = val5 + ruote_analisi.venezia[t].d5;
+                        val6 = val6 + ruote_analisi.venezia[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -397,15 +396,15 @@ namespace sistemi_free.statistiche
                 //fine venezia
                 //inizio nazionale
                 case "Nazionale":
-                    for (int t = 0; t < rpp.nazionale.Count; t++)
+                    for (int t = 0; t < ruote_analisi.nazionale.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.nazionale[t].alti + "/" + rpp.nazionale[t].bassi + " ";
-                        val1 = val1 + rpp.nazionale[t].d1;
-                        val2 = val2 + rpp.nazionale[t].d2;
-                        val3 = val3 + rpp.nazionale[t].d3;
-                        val4 = val4 + rpp.nazionale[t].d4;
-                        val5 = val5 + rpp.nazionale[t].d5;
-                        val6 = val6 + rpp.nazionale[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.nazionale[t].alti + "/" + ruote_analisi.nazionale[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.nazionale[t].d1;
+                        val2 = val2 + ruote_analisi.nazionale[t].d2;
+                        val3 = val3 + ruote_analisi.nazionale[t].d3;
+                        val4 = val4 + ruote_analisi.nazionale[t].d4;
+                        val5 = val5 + ruote_analisi.nazionale[t].d5;
+                        val6 = val6 + ruote_analisi.nazionale[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -437,7 +436,7 @@ namespace sistemi_free.statistiche
                 // Argument 1 here and 5 in the other handler is the only difference between the
                 // two analyses.
                 lettura_archiviolista= sta.carica_estrazioni_archivio(1);
-                ruote_analizza_estrazione rpp = sta.carica_analizza_da_archivio(lettura_archiviolista);
+                ruote_analizza_estrazione ruote_analisi = sta.carica_analizza_da_archivio(lettura_archiviolista);
  
             // Cleared before matching, so an unknown or null wheel name leaves comp empty and the
             // num views as they were.
@@ -456,22 +455,21 @@ namespace sistemi_free.statistiche
             
             // Reads the spinner_100 choice, not spinner_200. The two buttons can analyse different
             // wheels.
-            string testo = text_100;
             // A null text_100 matches no case and throws no exception.
-            switch (testo)
+            switch (text_100)
             {
                 //inizio bari
                 case "Bari":
-                    for (int t = 0; t < rpp.bari.Count; t++)
+                    for (int t = 0; t < ruote_analisi.bari.Count; t++)
                     {
                         // For example, one draw with 4 high and 1 low gives "4/1 ".
-                        comp.Text = comp.Text + rpp.bari[t].alti + "/" + rpp.bari[t].bassi + " ";
-                        val1 = val1 + rpp.bari[t].d1;
-                        val2 = val2 + rpp.bari[t].d2;
-                        val3 = val3 + rpp.bari[t].d3;
-                        val4 = val4 + rpp.bari[t].d4;
-                        val5 = val5 + rpp.bari[t].d5;
-                        val6 = val6 + rpp.bari[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.bari[t].alti + "/" + ruote_analisi.bari[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.bari[t].d1;
+                        val2 = val2 + ruote_analisi.bari[t].d2;
+                        val3 = val3 + ruote_analisi.bari[t].d3;
+                        val4 = val4 + ruote_analisi.bari[t].d4;
+                        val5 = val5 + ruote_analisi.bari[t].d5;
+                        val6 = val6 + ruote_analisi.bari[t].d6;
                     }
                     // The range labels are written once, after the loop, with no space between the
                     // colon and the total.
@@ -485,15 +483,15 @@ namespace sistemi_free.statistiche
                 //fine bari
                 //inizio Cagliari
                 case "Cagliari":
-                    for (int t = 0; t < rpp.cagliari.Count; t++)
+                    for (int t = 0; t < ruote_analisi.cagliari.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.cagliari[t].alti + "/" + rpp.cagliari[t].bassi + " ";
-                        val1 = val1 + rpp.cagliari[t].d1;
-                        val2 = val2 + rpp.cagliari[t].d2;
-                        val3 = val3 + rpp.cagliari[t].d3;
-                        val4 = val4 + rpp.cagliari[t].d4;
-                        val5 = val5 + rpp.cagliari[t].d5;
-                        val6 = val6 + rpp.cagliari[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.cagliari[t].alti + "/" + ruote_analisi.cagliari[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.cagliari[t].d1;
+                        val2 = val2 + ruote_analisi.cagliari[t].d2;
+                        val3 = val3 + ruote_analisi.cagliari[t].d3;
+                        val4 = val4 + ruote_analisi.cagliari[t].d4;
+                        val5 = val5 + ruote_analisi.cagliari[t].d5;
+                        val6 = val6 + ruote_analisi.cagliari[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -505,15 +503,15 @@ namespace sistemi_free.statistiche
                 //fine Cagliari
                 //inizio Firenze
                 case "Firenze":
-                    for (int t = 0; t < rpp.firenze.Count; t++)
+                    for (int t = 0; t < ruote_analisi.firenze.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.firenze[t].alti + "/" + rpp.firenze[t].bassi + " ";
-                        val1 = val1 + rpp.firenze[t].d1;
-                        val2 = val2 + rpp.firenze[t].d2;
-                        val3 = val3 + rpp.firenze[t].d3;
-                        val4 = val4 + rpp.firenze[t].d4;
-                        val5 = val5 + rpp.firenze[t].d5;
-                        val6 = val6 + rpp.firenze[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.firenze[t].alti + "/" + ruote_analisi.firenze[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.firenze[t].d1;
+                        val2 = val2 + ruote_analisi.firenze[t].d2;
+                        val3 = val3 + ruote_analisi.firenze[t].d3;
+                        val4 = val4 + ruote_analisi.firenze[t].d4;
+                        val5 = val5 + ruote_analisi.firenze[t].d5;
+                        val6 = val6 + ruote_analisi.firenze[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -525,15 +523,15 @@ namespace sistemi_free.statistiche
                 //fine Firenze
                 //inizio genova
                 case "Genova":
-                    for (int t = 0; t < rpp.genova.Count; t++)
+                    for (int t = 0; t < ruote_analisi.genova.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.genova[t].alti + "/" + rpp.genova[t].bassi + " ";
-                        val1 = val1 + rpp.genova[t].d1;
-                        val2 = val2 + rpp.genova[t].d2;
-                        val3 = val3 + rpp.genova[t].d3;
-                        val4 = val4 + rpp.genova[t].d4;
-                        val5 = val5 + rpp.genova[t].d5;
-                        val6 = val6 + rpp.genova[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.genova[t].alti + "/" + ruote_analisi.genova[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.genova[t].d1;
+                        val2 = val2 + ruote_analisi.genova[t].d2;
+                        val3 = val3 + ruote_analisi.genova[t].d3;
+                        val4 = val4 + ruote_analisi.genova[t].d4;
+                        val5 = val5 + ruote_analisi.genova[t].d5;
+                        val6 = val6 + ruote_analisi.genova[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -545,15 +543,15 @@ namespace sistemi_free.statistiche
                 //fine genova
                 //inizio Milano
                 case "Milano":
-                    for (int t = 0; t < rpp.milano.Count; t++)
+                    for (int t = 0; t < ruote_analisi.milano.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.milano[t].alti + "/" + rpp.milano[t].bassi + " ";
-                        val1 = val1 + rpp.milano[t].d1;
-                        val2 = val2 + rpp.milano[t].d2;
-                        val3 = val3 + rpp.milano[t].d3;
-                        val4 = val4 + rpp.milano[t].d4;
-                        val5 = val5 + rpp.milano[t].d5;
-                        val6 = val6 + rpp.milano[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.milano[t].alti + "/" + ruote_analisi.milano[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.milano[t].d1;
+                        val2 = val2 + ruote_analisi.milano[t].d2;
+                        val3 = val3 + ruote_analisi.milano[t].d3;
+                        val4 = val4 + ruote_analisi.milano[t].d4;
+                        val5 = val5 + ruote_analisi.milano[t].d5;
+                        val6 = val6 + ruote_analisi.milano[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -565,15 +563,15 @@ namespace sistemi_free.statistiche
                 //fine milano
                 //inizio Napoli
                 case "Napoli":
-                    for (int t = 0; t < rpp.napoli.Count; t++)
+                    for (int t = 0; t < ruote_analisi.napoli.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.napoli[t].alti + "/" + rpp.napoli[t].bassi + " ";
-                        val1 = val1 + rpp.napoli[t].d1;
-                        val2 = val2 + rpp.napoli[t].d2;
-                        val3 = val3 + rpp.napoli[t].d3;
-                        val4 = val4 + rpp.napoli[t].d4;
-                        val5 = val5 + rpp.napoli[t].d5;
-                        val6 = val6 + rpp.napoli[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.napoli[t].alti + "/" + ruote_analisi.napoli[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.napoli[t].d1;
+                        val2 = val2 + ruote_analisi.napoli[t].d2;
+                        val3 = val3 + ruote_analisi.napoli[t].d3;
+                        val4 = val4 + ruote_analisi.napoli[t].d4;
+                        val5 = val5 + ruote_analisi.napoli[t].d5;
+                        val6 = val6 + ruote_analisi.napoli[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -585,15 +583,15 @@ namespace sistemi_free.statistiche
                 //fine Napoli
                 //inizio Palermo
                 case "Palermo":
-                    for (int t = 0; t < rpp.palermo.Count; t++)
+                    for (int t = 0; t < ruote_analisi.palermo.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.palermo[t].alti + "/" + rpp.palermo[t].bassi + " ";
-                        val1 = val1 + rpp.palermo[t].d1;
-                        val2 = val2 + rpp.palermo[t].d2;
-                        val3 = val3 + rpp.palermo[t].d3;
-                        val4 = val4 + rpp.palermo[t].d4;
-                        val5 = val5 + rpp.palermo[t].d5;
-                        val6 = val6 + rpp.palermo[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.palermo[t].alti + "/" + ruote_analisi.palermo[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.palermo[t].d1;
+                        val2 = val2 + ruote_analisi.palermo[t].d2;
+                        val3 = val3 + ruote_analisi.palermo[t].d3;
+                        val4 = val4 + ruote_analisi.palermo[t].d4;
+                        val5 = val5 + ruote_analisi.palermo[t].d5;
+                        val6 = val6 + ruote_analisi.palermo[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -605,15 +603,15 @@ namespace sistemi_free.statistiche
                 //fine palermo
                 //inizio roma
                 case "Roma":
-                    for (int t = 0; t < rpp.roma.Count; t++)
+                    for (int t = 0; t < ruote_analisi.roma.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.roma[t].alti + "/" + rpp.roma[t].bassi + " ";
-                        val1 = val1 + rpp.roma[t].d1;
-                        val2 = val2 + rpp.roma[t].d2;
-                        val3 = val3 + rpp.roma[t].d3;
-                        val4 = val4 + rpp.roma[t].d4;
-                        val5 = val5 + rpp.roma[t].d5;
-                        val6 = val6 + rpp.roma[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.roma[t].alti + "/" + ruote_analisi.roma[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.roma[t].d1;
+                        val2 = val2 + ruote_analisi.roma[t].d2;
+                        val3 = val3 + ruote_analisi.roma[t].d3;
+                        val4 = val4 + ruote_analisi.roma[t].d4;
+                        val5 = val5 + ruote_analisi.roma[t].d5;
+                        val6 = val6 + ruote_analisi.roma[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -625,15 +623,15 @@ namespace sistemi_free.statistiche
                 //fine roma
                 //inizio torino
                 case "Torino":
-                    for (int t = 0; t < rpp.torino.Count; t++)
+                    for (int t = 0; t < ruote_analisi.torino.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.torino[t].alti + "/" + rpp.torino[t].bassi + " ";
-                        val1 = val1 + rpp.torino[t].d1;
-                        val2 = val2 + rpp.torino[t].d2;
-                        val3 = val3 + rpp.torino[t].d3;
-                        val4 = val4 + rpp.torino[t].d4;
-                        val5 = val5 + rpp.torino[t].d5;
-                        val6 = val6 + rpp.torino[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.torino[t].alti + "/" + ruote_analisi.torino[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.torino[t].d1;
+                        val2 = val2 + ruote_analisi.torino[t].d2;
+                        val3 = val3 + ruote_analisi.torino[t].d3;
+                        val4 = val4 + ruote_analisi.torino[t].d4;
+                        val5 = val5 + ruote_analisi.torino[t].d5;
+                        val6 = val6 + ruote_analisi.torino[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -645,15 +643,15 @@ namespace sistemi_free.statistiche
                 //fine torino
                 //inizio venezia
                 case "Venezia":
-                    for (int t = 0; t < rpp.venezia.Count; t++)
+                    for (int t = 0; t < ruote_analisi.venezia.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.venezia[t].alti + "/" + rpp.venezia[t].bassi + " ";
-                        val1 = val1 + rpp.venezia[t].d1;
-                        val2 = val2 + rpp.venezia[t].d2;
-                        val3 = val3 + rpp.venezia[t].d3;
-                        val4 = val4 + rpp.venezia[t].d4;
-                        val5 = val5 + rpp.venezia[t].d5;
-                        val6 = val6 + rpp.venezia[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.venezia[t].alti + "/" + ruote_analisi.venezia[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.venezia[t].d1;
+                        val2 = val2 + ruote_analisi.venezia[t].d2;
+                        val3 = val3 + ruote_analisi.venezia[t].d3;
+                        val4 = val4 + ruote_analisi.venezia[t].d4;
+                        val5 = val5 + ruote_analisi.venezia[t].d5;
+                        val6 = val6 + ruote_analisi.venezia[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -665,15 +663,15 @@ namespace sistemi_free.statistiche
                 //fine venezia
                 //inizio nazionale
                 case "Nazionale":
-                    for (int t = 0; t < rpp.nazionale.Count; t++)
+                    for (int t = 0; t < ruote_analisi.nazionale.Count; t++)
                     {
-                        comp.Text = comp.Text + rpp.nazionale[t].alti + "/" + rpp.nazionale[t].bassi + " ";
-                        val1 = val1 + rpp.nazionale[t].d1;
-                        val2 = val2 + rpp.nazionale[t].d2;
-                        val3 = val3 + rpp.nazionale[t].d3;
-                        val4 = val4 + rpp.nazionale[t].d4;
-                        val5 = val5 + rpp.nazionale[t].d5;
-                        val6 = val6 + rpp.nazionale[t].d6;
+                        comp.Text = comp.Text + ruote_analisi.nazionale[t].alti + "/" + ruote_analisi.nazionale[t].bassi + " ";
+                        val1 = val1 + ruote_analisi.nazionale[t].d1;
+                        val2 = val2 + ruote_analisi.nazionale[t].d2;
+                        val3 = val3 + ruote_analisi.nazionale[t].d3;
+                        val4 = val4 + ruote_analisi.nazionale[t].d4;
+                        val5 = val5 + ruote_analisi.nazionale[t].d5;
+                        val6 = val6 + ruote_analisi.nazionale[t].d6;
                     }
                     num1.Text = "Numeri da 1 a 15:" + val1;
                     num10.Text = "Numeri da 16 a 30:" + val2;
@@ -693,8 +691,7 @@ namespace sistemi_free.statistiche
         /// </summary>
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            int id = item.ItemId;
-            if (id == Android.Resource.Id.Home)
+            if (item.ItemId == Android.Resource.Id.Home)
             {
                 StartActivity(typeof(Activity_principale));
                 Finish();

@@ -21,7 +21,7 @@ namespace sistemi_free.statistiche
             List<Class_lista_archivio> lista1 = new List<Class_lista_archivio>();
             List<Class_lista_archivio> lista2 = new List<Class_lista_archivio>();
             List<Class_lista_archivio> lista3 = new List<Class_lista_archivio>();
-            List<Class_lista_archivio> lista5 = new List<Class_lista_archivio>();
+            List<Class_lista_archivio> lista4 = new List<Class_lista_archivio>();
             // conta runs across all years, so the limit applies to the total and not to each year.
             // conta is already 1 at the first comparison, so a numeri of zero or less never
             // matches. In that case all five years are loaded in full, which is the same result as
@@ -125,16 +125,14 @@ namespace sistemi_free.statistiche
             List<Class_lista_archivio> lista_anno_4 = operazioni.carica_anno_archivio(Class_settaggi.lista_anni[4].ToString());
             for (int i = 0; i < lista_anno_4.Count; i++)
             {
-                // The list for lista_anni[4] is named lista5 (lista4 does not exist). It must stay
-                // in this position in the appends below.
-                lista5.Add(lista_anno_4[i]);
+                lista4.Add(lista_anno_4[i]);
                 conta++;
                 if (numeri == conta)
                 {
-                    lista5 = rovescia_lista_anno(lista5);
-                    for (int y = 0; y < lista5.Count; y++)
+                    lista4 = rovescia_lista_anno(lista4);
+                    for (int y = 0; y < lista4.Count; y++)
                     {
-                        lista_finale.Add(lista5[y]);
+                        lista_finale.Add(lista4[y]);
                     }
                     lista3 = rovescia_lista_anno(lista3);
                     for (int y = 0; y < lista3.Count; y++)
@@ -161,10 +159,10 @@ namespace sistemi_free.statistiche
             }
             // The limit was never reached, so every collected draw from the five years is
             // returned, in the same order as the early returns.
-            lista5 = rovescia_lista_anno(lista5);
-            for (int y = 0; y < lista5.Count; y++)
+            lista4 = rovescia_lista_anno(lista4);
+            for (int y = 0; y < lista4.Count; y++)
             {
-                lista_finale.Add(lista5[y]);
+                lista_finale.Add(lista4[y]);
             }
             lista3 = rovescia_lista_anno(lista3);
             for (int y = 0; y < lista3.Count; y++)

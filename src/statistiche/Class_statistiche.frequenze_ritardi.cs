@@ -70,49 +70,49 @@ namespace sistemi_free.statistiche
         {
             // The output has a fixed size of 90 slots, one per lottery number. An input wheel
             // longer than 90 would make the index computed below go negative.
-            numeri[] numeri1 = new numeri[90];
-            // Rank of entry i: test counts the entries it beats, and test_uguale counts the other
+            numeri[] numeri_ordinati = new numeri[90];
+            // Rank of entry i: conta_meno counts the entries it beats, and conta_uguali counts the other
             // entries it ties with. Comparing against every other entry gives a rank without
             // sorting the input in place.
             for (int i=0; i <num.bari.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.bari.Length; j++)
                 {
                     // Skipping i itself keeps an entry from counting as its own tie. Otherwise
-                    // test_uguale would be one too high for every entry.
+                    // conta_uguali would be one too high for every entry.
                     if (i != j)
                     {
                         if (num.bari[i].volte > num.bari[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.bari[i].volte == num.bari[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
                 // Higher counts land at lower indexes. The most drawn number, beating 89 others
                 // with no ties, gets 89 - 89 = 0. A group of three tied for the fewest draws gets
-                // test 0 and test_uguale 2, so its range starts at 89 - 2 = 87 and fills slots 87,
+                // conta_meno 0 and conta_uguali 2, so its range starts at 89 - 2 = 87 and fills slots 87,
                 // 88 and 89.
-                int posizione = 89 - (test + test_uguale);
-                // A tied group shares the range posizione..posizione+test_uguale. Each member
+                int posizione = 89 - (conta_meno + conta_uguali);
+                // A tied group shares the range posizione..posizione+conta_uguali. Each member
                 // takes the first free slot in that range, so members keep their input order. The
                 // bound is inclusive because a group of k tied entries needs k slots, and
-                // test_uguale is k - 1.
-                for (int z = 0; z <= test_uguale; z++)
+                // conta_uguali is k - 1.
+                for (int z = 0; z <= conta_uguali; z++)
                 {
                     // An empty slot is recognised by a null ultima_estratto. This only works if
                     // numeri is a value type whose default has a null ultima_estratto. With a
                     // reference type, the empty slot itself would be null and this access would
                     // throw.
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.bari[i];
+                        numeri_ordinati[posizione + z] = num.bari[i];
                         // Stop after the first free slot so a number is placed only once.
                         break;
                     }
@@ -120,357 +120,357 @@ namespace sistemi_free.statistiche
             }
             // The sorted array replaces the wheel's array on the caller's object, so the caller's
             // ruote_numeri changes too.
-            num.bari = numeri1;
+            num.bari = numeri_ordinati;
 
             // A fresh array is needed for each wheel. Reusing the previous one would leave its
             // slots filled and block every placement.
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.cagliari.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.cagliari.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.cagliari[i].volte > num.cagliari[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.cagliari[i].volte == num.cagliari[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.cagliari[i];
+                        numeri_ordinati[posizione + z] = num.cagliari[i];
                         break;
                     }
 
                 }
             }
-            num.cagliari = numeri1;
+            num.cagliari = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.firenze.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.firenze.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.firenze[i].volte > num.firenze[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.firenze[i].volte == num.firenze[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.firenze[i];
+                        numeri_ordinati[posizione + z] = num.firenze[i];
                         break;
                     }
 
                 }
             }
-            num.firenze = numeri1;
+            num.firenze = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.genova.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.genova.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.genova[i].volte > num.genova[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.genova[i].volte == num.genova[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.genova[i];
+                        numeri_ordinati[posizione + z] = num.genova[i];
                         break;
                     }
 
                 }
             }
-            num.genova = numeri1;
+            num.genova = numeri_ordinati;
 
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.milano.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.milano.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.milano[i].volte > num.milano[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.milano[i].volte == num.milano[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.milano[i];
+                        numeri_ordinati[posizione + z] = num.milano[i];
                         break;
                     }
 
                 }
             }
-            num.milano = numeri1;
+            num.milano = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.napoli.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.napoli.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.napoli[i].volte > num.napoli[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.napoli[i].volte == num.napoli[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.napoli[i];
+                        numeri_ordinati[posizione + z] = num.napoli[i];
                         break;
                     }
 
                 }
             }
-            num.napoli = numeri1;
+            num.napoli = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.palermo.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.palermo.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.palermo[i].volte > num.palermo[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.palermo[i].volte == num.palermo[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.palermo[i];
+                        numeri_ordinati[posizione + z] = num.palermo[i];
                         break;
                     }
 
                 }
             }
-            num.palermo = numeri1;
-            numeri1 = new numeri[90];
+            num.palermo = numeri_ordinati;
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.roma.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.roma.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.roma[i].volte > num.roma[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.roma[i].volte == num.roma[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.roma[i];
+                        numeri_ordinati[posizione + z] = num.roma[i];
                         break;
                     }
 
                 }
             }
-            num.roma = numeri1;
+            num.roma = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.torino.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.torino.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.torino[i].volte > num.torino[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.torino[i].volte == num.torino[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.torino[i];
+                        numeri_ordinati[posizione + z] = num.torino[i];
                         break;
                     }
 
                 }
             }
-            num.torino = numeri1;
-            numeri1 = new numeri[90];
+            num.torino = numeri_ordinati;
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.venezia.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.venezia.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.venezia[i].volte > num.venezia[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.venezia[i].volte == num.venezia[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.venezia[i];
+                        numeri_ordinati[posizione + z] = num.venezia[i];
                         break;
                     }
 
                 }
             }
-            num.venezia = numeri1;
+            num.venezia = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             // Same ranking as above, applied to this wheel's entries.
             for (int i = 0; i < num.nazionale.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.nazionale.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.nazionale[i].volte > num.nazionale[j].volte)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.nazionale[i].volte == num.nazionale[j].volte)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.nazionale[i];
+                        numeri_ordinati[posizione + z] = num.nazionale[i];
                         break;
                     }
 
                 }
             }
-            num.nazionale = numeri1;
+            num.nazionale = numeri_ordinati;
 
             // All eleven wheels have been replaced by this point. The returned value is the same
             // object that was passed in.
@@ -486,382 +486,382 @@ namespace sistemi_free.statistiche
             // Fixed size of 90 slots, one per lottery number. The same empty-slot test applies:
             // numeri must be a value type for the null check on ultima_estratto to mark a free
             // slot.
-            numeri[] numeri1 = new numeri[90];
+            numeri[] numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.bari.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.bari.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.bari[i].uscita_da_ultima_estrazione > num.bari[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.bari[i].uscita_da_ultima_estrazione == num.bari[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
                 // The entry with the largest value, beating all 89 others, goes to index 0.
                 // Entries tied at the smallest value fill the tail of the array.
-                int posizione = 89 - (test + test_uguale);
-                // Tied entries share the range posizione..posizione+test_uguale. Each takes the
+                int posizione = 89 - (conta_meno + conta_uguali);
+                // Tied entries share the range posizione..posizione+conta_uguali. Each takes the
                 // first slot still free in that range.
-                for (int z = 0; z <= test_uguale; z++)
+                for (int z = 0; z <= conta_uguali; z++)
                 {
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.bari[i];
+                        numeri_ordinati[posizione + z] = num.bari[i];
                         break;
                     }
                 }
             }
             // The caller's object now holds the reordered array for this wheel.
-            num.bari = numeri1;
+            num.bari = numeri_ordinati;
 
             // A new empty array is needed before ranking the next wheel, so no slot starts out
             // filled.
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.cagliari.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.cagliari.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.cagliari[i].uscita_da_ultima_estrazione > num.cagliari[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.cagliari[i].uscita_da_ultima_estrazione == num.cagliari[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.cagliari[i];
+                        numeri_ordinati[posizione + z] = num.cagliari[i];
                         break;
                     }
 
                 }
             }
-            num.cagliari = numeri1;
+            num.cagliari = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.firenze.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.firenze.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.firenze[i].uscita_da_ultima_estrazione > num.firenze[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.firenze[i].uscita_da_ultima_estrazione == num.firenze[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.firenze[i];
+                        numeri_ordinati[posizione + z] = num.firenze[i];
                         break;
                     }
 
                 }
             }
-            num.firenze = numeri1;
+            num.firenze = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.genova.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.genova.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.genova[i].uscita_da_ultima_estrazione > num.genova[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.genova[i].uscita_da_ultima_estrazione == num.genova[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.genova[i];
+                        numeri_ordinati[posizione + z] = num.genova[i];
                         break;
                     }
 
                 }
             }
-            num.genova = numeri1;
+            num.genova = numeri_ordinati;
 
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.milano.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.milano.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.milano[i].uscita_da_ultima_estrazione > num.milano[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.milano[i].uscita_da_ultima_estrazione == num.milano[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.milano[i];
+                        numeri_ordinati[posizione + z] = num.milano[i];
                         break;
                     }
 
                 }
             }
-            num.milano = numeri1;
+            num.milano = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.napoli.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.napoli.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.napoli[i].uscita_da_ultima_estrazione > num.napoli[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.napoli[i].uscita_da_ultima_estrazione == num.napoli[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.napoli[i];
+                        numeri_ordinati[posizione + z] = num.napoli[i];
                         break;
                     }
 
                 }
             }
-            num.napoli = numeri1;
+            num.napoli = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.palermo.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.palermo.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.palermo[i].uscita_da_ultima_estrazione > num.palermo[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.palermo[i].uscita_da_ultima_estrazione == num.palermo[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.palermo[i];
+                        numeri_ordinati[posizione + z] = num.palermo[i];
                         break;
                     }
 
                 }
             }
-            num.palermo = numeri1;
-            numeri1 = new numeri[90];
+            num.palermo = numeri_ordinati;
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.roma.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.roma.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.roma[i].uscita_da_ultima_estrazione > num.roma[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.roma[i].uscita_da_ultima_estrazione == num.roma[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.roma[i];
+                        numeri_ordinati[posizione + z] = num.roma[i];
                         break;
                     }
 
                 }
             }
-            num.roma = numeri1;
+            num.roma = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.torino.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.torino.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.torino[i].uscita_da_ultima_estrazione > num.torino[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.torino[i].uscita_da_ultima_estrazione == num.torino[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.torino[i];
+                        numeri_ordinati[posizione + z] = num.torino[i];
                         break;
                     }
 
                 }
             }
-            num.torino = numeri1;
-            numeri1 = new numeri[90];
+            num.torino = numeri_ordinati;
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.venezia.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.venezia.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.venezia[i].uscita_da_ultima_estrazione > num.venezia[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.venezia[i].uscita_da_ultima_estrazione == num.venezia[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.venezia[i];
+                        numeri_ordinati[posizione + z] = num.venezia[i];
                         break;
                     }
 
                 }
             }
-            num.venezia = numeri1;
+            num.venezia = numeri_ordinati;
 
-            numeri1 = new numeri[90];
+            numeri_ordinati = new numeri[90];
             for (int i = 0; i < num.nazionale.Length; i++)
             {
-                int test = 0;
-                int test_uguale = 0;
+                int conta_meno = 0;
+                int conta_uguali = 0;
                 for (int j = 0; j < num.nazionale.Length; j++)
                 {
                     if (i != j)
                     {
                         if (num.nazionale[i].uscita_da_ultima_estrazione > num.nazionale[j].uscita_da_ultima_estrazione)
                         {
-                            test++;
+                            conta_meno++;
                         }
                         if (num.nazionale[i].uscita_da_ultima_estrazione == num.nazionale[j].uscita_da_ultima_estrazione)
                         {
-                            test_uguale++;
+                            conta_uguali++;
                         }
 
                     }
                 }
-                int posizione = 89 - (test + test_uguale);
-                for (int z = 0; z <= test_uguale; z++)
+                int posizione = 89 - (conta_meno + conta_uguali);
+                for (int z = 0; z <= conta_uguali; z++)
                 {
 
-                    if (numeri1[posizione + z].ultima_estratto == null)
+                    if (numeri_ordinati[posizione + z].ultima_estratto == null)
                     {
-                        numeri1[posizione + z] = num.nazionale[i];
+                        numeri_ordinati[posizione + z] = num.nazionale[i];
                         break;
                     }
 
                 }
             }
-            num.nazionale = numeri1;
+            num.nazionale = numeri_ordinati;
 
             // All eleven wheels are now ordered by uscita_da_ultima_estrazione. The returned value
             // is the object that was passed in.

@@ -13,7 +13,7 @@ namespace sistemi_free.statistiche {
 			// The wheels are filled one by one below and then updated in place by the archive
 			// loop. The arrays stay local until the return, so any exception thrown on the way
 			// means no result comes back at all.
-			ruote_numeri winning_numbers = new ruote_numeri();
+			ruote_numeri ruote = new ruote_numeri();
 
 			//Bari
 			numeri[] bari = new numeri[90];
@@ -56,7 +56,7 @@ namespace sistemi_free.statistiche {
 			}
 			// Each wheel gets its own array, so counts never mix between wheels. Over all eleven
 			// wheels this builds 11 × 90 = 990 numbers and 990 × 90 = 89,100 companion counters.
-			winning_numbers.bari = bari;
+			ruote.bari = bari;
 			//Cagliari
 			numeri[] cagliari = new numeri[90];
 			// Same layout as Bari: index n-1 holds number n, starting with zero counts and empty
@@ -80,7 +80,7 @@ namespace sistemi_free.statistiche {
 			}
 			// A separate array from Bari, so a number drawn on Cagliari never touches Bari's
 			// counters.
-			winning_numbers.cagliari = cagliari;
+			ruote.cagliari = cagliari;
 			//Firenze
 			numeri[] firenze = new numeri[90];
 			// Same layout as the wheels above: 90 value-type slots with number n at index n-1.
@@ -100,7 +100,7 @@ namespace sistemi_free.statistiche {
 					firenze[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.firenze = firenze;
+			ruote.firenze = firenze;
 			//Genova
 			numeri[] genova = new numeri[90];
 			// Same layout as the wheels above. The archive loop assumes slot order, not the numero
@@ -122,7 +122,7 @@ namespace sistemi_free.statistiche {
 					genova[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.genova = genova;
+			ruote.genova = genova;
 			//Milano
 			numeri[] milano = new numeri[90];
 			// Same layout as the wheels above: zero counts, empty date, draw and position lists.
@@ -142,7 +142,7 @@ namespace sistemi_free.statistiche {
 					milano[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.milano = milano;
+			ruote.milano = milano;
 			//Napoli
 			numeri[] napoli = new numeri[90];
 			// Same layout as the wheels above, with number n at index n-1.
@@ -162,7 +162,7 @@ namespace sistemi_free.statistiche {
 					napoli[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.napoli = napoli;
+			ruote.napoli = napoli;
 			//Palermo
 			numeri[] palermo = new numeri[90];
 			// Same layout as the wheels above. The gap counter starts at zero, so a never-drawn
@@ -184,7 +184,7 @@ namespace sistemi_free.statistiche {
 					palermo[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.palermo = palermo;
+			ruote.palermo = palermo;
 			//Roma
 			numeri[] roma = new numeri[90];
 			// Same layout as the wheels above: value-type slots filled field by field.
@@ -204,7 +204,7 @@ namespace sistemi_free.statistiche {
 					roma[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.roma = roma;
+			ruote.roma = roma;
 			//Torino
 			numeri[] torino = new numeri[90];
 			// Same layout as the wheels above, with number n at index n-1.
@@ -225,7 +225,7 @@ namespace sistemi_free.statistiche {
 					torino[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.torino = torino;
+			ruote.torino = torino;
 			//Venezia
 			numeri[] venezia = new numeri[90];
 			// Same layout as the wheels above: zero counts and empty lists.
@@ -245,7 +245,7 @@ namespace sistemi_free.statistiche {
 					venezia[i].numeri_spia.Add(new numeri_spia { numero = j + 1, volte = 0 });
 				}
 			}
-			winning_numbers.venezia = venezia;
+			ruote.venezia = venezia;
 			//Nazionale
 			numeri[] nazionale = new numeri[90];
 			// Nazionale is built exactly like the ten city wheels and is updated by the same rules
@@ -267,8 +267,8 @@ namespace sistemi_free.statistiche {
 				}
 			}
 			// All eleven wheels are ready before any row is read. The archive loop reads each
-			// wheel back from winning_numbers.
-			winning_numbers.nazionale = nazionale;
+			// wheel back from ruote.
+			ruote.nazionale = nazionale;
 
 
 			////////////// CARICAMENTO NUMERI DA ARCHIVIO ////////////
@@ -281,7 +281,7 @@ namespace sistemi_free.statistiche {
 				componenti.Class_lista_archivio row = lista[i];
 
 				//BARI
-				numeri[] Nbari = winning_numbers.bari;
+				numeri[] Nbari = ruote.bari;
 				// Every number on the wheel ages by one for this draw before the five drawn
 				// numbers are reset. The order matters. Resetting first and ageing afterwards
 				// would leave the drawn numbers at 1 instead of 0.
@@ -430,13 +430,13 @@ namespace sistemi_free.statistiche {
 				Nbari_ns19.volte++;
 				Nbari[System.Convert.ToInt32(row.bari[4]) - 1].numeri_spia[System.Convert.ToInt32(row.bari[3]) - 1] = Nbari_ns19;
 
-				// Nbari refers to the same array as winning_numbers.bari, because arrays are
+				// Nbari refers to the same array as ruote.bari, because arrays are
 				// reference types, so every change above is already in the result when this line
 				// runs.
-				winning_numbers.bari = Nbari; //Bari fine
+				ruote.bari = Nbari; //Bari fine
 
 				//CAGLIARI
-				numeri[] Ncagliari = winning_numbers.cagliari;
+				numeri[] Ncagliari = ruote.cagliari;
 				// Cagliari ages independently of Bari. A number drawn only on Bari still gains one
 				// here.
 				for (int j = 0; j < Ncagliari.Length; j++) //Uscita da ultima estrazione
@@ -558,12 +558,12 @@ namespace sistemi_free.statistiche {
 				Ncagliari_ns19.volte++;
 				Ncagliari[System.Convert.ToInt32(row.cagliari[4]) - 1].numeri_spia[System.Convert.ToInt32(row.cagliari[3]) - 1] = Ncagliari_ns19;
 
-				// Ncagliari is the same array as winning_numbers.cagliari, so the result already
+				// Ncagliari is the same array as ruote.cagliari, so the result already
 				// holds these updates.
-				winning_numbers.cagliari = Ncagliari; //Cagliari fine
+				ruote.cagliari = Ncagliari; //Cagliari fine
 
 				//FIRENZE
-				numeri[] Nfirenze = winning_numbers.firenze;
+				numeri[] Nfirenze = ruote.firenze;
 				// Ages every Firenze number by one. This has to run before the drawn numbers are
 				// reset below.
 				for (int j = 0; j < Nfirenze.Length; j++) //Uscita da ultima estrazione
@@ -686,12 +686,12 @@ namespace sistemi_free.statistiche {
 				Nfirenze_ns19.volte++;
 				Nfirenze[System.Convert.ToInt32(row.firenze[4]) - 1].numeri_spia[System.Convert.ToInt32(row.firenze[3]) - 1] = Nfirenze_ns19;
 
-				// Nfirenze already is winning_numbers.firenze, so the result already holds these
+				// Nfirenze already is ruote.firenze, so the result already holds these
 				// updates.
-				winning_numbers.firenze = Nfirenze; //Firenze fine
+				ruote.firenze = Nfirenze; //Firenze fine
 
 				//GENOVA
-				numeri[] Ngenova = winning_numbers.genova;
+				numeri[] Ngenova = ruote.genova;
 				// Ages every Genova number. A number never drawn here ends at lista.Count.
 				for (int j = 0; j < Ngenova.Length; j++) //Uscita da ultima estrazione
 				{
@@ -810,11 +810,11 @@ namespace sistemi_free.statistiche {
 				Ngenova_ns19.volte++;
 				Ngenova[System.Convert.ToInt32(row.genova[4]) - 1].numeri_spia[System.Convert.ToInt32(row.genova[3]) - 1] = Ngenova_ns19;
 
-				// Ngenova is the same array as winning_numbers.genova.
-				winning_numbers.genova = Ngenova; //Genova fine
+				// Ngenova is the same array as ruote.genova.
+				ruote.genova = Ngenova; //Genova fine
 
 				//Ruota: Milano
-				numeri[] Nmilano = winning_numbers.milano;
+				numeri[] Nmilano = ruote.milano;
 				// Ages every Milano number by one for this row, before any reset.
 				for (int j = 0; j < Nmilano.Length; j++) //Uscita da ultima estrazione
 				{
@@ -933,12 +933,12 @@ namespace sistemi_free.statistiche {
 				Nmilano_ns19.volte++;
 				Nmilano[System.Convert.ToInt32(row.milano[4]) - 1].numeri_spia[System.Convert.ToInt32(row.milano[3]) - 1] = Nmilano_ns19;
 
-				// Nmilano already is winning_numbers.milano, so this changes no reference.
-				winning_numbers.milano = Nmilano; //Milano fine
+				// Nmilano already is ruote.milano, so this changes no reference.
+				ruote.milano = Nmilano; //Milano fine
 
 				
 				//Ruota: Napoli
-				numeri[] Nnapoli = winning_numbers.napoli;
+				numeri[] Nnapoli = ruote.napoli;
 				// Ages every Napoli number before resetting the five drawn ones.
 				for (int j = 0; j < Nnapoli.Length; j++) //Uscita da ultima estrazione
 				{
@@ -1056,11 +1056,11 @@ namespace sistemi_free.statistiche {
 				Nnapoli_ns19.volte++;
 				Nnapoli[System.Convert.ToInt32(row.napoli[4]) - 1].numeri_spia[System.Convert.ToInt32(row.napoli[3]) - 1] = Nnapoli_ns19;
 
-				// Nnapoli and winning_numbers.napoli are the same array.
-				winning_numbers.napoli = Nnapoli; //Napoli fine
+				// Nnapoli and ruote.napoli are the same array.
+				ruote.napoli = Nnapoli; //Napoli fine
 
 				//Ruota: Palermo
-				numeri[] Npalermo = winning_numbers.palermo;
+				numeri[] Npalermo = ruote.palermo;
 				// Ages every Palermo number by one. The reset below depends on this running first.
 				for (int j = 0; j < Npalermo.Length; j++) //Uscita da ultima estrazione
 				{
@@ -1178,11 +1178,11 @@ namespace sistemi_free.statistiche {
 				Npalermo_ns19.volte++;
 				Npalermo[System.Convert.ToInt32(row.palermo[4]) - 1].numeri_spia[System.Convert.ToInt32(row.palermo[3]) - 1] = Npalermo_ns19;
 
-				// Npalermo is the same array as winning_numbers.palermo.
-				winning_numbers.palermo = Npalermo; //Palermo fine
+				// Npalermo is the same array as ruote.palermo.
+				ruote.palermo = Npalermo; //Palermo fine
 
 				//Ruota: Roma
-				numeri[] Nroma = winning_numbers.roma;
+				numeri[] Nroma = ruote.roma;
 				// Ages every Roma number by one for this row.
 				for (int j = 0; j < Nroma.Length; j++) //Uscita da ultima estrazione
 				{
@@ -1299,11 +1299,11 @@ namespace sistemi_free.statistiche {
 				Nroma_ns19.volte++;
 				Nroma[System.Convert.ToInt32(row.roma[4]) - 1].numeri_spia[System.Convert.ToInt32(row.roma[3]) - 1] = Nroma_ns19;
 
-				// Nroma already is winning_numbers.roma.
-				winning_numbers.roma = Nroma; //Roma fine
+				// Nroma already is ruote.roma.
+				ruote.roma = Nroma; //Roma fine
 
 				//Ruota: Torino
-				numeri[] Ntorino = winning_numbers.torino;
+				numeri[] Ntorino = ruote.torino;
 				// Ages every Torino number by one before the drawn numbers are reset.
 				for (int j = 0; j < Ntorino.Length; j++) //Uscita da ultima estrazione
 				{
@@ -1421,11 +1421,11 @@ namespace sistemi_free.statistiche {
 				Ntorino_ns19.volte++;
 				Ntorino[System.Convert.ToInt32(row.torino[4]) - 1].numeri_spia[System.Convert.ToInt32(row.torino[3]) - 1] = Ntorino_ns19;
 
-				// Ntorino is the same array as winning_numbers.torino.
-				winning_numbers.torino = Ntorino; //Torino fine
+				// Ntorino is the same array as ruote.torino.
+				ruote.torino = Ntorino; //Torino fine
 
 				//Ruota: Venezia
-				numeri[] Nvenezia = winning_numbers.venezia;
+				numeri[] Nvenezia = ruote.venezia;
 				// Ages every Venezia number by one for this row.
 				for (int j = 0; j < Nvenezia.Length; j++) //Uscita da ultima estrazione
 				{
@@ -1542,12 +1542,12 @@ namespace sistemi_free.statistiche {
 				Nvenezia_ns19.volte++;
 				Nvenezia[System.Convert.ToInt32(row.venezia[4]) - 1].numeri_spia[System.Convert.ToInt32(row.venezia[3]) - 1] = Nvenezia_ns19;
 
-				// Nvenezia already is winning_numbers.venezia.
-				winning_numbers.venezia = Nvenezia; //Venezia fine
+				// Nvenezia already is ruote.venezia.
+				ruote.venezia = Nvenezia; //Venezia fine
 
 
 				//NAZIONALE ESTRAZIONE
-				numeri[] Nnazionale = winning_numbers.nazionale;
+				numeri[] Nnazionale = ruote.nazionale;
 				// Nazionale ages by one per row like the city wheels, so its gaps count rows of
 				// lista too.
 				for (int j = 0; j < Nnazionale.Length; j++) //Uscita da ultima estrazione
@@ -1667,14 +1667,14 @@ namespace sistemi_free.statistiche {
 				Nnazionale_ns19.volte++;
 				Nnazionale[System.Convert.ToInt32(row.nazionale[4]) - 1].numeri_spia[System.Convert.ToInt32(row.nazionale[3]) - 1] = Nnazionale_ns19;
 
-				// Nnazionale is the same array as winning_numbers.nazionale.
-				winning_numbers.nazionale = Nnazionale; //Nazionale fine
+				// Nnazionale is the same array as ruote.nazionale.
+				ruote.nazionale = Nnazionale; //Nazionale fine
 			}
 
 			// For every wheel and number, volte equals the length of each of the three lists, and
 			// the companion counts add up to 4 × volte. For example, a number drawn 7 times has
 			// companion counts totalling 28. Each gap is at most lista.Count.
-			return winning_numbers;
+			return ruote;
 		}
     }
 }

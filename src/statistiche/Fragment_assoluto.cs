@@ -143,7 +143,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.bari[conta].uscita_da_ultima_estrazione,
-                            massimo_pro=System.Convert.ToInt32(ruote.bari.Length)
+                            massimo_pro=ruote.bari.Length
                         });
                     }
                     // The save name is built from the wheel text, so delay lists for different
@@ -168,7 +168,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.cagliari[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.cagliari.Length)
+                            massimo_pro = ruote.cagliari.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -191,7 +191,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.firenze[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.firenze.Length)
+                            massimo_pro = ruote.firenze.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -214,7 +214,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.genova[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.genova.Length)
+                            massimo_pro = ruote.genova.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -237,7 +237,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.milano[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.milano.Length)
+                            massimo_pro = ruote.milano.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -260,7 +260,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.napoli[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.napoli.Length)
+                            massimo_pro = ruote.napoli.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -283,7 +283,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.palermo[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.palermo.Length)
+                            massimo_pro = ruote.palermo.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -306,7 +306,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.roma[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.roma.Length)
+                            massimo_pro = ruote.roma.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -329,7 +329,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.torino[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.torino.Length)
+                            massimo_pro = ruote.torino.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -352,7 +352,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.venezia[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.venezia.Length)
+                            massimo_pro = ruote.venezia.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -375,7 +375,7 @@ namespace sistemi_free.statistiche
                             tipo_sta = lista_visualizza_statistica.tip.ritadatario,
                             ele = testo,
                             progressivo = ruote.nazionale[conta].uscita_da_ultima_estrazione,
-                            massimo_pro = System.Convert.ToInt32(ruote.nazionale.Length)
+                            massimo_pro = ruote.nazionale.Length
                         });
                     }
                     Class_numeri_salvati.nome_salva_numeri = "Statistiche ass. ritardi " + text_ritardi_ruota;
@@ -433,7 +433,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto "+ruote.bari[conta].volte.ToString()+" volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.bari.Length),
+                            massimo_pro = ruote.bari.Length,
                             progressivo = ruote.bari[conta].volte
                         });
                     }
@@ -458,7 +458,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.cagliari[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.cagliari.Length),
+                            massimo_pro = ruote.cagliari.Length,
                             progressivo = ruote.cagliari[conta].volte
                         });
                     }
@@ -481,7 +481,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.firenze[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.firenze.Length),
+                            massimo_pro = ruote.firenze.Length,
                             progressivo = ruote.firenze[conta].volte
                         });
                     }
@@ -504,7 +504,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.genova[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.genova.Length),
+                            massimo_pro = ruote.genova.Length,
                             progressivo = ruote.genova[conta].volte
                         });
                     }
@@ -527,7 +527,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.milano[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.milano.Length),
+                            massimo_pro = ruote.milano.Length,
                             progressivo = ruote.milano[conta].volte
                         });
                     }
@@ -550,7 +550,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.napoli[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.napoli.Length),
+                            massimo_pro = ruote.napoli.Length,
                             progressivo = ruote.napoli[conta].volte
                         });
                     }
@@ -573,7 +573,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.palermo[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.palermo.Length),
+                            massimo_pro = ruote.palermo.Length,
                             progressivo = ruote.palermo[conta].volte
                         });
                     }
@@ -596,7 +596,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.roma[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.roma.Length),
+                            massimo_pro = ruote.roma.Length,
                             progressivo = ruote.roma[conta].volte
                         });
                     }
@@ -619,7 +619,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.torino[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.torino.Length),
+                            massimo_pro = ruote.torino.Length,
                             progressivo = ruote.torino[conta].volte
                         });
                     }
@@ -642,7 +642,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.venezia[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.venezia.Length),
+                            massimo_pro = ruote.venezia.Length,
                             progressivo = ruote.venezia[conta].volte
                         });
                     }
@@ -665,7 +665,7 @@ namespace sistemi_free.statistiche
                             ultima_visualizzazione = "Estratto " + ruote.nazionale[conta].volte.ToString() + " volte",
                             tipo_sta = lista_visualizza_statistica.tip.frequenze,
                             ele = testo,
-                            massimo_pro = System.Convert.ToInt32(ruote.nazionale.Length),
+                            massimo_pro = ruote.nazionale.Length,
                             progressivo = ruote.nazionale[conta].volte
                         });
                     }

@@ -116,14 +116,14 @@ namespace sistemi_free.statistiche
 				// their previous values.
 				return;
 			}
-			Class_statistiche class_ruote = new Class_statistiche();
+			Class_statistiche statistiche = new Class_statistiche();
 			// The archive is loaded and processed on every press, even for the same wheel. Nothing
 			// is cached between presses.
-			List<Class_lista_archivio> lista_archivio_200 = class_ruote.carica_estrazioni_archivio(200);
-			ruote_numeri numeri_200_archivio = class_ruote.carica_numeri_da_archivio(lista_archivio_200);
+			List<Class_lista_archivio> lista_archivio_200 = statistiche.carica_estrazioni_archivio(200);
+			ruote_numeri numeri_200_archivio = statistiche.carica_numeri_da_archivio(lista_archivio_200);
 			// ritorna_numeri_spia returns the structure that carries numeri_spia. The result is
 			// assigned back so that later reads use the filled data.
-			numeri_200_archivio = class_ruote.ritorna_numeri_spia(numeri_200_archivio);
+			numeri_200_archivio = statistiche.ritorna_numeri_spia(numeri_200_archivio);
 
 			// The list is replaced before it is filled, so the results of an earlier press never
 			// mix with the new ones. If text_200 matches no case, the list stays empty and
@@ -435,12 +435,11 @@ namespace sistemi_free.statistiche
 				Toast.MakeText(attivita, "Per usare questa opzione devi passare alla versione pro", ToastLength.Long).Show();
 				return;
 			}
-			Class_statistiche class_ruote = new Class_statistiche();
-			// The count passed in is 100, and it alone sets how many draws are read. The local
-			// names are shared with the 200 handler.
-			List<Class_lista_archivio> lista_archivio_200 = class_ruote.carica_estrazioni_archivio(100);
-			ruote_numeri numeri_200_archivio = class_ruote.carica_numeri_da_archivio(lista_archivio_200);
-			numeri_200_archivio = class_ruote.ritorna_numeri_spia(numeri_200_archivio);
+			Class_statistiche statistiche = new Class_statistiche();
+			// The count passed in is 100, and it alone sets how many draws are read.
+			List<Class_lista_archivio> lista_archivio_100 = statistiche.carica_estrazioni_archivio(100);
+			ruote_numeri numeri_100_archivio = statistiche.carica_numeri_da_archivio(lista_archivio_100);
+			numeri_100_archivio = statistiche.ritorna_numeri_spia(numeri_100_archivio);
 
 			// The list is replaced, not added to, so each press shows only its own result.
 			Fragment_visualizza_spia.lista_statistiche = new List<lista_spia>();
@@ -453,22 +452,22 @@ namespace sistemi_free.statistiche
 				case "Bari":
 
 					// Each entry needs five companions in numeri_spia, just as in the 200 handler.
-					for (int i = 0; i < numeri_200_archivio.bari.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.bari.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.bari[i].numero.ToString(),
+							numero = numeri_100_archivio.bari[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.bari[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.bari[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.bari[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.bari[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.bari[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.bari[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.bari[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.bari[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.bari[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.bari[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.bari[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.bari[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.bari[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.bari[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.bari[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.bari[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.bari[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.bari[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.bari[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.bari[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -480,22 +479,22 @@ namespace sistemi_free.statistiche
 
 				case "Cagliari":
 
-					for (int i = 0; i < numeri_200_archivio.cagliari.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.cagliari.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.cagliari[i].numero.ToString(),
+							numero = numeri_100_archivio.cagliari[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.cagliari[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.cagliari[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.cagliari[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.cagliari[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.cagliari[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.cagliari[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.cagliari[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.cagliari[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.cagliari[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.cagliari[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.cagliari[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.cagliari[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.cagliari[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.cagliari[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.cagliari[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.cagliari[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.cagliari[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.cagliari[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.cagliari[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.cagliari[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -505,22 +504,22 @@ namespace sistemi_free.statistiche
 
 				case "Firenze":
 
-					for (int i = 0; i < numeri_200_archivio.firenze.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.firenze.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.firenze[i].numero.ToString(),
+							numero = numeri_100_archivio.firenze[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.firenze[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.firenze[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.firenze[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.firenze[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.firenze[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.firenze[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.firenze[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.firenze[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.firenze[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.firenze[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.firenze[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.firenze[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.firenze[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.firenze[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.firenze[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.firenze[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.firenze[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.firenze[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.firenze[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.firenze[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -530,22 +529,22 @@ namespace sistemi_free.statistiche
 
 				case "Genova":
 
-					for (int i = 0; i < numeri_200_archivio.genova.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.genova.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.genova[i].numero.ToString(),
+							numero = numeri_100_archivio.genova[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.genova[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.genova[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.genova[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.genova[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.genova[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.genova[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.genova[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.genova[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.genova[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.genova[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.genova[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.genova[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.genova[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.genova[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.genova[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.genova[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.genova[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.genova[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.genova[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.genova[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -555,22 +554,22 @@ namespace sistemi_free.statistiche
 
 				case "Milano":
 
-					for (int i = 0; i < numeri_200_archivio.milano.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.milano.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.milano[i].numero.ToString(),
+							numero = numeri_100_archivio.milano[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.milano[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.milano[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.milano[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.milano[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.milano[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.milano[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.milano[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.milano[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.milano[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.milano[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.milano[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.milano[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.milano[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.milano[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.milano[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.milano[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.milano[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.milano[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.milano[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.milano[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -580,22 +579,22 @@ namespace sistemi_free.statistiche
 
 				case "Napoli":
 
-					for (int i = 0; i < numeri_200_archivio.napoli.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.napoli.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.napoli[i].numero.ToString(),
+							numero = numeri_100_archivio.napoli[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.napoli[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.napoli[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.napoli[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.napoli[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.napoli[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.napoli[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.napoli[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.napoli[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.napoli[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.napoli[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.napoli[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.napoli[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.napoli[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.napoli[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.napoli[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.napoli[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.napoli[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.napoli[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.napoli[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.napoli[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -605,22 +604,22 @@ namespace sistemi_free.statistiche
 
 				case "Palermo":
 
-					for (int i = 0; i < numeri_200_archivio.palermo.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.palermo.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.palermo[i].numero.ToString(),
+							numero = numeri_100_archivio.palermo[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.palermo[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.palermo[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.palermo[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.palermo[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.palermo[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.palermo[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.palermo[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.palermo[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.palermo[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.palermo[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.palermo[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.palermo[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.palermo[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.palermo[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.palermo[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.palermo[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.palermo[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.palermo[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.palermo[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.palermo[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -630,22 +629,22 @@ namespace sistemi_free.statistiche
 
 				case "Roma":
 
-					for (int i = 0; i < numeri_200_archivio.roma.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.roma.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.roma[i].numero.ToString(),
+							numero = numeri_100_archivio.roma[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.roma[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.roma[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.roma[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.roma[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.roma[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.roma[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.roma[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.roma[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.roma[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.roma[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.roma[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.roma[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.roma[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.roma[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.roma[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.roma[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.roma[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.roma[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.roma[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.roma[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -655,22 +654,22 @@ namespace sistemi_free.statistiche
 
 				case "Torino":
 
-					for (int i = 0; i < numeri_200_archivio.torino.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.torino.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.torino[i].numero.ToString(),
+							numero = numeri_100_archivio.torino[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.torino[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.torino[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.torino[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.torino[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.torino[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.torino[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.torino[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.torino[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.torino[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.torino[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.torino[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.torino[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.torino[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.torino[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.torino[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.torino[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.torino[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.torino[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.torino[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.torino[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -680,22 +679,22 @@ namespace sistemi_free.statistiche
 
 				case "Venezia":
 
-					for (int i = 0; i < numeri_200_archivio.venezia.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.venezia.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.venezia[i].numero.ToString(),
+							numero = numeri_100_archivio.venezia[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.venezia[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.venezia[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.venezia[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.venezia[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.venezia[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.venezia[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.venezia[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.venezia[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.venezia[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.venezia[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.venezia[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.venezia[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.venezia[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.venezia[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.venezia[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.venezia[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.venezia[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.venezia[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.venezia[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.venezia[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
@@ -705,22 +704,22 @@ namespace sistemi_free.statistiche
 
 				case "Nazionale":
 
-					for (int i = 0; i < numeri_200_archivio.nazionale.Length; i++)
+					for (int i = 0; i < numeri_100_archivio.nazionale.Length; i++)
 					{
 						Fragment_visualizza_spia.lista_statistiche.Add(new lista_spia
 						{
-							numero = numeri_200_archivio.nazionale[i].numero.ToString(),
+							numero = numeri_100_archivio.nazionale[i].numero.ToString(),
 							selezionato = false,
-							numero1 = numeri_200_archivio.nazionale[i].numeri_spia[0].numero.ToString(),
-							numero2 = numeri_200_archivio.nazionale[i].numeri_spia[1].numero.ToString(),
-							numero3 = numeri_200_archivio.nazionale[i].numeri_spia[2].numero.ToString(),
-							numero4 = numeri_200_archivio.nazionale[i].numeri_spia[3].numero.ToString(),
-							numero5 = numeri_200_archivio.nazionale[i].numeri_spia[4].numero.ToString(),
-							numero1_volte = numeri_200_archivio.nazionale[i].numeri_spia[0].volte.ToString(),
-							numero2_volte = numeri_200_archivio.nazionale[i].numeri_spia[1].volte.ToString(),
-							numero3_volte = numeri_200_archivio.nazionale[i].numeri_spia[2].volte.ToString(),
-							numero4_volte = numeri_200_archivio.nazionale[i].numeri_spia[3].volte.ToString(),
-							numero5_volte = numeri_200_archivio.nazionale[i].numeri_spia[4].volte.ToString(),
+							numero1 = numeri_100_archivio.nazionale[i].numeri_spia[0].numero.ToString(),
+							numero2 = numeri_100_archivio.nazionale[i].numeri_spia[1].numero.ToString(),
+							numero3 = numeri_100_archivio.nazionale[i].numeri_spia[2].numero.ToString(),
+							numero4 = numeri_100_archivio.nazionale[i].numeri_spia[3].numero.ToString(),
+							numero5 = numeri_100_archivio.nazionale[i].numeri_spia[4].numero.ToString(),
+							numero1_volte = numeri_100_archivio.nazionale[i].numeri_spia[0].volte.ToString(),
+							numero2_volte = numeri_100_archivio.nazionale[i].numeri_spia[1].volte.ToString(),
+							numero3_volte = numeri_100_archivio.nazionale[i].numeri_spia[2].volte.ToString(),
+							numero4_volte = numeri_100_archivio.nazionale[i].numeri_spia[3].volte.ToString(),
+							numero5_volte = numeri_100_archivio.nazionale[i].numeri_spia[4].volte.ToString(),
 						}); ;
 					}
 
