@@ -340,27 +340,27 @@ namespace sistemi_free
                 testo += "@";
                 for (int i = 0; i < sit.lista_combinazioni.Count; i++)
                 {
-                    struttura_sistema_lotto clsisit = sit.lista_combinazioni[i];
+                    struttura_sistema_lotto riga_combinazione = sit.lista_combinazioni[i];
                     // Each combination is 16 comma-separated values: ten numbers, then estratto,
                     // ambo, terno, quaterna, cinquina, then the wheel. Version 1 files carry only
                     // the first 15, which is why that case in carica_sistema fills the wheel
                     // itself. combinazione must hold at least 10 entries or indexing throws and
                     // the method returns 2.
-                    string app = clsisit.combinazione[0] + "," +
-                             clsisit.combinazione[1] + "," +
-                             clsisit.combinazione[2] + "," +
-                             clsisit.combinazione[3] + "," +
-                             clsisit.combinazione[4] + "," +
-                             clsisit.combinazione[5] + "," +
-                             clsisit.combinazione[6] + "," +
-                             clsisit.combinazione[7] + "," +
-                             clsisit.combinazione[8] + "," +
-                             clsisit.combinazione[9] + "," +
-                             clsisit.estratto + "," +
-                             clsisit.ambo + "," +
-                             clsisit.terno + "," +
-                             clsisit.quaterna + "," +
-                             clsisit.cinquina + "," + clsisit.ruota;
+                    string app = riga_combinazione.combinazione[0] + "," +
+                             riga_combinazione.combinazione[1] + "," +
+                             riga_combinazione.combinazione[2] + "," +
+                             riga_combinazione.combinazione[3] + "," +
+                             riga_combinazione.combinazione[4] + "," +
+                             riga_combinazione.combinazione[5] + "," +
+                             riga_combinazione.combinazione[6] + "," +
+                             riga_combinazione.combinazione[7] + "," +
+                             riga_combinazione.combinazione[8] + "," +
+                             riga_combinazione.combinazione[9] + "," +
+                             riga_combinazione.estratto + "," +
+                             riga_combinazione.ambo + "," +
+                             riga_combinazione.terno + "," +
+                             riga_combinazione.quaterna + "," +
+                             riga_combinazione.cinquina + "," + riga_combinazione.ruota;
                     // No separator after the last combination, so splitting on ';' gives exactly
                     // one entry per combination. An empty list leaves this field empty.
                     if (i == sit.lista_combinazioni.Count - 1)
@@ -531,26 +531,26 @@ namespace sistemi_free
                         {
                             struttura_sistema_lotto clsistema;
                             clsistema = new struttura_sistema_lotto();
-                            string[] apco = modello_all[i].Split(',');
+                            string[] valori_combinazione = modello_all[i].Split(',');
                             clsistema.combinazione = new string[10];
-                            clsistema.combinazione[0] = apco[0];
-                            clsistema.combinazione[1] = apco[1];
-                            clsistema.combinazione[2] = apco[2];
-                            clsistema.combinazione[3] = apco[3];
-                            clsistema.combinazione[4] = apco[4];
-                            clsistema.combinazione[5] = apco[5];
-                            clsistema.combinazione[6] = apco[6];
-                            clsistema.combinazione[7] = apco[7];
-                            clsistema.combinazione[8] = apco[8];
-                            clsistema.combinazione[9] = apco[9];
+                            clsistema.combinazione[0] = valori_combinazione[0];
+                            clsistema.combinazione[1] = valori_combinazione[1];
+                            clsistema.combinazione[2] = valori_combinazione[2];
+                            clsistema.combinazione[3] = valori_combinazione[3];
+                            clsistema.combinazione[4] = valori_combinazione[4];
+                            clsistema.combinazione[5] = valori_combinazione[5];
+                            clsistema.combinazione[6] = valori_combinazione[6];
+                            clsistema.combinazione[7] = valori_combinazione[7];
+                            clsistema.combinazione[8] = valori_combinazione[8];
+                            clsistema.combinazione[9] = valori_combinazione[9];
                             // Convert.ToSingle parses with the current culture, as the default
                             // float-to-string did when saving. A file therefore reads back
                             // correctly only under a culture with the same decimal separator.
-                            clsistema.estratto = Convert.ToSingle(apco[10]);
-                            clsistema.ambo = Convert.ToSingle(apco[11]);
-                            clsistema.terno = Convert.ToSingle(apco[12]);
-                            clsistema.quaterna = Convert.ToSingle(apco[13]);
-                            clsistema.cinquina = Convert.ToSingle(apco[14]);
+                            clsistema.estratto = Convert.ToSingle(valori_combinazione[10]);
+                            clsistema.ambo = Convert.ToSingle(valori_combinazione[11]);
+                            clsistema.terno = Convert.ToSingle(valori_combinazione[12]);
+                            clsistema.quaterna = Convert.ToSingle(valori_combinazione[13]);
+                            clsistema.cinquina = Convert.ToSingle(valori_combinazione[14]);
                             // Version 1 files have no wheel column, so every combination is
                             // assigned "Tutte".
                             clsistema.ruota = "Tutte";
@@ -616,24 +616,24 @@ namespace sistemi_free
                         {
                             struttura_sistema_lotto clsistema;
                             clsistema = new struttura_sistema_lotto();
-                            string[] apco = modello_all[i].Split(',');
+                            string[] valori_combinazione = modello_all[i].Split(',');
                             clsistema.combinazione = new string[10];
-                            clsistema.combinazione[0] = apco[0];
-                            clsistema.combinazione[1] = apco[1];
-                            clsistema.combinazione[2] = apco[2];
-                            clsistema.combinazione[3] = apco[3];
-                            clsistema.combinazione[4] = apco[4];
-                            clsistema.combinazione[5] = apco[5];
-                            clsistema.combinazione[6] = apco[6];
-                            clsistema.combinazione[7] = apco[7];
-                            clsistema.combinazione[8] = apco[8];
-                            clsistema.combinazione[9] = apco[9];
-                            clsistema.estratto = Convert.ToSingle(apco[10]);
-                            clsistema.ambo = Convert.ToSingle(apco[11]);
-                            clsistema.terno = Convert.ToSingle(apco[12]);
-                            clsistema.quaterna = Convert.ToSingle(apco[13]);
-                            clsistema.cinquina = Convert.ToSingle(apco[14]);
-                            clsistema.ruota = apco[15];
+                            clsistema.combinazione[0] = valori_combinazione[0];
+                            clsistema.combinazione[1] = valori_combinazione[1];
+                            clsistema.combinazione[2] = valori_combinazione[2];
+                            clsistema.combinazione[3] = valori_combinazione[3];
+                            clsistema.combinazione[4] = valori_combinazione[4];
+                            clsistema.combinazione[5] = valori_combinazione[5];
+                            clsistema.combinazione[6] = valori_combinazione[6];
+                            clsistema.combinazione[7] = valori_combinazione[7];
+                            clsistema.combinazione[8] = valori_combinazione[8];
+                            clsistema.combinazione[9] = valori_combinazione[9];
+                            clsistema.estratto = Convert.ToSingle(valori_combinazione[10]);
+                            clsistema.ambo = Convert.ToSingle(valori_combinazione[11]);
+                            clsistema.terno = Convert.ToSingle(valori_combinazione[12]);
+                            clsistema.quaterna = Convert.ToSingle(valori_combinazione[13]);
+                            clsistema.cinquina = Convert.ToSingle(valori_combinazione[14]);
+                            clsistema.ruota = valori_combinazione[15];
                             sit.lista_combinazioni.Add(clsistema);
                         }
 
@@ -704,11 +704,11 @@ namespace sistemi_free
             // dialog is posted back to the UI thread because views may only be touched there.
             new Thread(new ThreadStart(delegate
             {
-                Intent chart_act = null;
-                chart_act = new Intent(act, typeof(sistemi.Activity_sistemi));
-                chart_act.SetFlags(ActivityFlags.ClearTop);
-                chart_act.SetFlags(ActivityFlags.NewTask);
-                act.StartActivity(chart_act);
+                Intent intent_sistemi = null;
+                intent_sistemi = new Intent(act, typeof(sistemi.Activity_sistemi));
+                intent_sistemi.SetFlags(ActivityFlags.ClearTop);
+                intent_sistemi.SetFlags(ActivityFlags.NewTask);
+                act.StartActivity(intent_sistemi);
                 
 
                 act.Finish();
@@ -1383,11 +1383,11 @@ namespace sistemi_free
                 Toast.MakeText(act, act.GetString(Resource.String.messaggio_errore_nel_caricamento_del_sistema), ToastLength.Long).Show();
                 return;
             }
-            Intent chart_act = null;
-            chart_act = new Intent(act, typeof(schedina.Activity_schedina));
-            chart_act.SetFlags(ActivityFlags.ClearTop);
-            chart_act.SetFlags(ActivityFlags.NewTask);
-            act.StartActivity(chart_act);
+            Intent intent_schedina = null;
+            intent_schedina = new Intent(act, typeof(schedina.Activity_schedina));
+            intent_schedina.SetFlags(ActivityFlags.ClearTop);
+            intent_schedina.SetFlags(ActivityFlags.NewTask);
+            act.StartActivity(intent_schedina);
             act.Finish();
         }
         //-----10.

@@ -23,8 +23,8 @@ namespace sistemi_free
 
             // A null result means the archive for this period could not be loaded; an empty list
             // is not a failure and yields all-zero totals.
-            List<Class_lista_archivio> ruote = db.carica_anno_archivio(anno);
-            if(ruote == null){
+            List<Class_lista_archivio> estrazioni = db.carica_anno_archivio(anno);
+            if(estrazioni == null){
                 ok = false; return b;
             }
 
@@ -43,26 +43,26 @@ namespace sistemi_free
             b.vin_tre_tutte=0;
 
             // Outer loop over draws, inner loop over combinations: each pair is scored once.
-            for(int x=0 ; x < ruote.Count  ; x++)
+            for(int x=0 ; x < estrazioni.Count  ; x++)
             {
-              Class_lista_archivio rua = ruote[x];
+              Class_lista_archivio estrazione = estrazioni[x];
 
                for(int y=0 ; y < lotto.Count ; y++)
                {
                   // Eleven results, one per wheel; the order matters only for readability, since
                   // the counts below are summed over all of them.
                   List<bool[]> val_ruote = new List<bool[]>();
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.bari));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.cagliari));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.firenze));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.genova));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.milano));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.napoli));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.palermo));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.roma));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.torino));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.venezia));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.nazionale));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.bari));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.cagliari));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.firenze));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.genova));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.milano));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.napoli));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.palermo));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.roma));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.torino));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.venezia));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.nazionale));
 
                   int conta_ambo=0;
                   int conta_terno=0;
@@ -110,8 +110,8 @@ namespace sistemi_free
             struttura_test b = new struttura_test();
             Class_operazioni db = new Class_operazioni();
 
-            List<Class_lista_archivio> ruote = db.carica_anno_archivio(anno,mese);
-            if(ruote == null){
+            List<Class_lista_archivio> estrazioni = db.carica_anno_archivio(anno,mese);
+            if(estrazioni == null){
                 ok = false; return b;
             }
 
@@ -129,24 +129,24 @@ namespace sistemi_free
             b.vin_tre_tutte=0;
 
 
-            for(int x=0 ; x < ruote.Count  ; x++)
+            for(int x=0 ; x < estrazioni.Count  ; x++)
             {
-              Class_lista_archivio rua = ruote[x];
+              Class_lista_archivio estrazione = estrazioni[x];
 
                for(int y=0 ; y < lotto.Count ; y++)
                {
                   List<bool[]> val_ruote = new List<bool[]>();
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.bari));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.cagliari));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.firenze));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.genova));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.milano));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.napoli));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.palermo));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.roma));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.torino));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.venezia));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.nazionale));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.bari));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.cagliari));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.firenze));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.genova));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.milano));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.napoli));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.palermo));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.roma));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.torino));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.venezia));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.nazionale));
 
                   int conta_ambo=0;
                   int conta_terno=0;
@@ -190,8 +190,8 @@ namespace sistemi_free
             struttura_test b = new struttura_test();
             Class_operazioni db = new Class_operazioni();
 
-            List<Class_lista_archivio> ruote = db.carica_anno_archivio(anno,mese,giorno);
-            if(ruote == null){
+            List<Class_lista_archivio> estrazioni = db.carica_anno_archivio(anno,mese,giorno);
+            if(estrazioni == null){
                 ok = false; return b;
             }
 
@@ -208,24 +208,24 @@ namespace sistemi_free
             b.vin_tre=0;
             b.vin_tre_tutte=0;
 
-            for(int x=0 ; x < ruote.Count  ; x++)
+            for(int x=0 ; x < estrazioni.Count  ; x++)
             {
-              Class_lista_archivio rua = ruote[x];
+              Class_lista_archivio estrazione = estrazioni[x];
 
                for(int y=0 ; y < lotto.Count ; y++)
                {
                   List<bool[]> val_ruote = new List<bool[]>();
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.bari));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.cagliari));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.firenze));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.genova));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.milano));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.napoli));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.palermo));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.roma));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.torino));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.venezia));
-                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,rua.nazionale));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.bari));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.cagliari));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.firenze));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.genova));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.milano));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.napoli));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.palermo));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.roma));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.torino));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.venezia));
+                  val_ruote.Add(controlla_vincita(lotto[y].combinazione,estrazione.nazionale));
 
                   int conta_ambo=0;
                   int conta_terno=0;
@@ -342,52 +342,52 @@ namespace sistemi_free
             {
                 case 10:
                     // Example: with 10 numbers and 2 ambi, euro.ambo = 2 * 5.22 = 10.44.
-                    euro.ambo = (float)(ambo*5.22f);
-                    euro.terno = (float)(terno*32.25f);
-                    euro.quaterna = (float)(quaterna*537.14f);
-                    euro.cinquina = (float)(cinquina*22380.95f);
+                    euro.ambo = ambo*5.22f;
+                    euro.terno = terno*32.25f;
+                    euro.quaterna = quaterna*537.14f;
+                    euro.cinquina = cinquina*22380.95f;
                     break;
                 case 9:
-                    euro.ambo = (float)(ambo * 6.53f);
-                    euro.terno = (float)(terno * 50.36f);
-                    euro.quaterna = (float)(quaterna * 895.24f);
-                    euro.cinquina = (float)(cinquina * 47619f);
+                    euro.ambo = ambo * 6.53f;
+                    euro.terno = terno * 50.36f;
+                    euro.quaterna = quaterna * 895.24f;
+                    euro.cinquina = cinquina * 47619f;
                     break;
                 case 8:
-                    euro.ambo = (float)(ambo * 8.39f);
-                    euro.terno = (float)(terno * 75.54f);
-                    euro.quaterna = (float)(quaterna * 1611.43f);
-                    euro.cinquina = (float)(cinquina * 100714.29f);
+                    euro.ambo = ambo * 8.39f;
+                    euro.terno = terno * 75.54f;
+                    euro.quaterna = quaterna * 1611.43f;
+                    euro.cinquina = cinquina * 100714.29f;
                     break;
                 case 7:
-                    euro.ambo = (float)(ambo * 11.19f);
-                    euro.terno = (float)(terno * 120.86f);
-                    euro.quaterna = (float)(quaterna * 3222.86f);
-                    euro.cinquina = (float)(cinquina * 268571.44f);
+                    euro.ambo = ambo * 11.19f;
+                    euro.terno = terno * 120.86f;
+                    euro.quaterna = quaterna * 3222.86f;
+                    euro.cinquina = cinquina * 268571.44f;
                     break;
                 case 6:
-                    euro.ambo = (float)(ambo * 15.67f);
-                    euro.terno = (float)(terno * 211.50f);
+                    euro.ambo = ambo * 15.67f;
+                    euro.terno = terno * 211.50f;
                     euro.quaterna = (float)(quaterna * 7520);
                     euro.cinquina = (float)(cinquina * 940000);
                     break;
                 case 5:
-                    euro.ambo = (float)(ambo * 23.50f);
+                    euro.ambo = ambo * 23.50f;
                     euro.terno = (float)(terno * 423);
                     euro.quaterna = (float)(quaterna * 22560);
                     euro.cinquina = (float)(cinquina * 5640000);
                     break;
                 case 4:
-                    euro.ambo = (float)(ambo * 39.17f);
-                    euro.terno = (float)(terno * 1057.50f);
+                    euro.ambo = ambo * 39.17f;
+                    euro.terno = terno * 1057.50f;
                     euro.quaterna = (float)(quaterna * 112800);
                     break;
                 case 3:
-                    euro.ambo = (float)(ambo * 78.33f);
-                    euro.terno = (float)(terno * 4230.00f);
+                    euro.ambo = ambo * 78.33f;
+                    euro.terno = terno * 4230.00f;
                     break;
                 case 2:
-                    euro.ambo = (float)(ambo * 250f);
+                    euro.ambo = ambo * 250f;
                     break;
             }
 

@@ -107,9 +107,9 @@ namespace sistemi_free
             {
                 // grantResults follows the order of the requested array, so index 0 is read access
                 // and index 1 is write access.
-                bool primo_avviso = grantResults[0] == Android.Content.PM.Permission.Granted;
-                bool secondo_avviso = grantResults[1] == Android.Content.PM.Permission.Granted;
-                if (primo_avviso == true && secondo_avviso == true)
+                bool lettura_concessa = grantResults[0] == Android.Content.PM.Permission.Granted;
+                bool scrittura_concessa = grantResults[1] == Android.Content.PM.Permission.Granted;
+                if (lettura_concessa == true && scrittura_concessa == true)
                 {
                    await operazioni();
                 }
@@ -172,28 +172,28 @@ namespace sistemi_free
         /// </summary>
         private async Task operazioni()
         {
-            bool a = crea_cartella();
+            bool esito = crea_cartella();
 
-            if (!a) {
+            if (!esito) {
                 testo_caricamento.Text = "Archivio non aggiornato reavvia l' app";
             }
             
             // The result is ignored; this method always returns true.
             aggiorna_archivio();
-            a = await aggiorna_archivio_anno_corrente("lotto");
-            if (!a)
+            esito = await aggiorna_archivio_anno_corrente("lotto");
+            if (!esito)
             {
                 testo_caricamento.Text = "Senza le autorizzazioni non posso avviare l' app, reavvia l' app";
             }
             // This downloads the latest lotto, 10eLotto and Simbolotto draws; on success they are
             // also saved for offline use.
-            a = await aggiorna_estrazione("lotto");
-            if (!a)
+            esito = await aggiorna_estrazione("lotto");
+            if (!esito)
             {
                 // Without network data, the last saved snapshot is used so the app can still open
                 // offline; if no snapshot exists either, startup stops here.
-                a = leggi_offline();
-                if (!a)
+                esito = leggi_offline();
+                if (!esito)
                 {
                     this.RunOnUiThread(delegate
                     {
@@ -223,7 +223,7 @@ namespace sistemi_free
         private bool aggiorna_archivio()
         {
             string valore_caricato = "";
-            Class_io lettore1 = new Class_io();
+            Class_io scrittore = new Class_io();
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2009.txt"))
             {
@@ -234,7 +234,7 @@ namespace sistemi_free
 
                 // The file is created and closed before scrivi_testo writes the text into it.
                 System.IO.File.Create(percorso_cartella_archivio + "/2009.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2009.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2009.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2010.txt"))
@@ -245,7 +245,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2010.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2010.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2010.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2011.txt"))
@@ -256,7 +256,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2011.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2011.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2011.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2012.txt"))
@@ -267,7 +267,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2012.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2012.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2012.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2013.txt"))
@@ -278,7 +278,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2013.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2013.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2013.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2014.txt"))
@@ -289,7 +289,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2014.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2014.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2014.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2015.txt"))
@@ -300,7 +300,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2015.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2015.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2015.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2016.txt"))
@@ -311,7 +311,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2016.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2016.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2016.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2017.txt"))
@@ -322,7 +322,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2017.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2017.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2017.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2018.txt"))
@@ -333,7 +333,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2018.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2018.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2018.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2019.txt"))
@@ -344,7 +344,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2019.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2019.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2019.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2020.txt"))
@@ -355,7 +355,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2020.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2020.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2020.txt", valore_caricato);
             }
 
             if (!System.IO.File.Exists(percorso_cartella_archivio + "/2021.txt"))
@@ -366,7 +366,7 @@ namespace sistemi_free
                 }
 
                 System.IO.File.Create(percorso_cartella_archivio + "/2021.txt").Dispose();
-                lettore1.scrivi_testo(percorso_cartella_archivio + "/2021.txt", valore_caricato);
+                scrittore.scrivi_testo(percorso_cartella_archivio + "/2021.txt", valore_caricato);
             }
 
             return true;
@@ -542,8 +542,7 @@ namespace sistemi_free
                 Stream dataStream = response.GetResponseStream();
                 StreamReader reader = new StreamReader(dataStream);
                 string testo = await reader.ReadToEndAsync();
-                JObject vincita = JObject.Parse(testo);
-                return vincita;
+                return JObject.Parse(testo);
 
             }
             catch (Exception)
@@ -570,8 +569,7 @@ namespace sistemi_free
                 Stream dataStream = response.GetResponseStream();
                 StreamReader reader = new StreamReader(dataStream);
                 string testo = await reader.ReadToEndAsync();
-                JObject vincita = JObject.Parse(testo);
-                return vincita;
+                return JObject.Parse(testo);
 
             }
             catch (Exception)

@@ -227,8 +227,7 @@ namespace sistemi_free.archivio
                 return;
             }
 
-            Recyclerview_ada_archivio class_giocatore = new Recyclerview_ada_archivio(this, lista_da_mostrare, lista);
-            lista.SetAdapter(class_giocatore);
+            lista.SetAdapter(new Recyclerview_ada_archivio(this, lista_da_mostrare, lista));
         }
 
         

@@ -16,12 +16,12 @@ namespace sistemi_free.classi
         {
             // The value produced by ToString is thrown away, so the culture has no effect; the
             // hour is returned as 0 to 23.
-            DateTime luo = new DateTime();
-            luo = DateTime.Now;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Now;
             CultureInfo myCI = new CultureInfo("it-IT");
-            luo.ToString(myCI);
+            data_attuale.ToString(myCI);
 
-            return luo.Hour;
+            return data_attuale.Hour;
         }
 
         /// <summary>
@@ -29,10 +29,10 @@ namespace sistemi_free.classi
         /// </summary>
         public System.DayOfWeek giorno_odierno_settimana()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
 
-            return luo.DayOfWeek;
+            return data_attuale.DayOfWeek;
         }
 
         /// <summary>
@@ -41,9 +41,9 @@ namespace sistemi_free.classi
         /// </summary>
         public mesi mese_odierno()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
-            switch (luo.Month)
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
+            switch (data_attuale.Month)
             {
                 case 1:
                     return mesi.gennaio;
@@ -76,9 +76,9 @@ namespace sistemi_free.classi
 
         public int mese_odierno_int()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;           
-            return luo.Month;                
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;           
+            return data_attuale.Month;                
         }
 
         /// <summary>
@@ -87,9 +87,9 @@ namespace sistemi_free.classi
         /// </summary>
         public string mese_odierno_testo()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
-            switch (luo.Month)
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
+            switch (data_attuale.Month)
             {
                 case 1:
                     return "gennaio";
@@ -122,31 +122,31 @@ namespace sistemi_free.classi
 
         public int anno_odierno()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
-            return luo.Year;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
+            return data_attuale.Year;
         }
 
         public string anno_odierno_testo()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
-            return Convert.ToString(luo.Year);
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
+            return Convert.ToString(data_attuale.Year);
         }
 
         public int giorno_odierno()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
-            return luo.Day;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
+            return data_attuale.Day;
 
         }
 
         public string giorno_odierno_testo()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Today;
-            return Convert.ToString(luo.Day);
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Today;
+            return Convert.ToString(data_attuale.Day);
         }
 
         /// <summary>
@@ -155,21 +155,21 @@ namespace sistemi_free.classi
         /// </summary>
         public string orario_odierno_testo_lungo()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Now;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Now;
             CultureInfo myCI = new CultureInfo("it-IT");
-            luo.ToString(myCI);
+            data_attuale.ToString(myCI);
 
-            return luo.ToLongTimeString();
+            return data_attuale.ToLongTimeString();
         }
 
         public string orario_odierno_testo_corto()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Now;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Now;
             CultureInfo myCI = new CultureInfo("it-IT");
-            luo.ToString(myCI);
-            return luo.ToShortTimeString();
+            data_attuale.ToString(myCI);
+            return data_attuale.ToShortTimeString();
         }
 
         /// <summary>
@@ -179,22 +179,22 @@ namespace sistemi_free.classi
         /// </summary>
         public string testo_data_odierna()
         {
-            DateTime luo = new DateTime();           
-            luo = DateTime.Today;
+            DateTime data_attuale = new DateTime();           
+            data_attuale = DateTime.Today;
 
-            string[] split = luo.ToString().Split(new Char[] { ' ' });
+            string[] split = data_attuale.ToString().Split(new Char[] { ' ' });
             return split[0];
         }
 
         public string testo_data_odierna_piu_ora()
         {
-            DateTime luo = new DateTime();
-            luo = DateTime.Now;
+            DateTime data_attuale = new DateTime();
+            data_attuale = DateTime.Now;
             CultureInfo myCI = new CultureInfo("it-IT");
-            luo.ToString(myCI);
+            data_attuale.ToString(myCI);
 
             // Convert.ToString uses the current culture, not myCI.
-            return Convert.ToString(luo);
+            return Convert.ToString(data_attuale);
         }
 
         /// <summary>

@@ -171,10 +171,10 @@ namespace sistemi_free.previsioni_utente
         }
         public override bool OnOptionsItemSelected(Android.Views.IMenuItem item)
         {
-            int id = (int)item.ItemId;
-            // 16908332 is the id of the toolbar up arrow, which returns to the main screen and
+            int id = item.ItemId;
+            // Home is the id of the toolbar up arrow, which returns to the main screen and
             // closes this one.
-            if (id == 16908332)
+            if (id == Android.Resource.Id.Home)
             {
 
                 StartActivity(typeof(sistemi_free.principale.Activity_principale));

@@ -642,10 +642,10 @@ namespace sistemi_free.vin {
 				}
 			}
 			if(vin.ambetto && !esci_da_ambetto) {
-				List<string[]> ri = new List<string[]>();
+				List<string[]> lista_numeri_vicini = new List<string[]>();
 				for(int n = 0;n < num_vin.Length;n++) {
 					//devo creare le liste dell'ambetto sulle combinazioni corrette in base a quante ne ha indovinate
-					string[] re = new string[sche.combinazione.Length * 2];
+					string[] numeri_vicini = new string[sche.combinazione.Length * 2];
 
 					int indice_array = 0;
 					for(int i = 0;i < sche.combinazione.Length;i++) {
@@ -656,25 +656,25 @@ namespace sistemi_free.vin {
 							// 89.
 							if(nume_ant != 0) {
 								//devo gestire se il numero che aggiungo è 0 quindi non valido
-								re[indice_array] = nume_ant.ToString();
+								numeri_vicini[indice_array] = nume_ant.ToString();
 								indice_array++;
 							}
 							int nume_suc = Convert.ToInt32(sche.combinazione[i]) + 1;
 							if(nume_suc != 91) {
 								//devo gestire se il numero che aggiungo è 91 quindi non valido
-								re[indice_array] = nume_suc.ToString();
+								numeri_vicini[indice_array] = nume_suc.ToString();
 								indice_array++;
 							}
 						}
 					}
-					ri.Add(re);
+					lista_numeri_vicini.Add(numeri_vicini);
 				}
-				foreach(var Lis in ri) {
-					for(int i = 0;i < Lis.Length;i++) {
+				foreach(var vicini in lista_numeri_vicini) {
+					for(int i = 0;i < vicini.Length;i++) {
 						for(int s = 0;s < numeri_ruota.Length;s++) {
 							// the exact hit is one of the two numbers, the neighbour drawn the other
 							Int32 ambetto = 1;
-							if(numeri_ruota[s] == Lis[i]) {
+							if(numeri_ruota[s] == vicini[i]) {
 								ambetto++;
 							}
 							if(ambetto >= 2) {
