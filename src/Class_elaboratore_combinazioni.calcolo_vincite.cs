@@ -9,8 +9,7 @@ namespace sistemi_free
         /// </summary>
         string random_1_numero(string[] numeri)
         {
-            int rand1 = RandomNumber(0, numeri.Length);
-            return numeri[rand1];
+            return numeri[RandomNumber(0, numeri.Length)];
         }
 
         /// <summary>
@@ -58,12 +57,13 @@ namespace sistemi_free
         }
 
         /// <summary>
-        /// With somma numbers drawn on one wheel, sets the winning estratti, ambi, terni, quaterne
-        /// and cinquine: C(somma,1)..C(somma,5). somma outside 1..10 gives all zeros.
+        /// With numeri_indovinati numbers drawn on one wheel, sets the winning estratti, ambi, terni,
+        /// quaterne and cinquine: C(numeri_indovinati,1)..C(numeri_indovinati,5). numeri_indovinati
+        /// outside 1..10 gives all zeros.
         /// </summary>
-        public void calcola_combinazioni_vincite(int somma, ref int estratto_, ref int ambo_, ref int terno_, ref int quaterna_, ref int cinquina_)
+        public void calcola_combinazioni_vincite(int numeri_indovinati, ref int estratto_, ref int ambo_, ref int terno_, ref int quaterna_, ref int cinquina_)
         {
-            if (somma < 1 || somma > 10)
+            if (numeri_indovinati < 1 || numeri_indovinati > 10)
             {
                 estratto_ = 0;
                 ambo_ = 0;
@@ -72,11 +72,11 @@ namespace sistemi_free
                 cinquina_ = 0;
                 return;
             }
-            estratto_ = combinazioni_estratto[somma - 1];
-            ambo_ = combinazioni_ambo[somma - 1];
-            terno_ = combinazioni_terno[somma - 1];
-            quaterna_ = combinazioni_quaterna[somma - 1];
-            cinquina_ = combinazioni_cinquina[somma - 1];
+            estratto_ = combinazioni_estratto[numeri_indovinati - 1];
+            ambo_ = combinazioni_ambo[numeri_indovinati - 1];
+            terno_ = combinazioni_terno[numeri_indovinati - 1];
+            quaterna_ = combinazioni_quaterna[numeri_indovinati - 1];
+            cinquina_ = combinazioni_cinquina[numeri_indovinati - 1];
         }
     }
 }

@@ -939,7 +939,7 @@ namespace sistemi_free
         /// </summary>
         string[] estrai_figura(string[] numeri, string tipo_figura)
         {
-            string[] cifra = new string[0];
+            string[] figura = new string[0];
             switch (tipo_figura)
             {
                 case "1":
@@ -949,8 +949,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura1[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -962,8 +962,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura2[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -975,8 +975,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura3[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -988,8 +988,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura4[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -1001,8 +1001,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura5[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -1014,8 +1014,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura6[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -1027,8 +1027,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura7[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -1040,8 +1040,8 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura8[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
@@ -1053,14 +1053,14 @@ namespace sistemi_free
                         {
                             if (numeri[i] == figura9[i2])
                             {
-                                Array.Resize(ref cifra, cifra.Length + 1);
-                                cifra[cifra.Length - 1] = numeri[i];
+                                Array.Resize(ref figura, figura.Length + 1);
+                                figura[figura.Length - 1] = numeri[i];
                             }
                         }
                     }
                     break;
             }
-            return cifra;
+            return figura;
         }
         /// <summary>
         /// Keeps the numbers of numeri found in gemelli0, in input order. Duplicates in numeri are
@@ -1068,7 +1068,7 @@ namespace sistemi_free
         /// </summary>
         string[] estrai_gemelli(string[] numeri)
         {
-            string[] cifra = new string[0];
+            string[] gemelli = new string[0];
 
             for (int i = 0; i < numeri.Length; i++)
             {
@@ -1076,12 +1076,12 @@ namespace sistemi_free
                 {
                     if (numeri[i] == gemelli0[i2])
                     {
-                        Array.Resize(ref cifra, cifra.Length + 1);
-                        cifra[cifra.Length - 1] = numeri[i];
+                        Array.Resize(ref gemelli, gemelli.Length + 1);
+                        gemelli[gemelli.Length - 1] = numeri[i];
                     }
                 }
             }
-            return cifra;
+            return gemelli;
         }
         /// <summary>
         /// Keeps the numbers of numeri found in numeretti0, in input order. The matching rules are
@@ -1089,7 +1089,7 @@ namespace sistemi_free
         /// </summary>
         string[] estrai_numeretti(string[] numeri)
         {
-            string[] cifra = new string[0];
+            string[] numeretti = new string[0];
 
             for (int i = 0; i < numeri.Length; i++)
             {
@@ -1097,12 +1097,12 @@ namespace sistemi_free
                 {
                     if (numeri[i] == numeretti0[i2])
                     {
-                        Array.Resize(ref cifra, cifra.Length + 1);
-                        cifra[cifra.Length - 1] = numeri[i];
+                        Array.Resize(ref numeretti, numeretti.Length + 1);
+                        numeretti[numeretti.Length - 1] = numeri[i];
                     }
                 }
             }
-            return cifra;
+            return numeretti;
         }
         /// <summary>
         /// Returns every quaterne_radicali table (1..8) whose four values all appear in numeri, in

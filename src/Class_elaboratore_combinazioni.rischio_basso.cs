@@ -31,7 +31,7 @@ namespace sistemi_free
             // set to "" each pass so the duplicate check can skip them.
             string[] combinazione = new string[10];
 
-            bool numerumox_1=false;
+            bool combinazione_valida=false;
            
             int cont_vol = 0;
             do
@@ -87,7 +87,7 @@ namespace sistemi_free
                 }
                 if (doppio == false)
                 {
-                    numerumox_1=true;
+                    combinazione_valida=true;
                 }
                 else
                 {
@@ -101,7 +101,7 @@ namespace sistemi_free
                     }
                     }
                 }
-            while (numerumox_1==false);
+            while (combinazione_valida==false);
            // Only a draw with no repeated numbers reaches this point. The stake split below never
            // looks at the numbers themselves.
            ritorno.combinazione=combinazione;
@@ -155,7 +155,7 @@ namespace sistemi_free
             // three-number play.
             string[] combinazione = new string[10];
 
-            bool numerumox_1 = false;
+            bool combinazione_valida = false;
 
             int cont_vol = 0;
             do
@@ -201,7 +201,7 @@ namespace sistemi_free
                 }
                 if (doppio == false)
                 {
-                    numerumox_1 = true;
+                    combinazione_valida = true;
                 }
                 else
                 {
@@ -214,7 +214,7 @@ namespace sistemi_free
                     }
                 }
             }
-            while (numerumox_1 == false);
+            while (combinazione_valida == false);
             ritorno.combinazione = combinazione;
 
 
@@ -1166,7 +1166,7 @@ namespace sistemi_free
             int costro = 1;
             // This is one fifth of the budget. Times 4 it gives 0.8 and times 1 it gives 0.2, so
             // each split still totals 1.0, the same as costro.
-            float restituzione = 0.2F;
+            float percentuale = 0.2F;
             // The exact single-choice cases come first and keep the whole budget, just like the
             // low-risk table.
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
@@ -1237,17 +1237,17 @@ namespace sistemi_free
                     lotto.terno = 0;
                     // In every split the larger 0.8 share goes on the lower bet type, and the 0.2
                     // share goes on the higher one.
-                    lotto.quaterna = restituzione*4 ;
-                    lotto.cinquina = restituzione * 1;
+                    lotto.quaterna = percentuale*4 ;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = restituzione * 4 ;
+                    lotto.terno = percentuale * 4 ;
                     lotto.quaterna = 0;
-                    lotto.cinquina = restituzione * 1 ;
+                    lotto.cinquina = percentuale * 1 ;
                     return lotto;
                 }
             }
@@ -1266,17 +1266,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = restituzione * 4;
-                    lotto.quaterna = restituzione * 1;
+                    lotto.terno = percentuale * 4;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo =  restituzione * 4 ;
+                    lotto.ambo =  percentuale * 4 ;
                     lotto.terno = 0;
-                    lotto.quaterna = restituzione * 1 ;
+                    lotto.quaterna = percentuale * 1 ;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -1295,8 +1295,8 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo =  restituzione * 4 ;
-                    lotto.terno = restituzione * 1 ;
+                    lotto.ambo =  percentuale * 4 ;
+                    lotto.terno = percentuale * 1 ;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1305,9 +1305,9 @@ namespace sistemi_free
                 {
                     // Triple with the single number but no pair is the one split where the higher
                     // type takes the larger share. The single number gets 0.2 and triple gets 0.8.
-                    lotto.estratto = restituzione * 1 ;
+                    lotto.estratto = percentuale * 1 ;
                     lotto.ambo = 0;
-                    lotto.terno = restituzione * 4 ;
+                    lotto.terno = percentuale * 4 ;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1315,8 +1315,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = restituzione * 1 ;
-                lotto.ambo = restituzione * 4;
+                lotto.estratto = percentuale * 1 ;
+                lotto.ambo = percentuale * 4;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;

@@ -11,13 +11,13 @@ namespace sistemi_free
             // Budget level 2 of the medium-low profile. puntate must hold at least five flags,
             // read in order as estratto, ambo, terno, quaterna, cinquina; a shorter array throws
             // IndexOutOfRangeException. Every branch writes all five fields of lotto before
-            // returning it, so no earlier value survives, and the shares add up to estqt, up to
+            // returning it, so no earlier value survives, and the shares add up to puntata, up to
             // float rounding.
-            int estqt = 2;
-            // estero is one fifth of estqt, so a 4 to 1 split spends the whole level. For example
-            // 0.4 * 4 = 1.6 plus 0.4 * 1 = 0.4 gives 2. Keep estero equal to estqt / 5 if either
+            int puntata = 2;
+            // percentuale is one fifth of puntata, so a 4 to 1 split spends the whole level. For example
+            // 0.4 * 4 = 1.6 plus 0.4 * 1 = 0.4 gives 2. Keep percentuale equal to puntata / 5 if either
             // is changed.
-            float estero = 0.4f;
+            float percentuale = 0.4f;
 
             //estratto semplice;
 
@@ -26,7 +26,7 @@ namespace sistemi_free
                 // Exactly one type selected puts the whole level on it. These five tests must run
                 // before the ranked branches below. Without them, estratto alone would reach the
                 // final else and the level would go to ambo instead.
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -38,7 +38,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -50,7 +50,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -62,7 +62,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -74,7 +74,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -93,7 +93,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -103,8 +103,8 @@ namespace sistemi_free
                     lotto.terno = 0;
                     // The higher type gets one part and the lower one gets four: 1.6 on quaterna
                     // and 0.4 on cinquina. Lower selections such as terno or ambo get nothing.
-                    lotto.quaterna = estero * 4;
-                    lotto.cinquina = estero * 1;
+                    lotto.quaterna = percentuale * 4;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
                 else
@@ -113,9 +113,9 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     // Cinquina with terno but no quaterna. Ambo and estratto, if selected, get
                     // nothing.
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 1;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
 
@@ -129,7 +129,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -138,8 +138,8 @@ namespace sistemi_free
                     // Quaterna with terno. Ambo and estratto, if selected, are dropped.
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
-                    lotto.quaterna = estero * 1;
+                    lotto.terno = percentuale * 4;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -148,9 +148,9 @@ namespace sistemi_free
                     // Quaterna with ambo and no terno. Ambo gets four parts and quaterna one,
                     // while estratto is dropped.
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
+                    lotto.ambo = percentuale * 4;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 1;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -161,7 +161,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -170,8 +170,8 @@ namespace sistemi_free
                 {
                     // Ambo with terno, 1.6 and 0.4. Estratto, if also selected, gets nothing.
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
-                    lotto.terno = estero * 1;
+                    lotto.ambo = percentuale * 4;
+                    lotto.terno = percentuale * 1;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -181,9 +181,9 @@ namespace sistemi_free
                     // Estratto with terno and no ambo. Unlike the other pairs in this table, the
                     // higher-ranked type, terno, takes the four parts here: 1.6 on terno and 0.4
                     // on estratto.
-                    lotto.estratto = estero * 1;
+                    lotto.estratto = percentuale * 1;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -193,8 +193,8 @@ namespace sistemi_free
             {
                 // Estratto with ambo splits 2 to 3, giving 0.8 and 1.2 at this level. The medium
                 // profile splits the same pair 1 to 4.
-                lotto.estratto = estero * 2;
-                lotto.ambo = estero * 3;
+                lotto.estratto = percentuale * 2;
+                lotto.ambo = percentuale * 3;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -206,7 +206,7 @@ namespace sistemi_free
                 // higher was handled, so only an empty selection gets here. It puts the whole
                 // level on ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -216,20 +216,20 @@ namespace sistemi_free
 
         /// <summary>
         /// Budget level 3 of the medium-low profile. It has the same branches and part counts as
-        /// level 2, with all amounts scaled by estqt = 3.
+        /// level 2, with all amounts scaled by puntata = 3.
         /// </summary>
         private struttura_sistema_lotto costro_medio_basso_3(struttura_sistema_lotto lotto, bool[] puntate)
         {
-            int estqt = 3;
+            int puntata = 3;
             // 0.6 * 5 = 3. A 4 to 1 pair gets 2.4 and 0.6, and estratto with ambo gets 1.2 and
             // 1.8.
-            float estero = 0.6F;
+            float percentuale = 0.6F;
 
             //estratto semplice;
 
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -241,7 +241,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -253,7 +253,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -265,7 +265,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -277,7 +277,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -292,7 +292,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -300,17 +300,17 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 4;
-                    lotto.cinquina = estero * 1;
+                    lotto.quaterna = percentuale * 4;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 1;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
 
@@ -322,7 +322,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -330,17 +330,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
-                    lotto.quaterna = estero * 1;
+                    lotto.terno = percentuale * 4;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
+                    lotto.ambo = percentuale * 4;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 1;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -351,7 +351,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -359,17 +359,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
-                    lotto.terno = estero * 1;
+                    lotto.ambo = percentuale * 4;
+                    lotto.terno = percentuale * 1;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = estero * 1;
+                    lotto.estratto = percentuale * 1;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -377,8 +377,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = estero * 2;
-                lotto.ambo = estero * 3;
+                lotto.estratto = percentuale * 2;
+                lotto.ambo = percentuale * 3;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -388,7 +388,7 @@ namespace sistemi_free
             {
                 // Reached only with no type selected. All three units go to ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -398,20 +398,20 @@ namespace sistemi_free
 
         /// <summary>
         /// Budget level 4 of the medium-low profile. It has the same branches and part counts as
-        /// level 2, scaled by estqt = 4.
+        /// level 2, scaled by puntata = 4.
         /// </summary>
         private struttura_sistema_lotto costro_medio_basso_4(struttura_sistema_lotto lotto, bool[] puntate)
         {
-            int estqt = 4;
+            int puntata = 4;
             // 0.8 * 5 = 4. A 4 to 1 pair gets 3.2 and 0.8, and estratto with ambo gets 1.6 and
             // 2.4.
-            float estero = 0.8f;
+            float percentuale = 0.8f;
 
             //estratto semplice;
 
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -423,7 +423,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -435,7 +435,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -447,7 +447,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -459,7 +459,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -472,7 +472,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -480,17 +480,17 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 4;
-                    lotto.cinquina = estero * 1;
+                    lotto.quaterna = percentuale * 4;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 1;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
 
@@ -502,7 +502,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -510,17 +510,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
-                    lotto.quaterna = estero * 1;
+                    lotto.terno = percentuale * 4;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
+                    lotto.ambo = percentuale * 4;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 1;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -531,7 +531,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -539,17 +539,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
-                    lotto.terno = estero * 1;
+                    lotto.ambo = percentuale * 4;
+                    lotto.terno = percentuale * 1;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = estero * 1;
+                    lotto.estratto = percentuale * 1;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -557,8 +557,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = estero * 2;
-                lotto.ambo = estero * 3;
+                lotto.estratto = percentuale * 2;
+                lotto.ambo = percentuale * 3;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -568,7 +568,7 @@ namespace sistemi_free
             {
                 // Reached only with no type selected. All four units go to ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -578,21 +578,21 @@ namespace sistemi_free
 
         /// <summary>
         /// Budget level 5 of the medium-low profile. It has the same branches and part counts as
-        /// level 2, scaled by estqt = 5.
+        /// level 2, scaled by puntata = 5.
         /// </summary>
         private struttura_sistema_lotto costro_medio_basso_5(struttura_sistema_lotto lotto, bool[] puntate)
         {
-            int estqt = 5;
-            // With estero 1, the part counts are the shares themselves. A 4 to 1 pair gets 4 and
+            int puntata = 5;
+            // With percentuale 1, the part counts are the shares themselves. A 4 to 1 pair gets 4 and
             // 1, and estratto with ambo gets 2 and 3.
-            float estero = 1f;
+            float percentuale = 1f;
 
 
             //estratto semplice;
 
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -604,7 +604,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -616,7 +616,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -628,7 +628,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -640,7 +640,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -653,7 +653,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -661,17 +661,17 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 4;
-                    lotto.cinquina = estero * 1;
+                    lotto.quaterna = percentuale * 4;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 1;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
 
@@ -683,7 +683,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -691,17 +691,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
-                    lotto.quaterna = estero * 1;
+                    lotto.terno = percentuale * 4;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
+                    lotto.ambo = percentuale * 4;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 1;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -712,7 +712,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -720,17 +720,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
-                    lotto.terno = estero * 1;
+                    lotto.ambo = percentuale * 4;
+                    lotto.terno = percentuale * 1;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = estero * 1;
+                    lotto.estratto = percentuale * 1;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -738,8 +738,8 @@ namespace sistemi_free
             }
             else if (puntate[1] && puntate[0])
             {
-                lotto.estratto = estero * 2;
-                lotto.ambo = estero * 3;
+                lotto.estratto = percentuale * 2;
+                lotto.ambo = percentuale * 3;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -749,7 +749,7 @@ namespace sistemi_free
             {
                 // Reached only with no type selected. All five units go to ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -788,17 +788,17 @@ namespace sistemi_free
         /// </summary>
         private struttura_sistema_lotto costro_medio_1(struttura_sistema_lotto lotto, bool[] puntate)
         {
-            int estqt = 1;
+            int puntata = 1;
             // 0.2 * 5 = 1 is the whole level. When both are chosen, quaterna gets 0.8 and cinquina
             // 0.2.
-            float estero = 0.2f;
+            float percentuale = 0.2f;
 
 
             //estratto semplice;
 
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -810,7 +810,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -822,7 +822,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -834,7 +834,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -846,7 +846,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -859,7 +859,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -867,17 +867,17 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 4;
-                    lotto.cinquina = estero * 1;
+                    lotto.quaterna = percentuale * 4;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 1;
+                    lotto.cinquina = percentuale * 1;
                     return lotto;
                 }
 
@@ -889,7 +889,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -897,17 +897,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
-                    lotto.quaterna = estero * 1;
+                    lotto.terno = percentuale * 4;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
+                    lotto.ambo = percentuale * 4;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 1;
+                    lotto.quaterna = percentuale * 1;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -918,7 +918,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -926,17 +926,17 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 4;
-                    lotto.terno = estero * 1;
+                    lotto.ambo = percentuale * 4;
+                    lotto.terno = percentuale * 1;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
-                    lotto.estratto = estero * 1;
+                    lotto.estratto = percentuale * 1;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 4;
+                    lotto.terno = percentuale * 4;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -945,8 +945,8 @@ namespace sistemi_free
             else if (puntate[1] && puntate[0])
             {
                 // Estratto with ambo: 0.2 on estratto and 0.8 on ambo.
-                lotto.estratto = estero * 1;
-                lotto.ambo = estero * 4;
+                lotto.estratto = percentuale * 1;
+                lotto.ambo = percentuale * 4;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -956,7 +956,7 @@ namespace sistemi_free
             {
                 // Only an empty selection gets here. It puts the single unit on ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -971,16 +971,16 @@ namespace sistemi_free
         /// </summary>
         private struttura_sistema_lotto costro_medio_2(struttura_sistema_lotto lotto, bool[] puntate)
         {
-            int estqt = 2;
-            // With estero 0.4, three parts are 1.2 and two parts are 0.8, together 2.
-            float estero = 0.4f;
+            int puntata = 2;
+            // With percentuale 0.4, three parts are 1.2 and two parts are 0.8, together 2.
+            float percentuale = 0.4f;
 
 
             //estratto semplice;
 
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -992,7 +992,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -1004,7 +1004,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -1016,7 +1016,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -1028,7 +1028,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -1041,7 +1041,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -1050,17 +1050,17 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     // Quaterna gets 0.4 * 3 = 1.2 and cinquina gets 0.4 * 2 = 0.8.
-                    lotto.quaterna = estero * 3;
-                    lotto.cinquina = estero * 2;
+                    lotto.quaterna = percentuale * 3;
+                    lotto.cinquina = percentuale * 2;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 3;
+                    lotto.terno = percentuale * 3;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 2;
+                    lotto.cinquina = percentuale * 2;
                     return lotto;
                 }
 
@@ -1072,7 +1072,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -1080,17 +1080,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 3;
-                    lotto.quaterna = estero * 2;
+                    lotto.terno = percentuale * 3;
+                    lotto.quaterna = percentuale * 2;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 3;
+                    lotto.ambo = percentuale * 3;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 2;
+                    lotto.quaterna = percentuale * 2;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -1101,7 +1101,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1109,8 +1109,8 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 3;
-                    lotto.terno = estero * 2;
+                    lotto.ambo = percentuale * 3;
+                    lotto.terno = percentuale * 2;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1119,9 +1119,9 @@ namespace sistemi_free
                 {
                     // Estratto gets 1.2 and terno 0.8. Unlike the medium-low tables, estratto
                     // takes the larger share here.
-                    lotto.estratto = estero * 3;
+                    lotto.estratto = percentuale * 3;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 2;
+                    lotto.terno = percentuale * 2;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1130,8 +1130,8 @@ namespace sistemi_free
             else if (puntate[1] && puntate[0])
             {
                 // Estratto with ambo keeps the 1 to 4 split of level 1: 0.4 and 1.6.
-                lotto.estratto = estero * 1;
-                lotto.ambo = estero * 4;
+                lotto.estratto = percentuale * 1;
+                lotto.ambo = percentuale * 4;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -1141,7 +1141,7 @@ namespace sistemi_free
             {
                 // Only an empty selection gets here. It puts both units on ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -1150,20 +1150,20 @@ namespace sistemi_free
         }
 
         /// <summary>
-        /// Budget level 3 of the medium profile. It uses the same splits as level 2 with estero
+        /// Budget level 3 of the medium profile. It uses the same splits as level 2 with percentuale
         /// 0.6, so a 3 to 2 pair gets 1.8 and 1.2, adding up to 3.
         /// </summary>
         private struttura_sistema_lotto costro_medio_3(struttura_sistema_lotto lotto, bool[] puntate)
         {
-            int estqt = 3;
-            float estero = 0.6F;
+            int puntata = 3;
+            float percentuale = 0.6F;
 
 
             //estratto semplice;
 
             if (puntate[0] == true && puntate[1] == false && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
-                lotto.estratto = estqt;
+                lotto.estratto = puntata;
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
@@ -1175,7 +1175,7 @@ namespace sistemi_free
             if (puntate[0] == false && puntate[1] == true && puntate[2] == false && puntate[3] == false && puntate[4] == false)
             {
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -1187,7 +1187,7 @@ namespace sistemi_free
             {
                 lotto.estratto = 0;
                 lotto.ambo = 0;
-                lotto.terno = estqt;
+                lotto.terno = puntata;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
                 return lotto;
@@ -1199,7 +1199,7 @@ namespace sistemi_free
                 lotto.estratto = 0;
                 lotto.ambo = 0;
                 lotto.terno = 0;
-                lotto.quaterna = estqt;
+                lotto.quaterna = puntata;
                 lotto.cinquina = 0;
                 return lotto;
             }
@@ -1211,7 +1211,7 @@ namespace sistemi_free
                 lotto.ambo = 0;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
-                lotto.cinquina = estqt;
+                lotto.cinquina = puntata;
                 return lotto;
 
             }
@@ -1224,7 +1224,7 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estqt;
+                    lotto.cinquina = puntata;
                     return lotto;
                 }
                 else if (puntate[3])
@@ -1233,17 +1233,17 @@ namespace sistemi_free
                     lotto.ambo = 0;
                     lotto.terno = 0;
                     // Quaterna gets 1.8 and cinquina 1.2.
-                    lotto.quaterna = estero * 3;
-                    lotto.cinquina = estero * 2;
+                    lotto.quaterna = percentuale * 3;
+                    lotto.cinquina = percentuale * 2;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 3;
+                    lotto.terno = percentuale * 3;
                     lotto.quaterna = 0;
-                    lotto.cinquina = estero * 2;
+                    lotto.cinquina = percentuale * 2;
                     return lotto;
                 }
 
@@ -1255,7 +1255,7 @@ namespace sistemi_free
                     lotto.estratto = 0;
                     lotto.ambo = 0;
                     lotto.terno = 0;
-                    lotto.quaterna = estqt;
+                    lotto.quaterna = puntata;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -1263,17 +1263,17 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 3;
-                    lotto.quaterna = estero * 2;
+                    lotto.terno = percentuale * 3;
+                    lotto.quaterna = percentuale * 2;
                     lotto.cinquina = 0;
                     return lotto;
                 }
                 else
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 3;
+                    lotto.ambo = percentuale * 3;
                     lotto.terno = 0;
-                    lotto.quaterna = estero * 2;
+                    lotto.quaterna = percentuale * 2;
                     lotto.cinquina = 0;
                     return lotto;
                 }
@@ -1284,7 +1284,7 @@ namespace sistemi_free
                 {
                     lotto.estratto = 0;
                     lotto.ambo = 0;
-                    lotto.terno = estqt;
+                    lotto.terno = puntata;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1292,8 +1292,8 @@ namespace sistemi_free
                 else if (puntate[1])
                 {
                     lotto.estratto = 0;
-                    lotto.ambo = estero * 3;
-                    lotto.terno = estero * 2;
+                    lotto.ambo = percentuale * 3;
+                    lotto.terno = percentuale * 2;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1302,9 +1302,9 @@ namespace sistemi_free
                 {
                     // Estratto gets 1.8 and terno 1.2. Ambo, if selected, would have sent the code
                     // to the branch above.
-                    lotto.estratto = estero * 3;
+                    lotto.estratto = percentuale * 3;
                     lotto.ambo = 0;
-                    lotto.terno = estero * 2;
+                    lotto.terno = percentuale * 2;
                     lotto.quaterna = 0;
                     lotto.cinquina = 0;
                     return lotto;
@@ -1313,8 +1313,8 @@ namespace sistemi_free
             else if (puntate[1] && puntate[0])
             {
                 // Estratto with ambo: 0.6 and 2.4.
-                lotto.estratto = estero * 1;
-                lotto.ambo = estero * 4;
+                lotto.estratto = percentuale * 1;
+                lotto.ambo = percentuale * 4;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;
@@ -1324,7 +1324,7 @@ namespace sistemi_free
             {
                 // Only an empty selection gets here. It puts all three units on ambo.
                 lotto.estratto = 0;
-                lotto.ambo = estqt;
+                lotto.ambo = puntata;
                 lotto.terno = 0;
                 lotto.quaterna = 0;
                 lotto.cinquina = 0;

@@ -545,9 +545,9 @@ namespace sistemi_free
 
             // Each bucket below collects distinct tickets of one size at one risk setting.
             // Duplicates are kept out by ugualianza_3gen before every append.
-            struttura_sistema_lotto[] rischio_50 = new struttura_sistema_lotto[] { };
-            struttura_sistema_lotto[] rischio_25_a = new struttura_sistema_lotto[] { };
-            struttura_sistema_lotto[] rischio_25_b = new struttura_sistema_lotto[] { };
+            struttura_sistema_lotto[] sis_10_num_rischio = new struttura_sistema_lotto[] { };
+            struttura_sistema_lotto[] sis_9_num_rischio = new struttura_sistema_lotto[] { };
+            struttura_sistema_lotto[] sis_8_num_rischio = new struttura_sistema_lotto[] { };
 
             // For sizes 10 to 6 there are three buckets each, filled from rischio_50, rischio_25_1
             // and rischio_25_2. Sizes 5 to 2 have one bucket each, filled from rischio_50 only.
@@ -588,7 +588,7 @@ namespace sistemi_free
                 // The limit is checked at the top of each round with ">". A bucket can therefore
                 // hold max_calcolo_schedine + 1 tickets, and the other buckets still grow in the
                 // round that crosses the limit, before the loop ends.
-                if (rischio_50.Length > max_calcolo_schedine || rischio_25_a.Length > max_calcolo_schedine || rischio_25_b.Length > max_calcolo_schedine)
+                if (sis_10_num_rischio.Length > max_calcolo_schedine || sis_9_num_rischio.Length > max_calcolo_schedine || sis_8_num_rischio.Length > max_calcolo_schedine)
                 {
                     fermati = true;
                 }
@@ -719,9 +719,7 @@ namespace sistemi_free
                 {
                     string[] cifre = nuove_figure[i];
 
-                    int tipo_sistema = cifre.Length;
-
-                    switch (tipo_sistema)
+                    switch (cifre.Length)
                     {
                         case 2:
                             if (op.inserisci_2 == true)
@@ -796,21 +794,21 @@ namespace sistemi_free
                         sis_10_num_normale_basso[sis_10_num_normale_basso.Length - 1] = sis_10_num_normale_alto_int;
                         conteggio = 0;
                     }
-                    // The 10-number ticket made with rischio_25_2 goes into rischio_50. The 9- and
-                    // 8-number ones go into rischio_25_a and rischio_25_b, and sizes 7 and 6 go
-                    // into their own _rischio buckets.
+                    // The 10-number ticket made with rischio_25_2 goes into sis_10_num_rischio. The 9-
+                    // and 8-number ones go into sis_9_num_rischio and sis_8_num_rischio, and sizes 7 and
+                    // 6 go into their own _rischio buckets.
                     sis_10_num_normale_alto_int = genera_10_numeri(new bool[] { op.includi_numero_fisso1, op.includi_numero_fisso2, op.includi_numero_fisso3 }, new int[] { op.numero_fisso1, op.numero_fisso2, op.numero_fisso3 }, sit.numeri, op.rischio_25_2, op.costo_singola_schedina, new bool[] { op.preferisci_10_estratto, op.preferisci_10_ambo, op.preferisci_10_terno, op.preferisci_10_quaterna, op.preferisci_10_cinquina });
-                    if (ugualianza_3gen(sis_10_num_normale_alto_int.combinazione, rischio_50) == false)
+                    if (ugualianza_3gen(sis_10_num_normale_alto_int.combinazione, sis_10_num_rischio) == false)
                     {
-                        Array.Resize(ref rischio_50, (rischio_50.Length + 1));
-                        rischio_50[rischio_50.Length - 1] = sis_10_num_normale_alto_int;
+                        Array.Resize(ref sis_10_num_rischio, (sis_10_num_rischio.Length + 1));
+                        sis_10_num_rischio[sis_10_num_rischio.Length - 1] = sis_10_num_normale_alto_int;
                         conteggio = 0;
                     }
                 }
                 if (op.preferisci_9 == true)
                 {
                     // Same three-step pattern as the 10-number block. The third result goes to
-                    // rischio_25_a.
+                    // sis_9_num_rischio.
                     struttura_sistema_lotto sis_9_num_normale_alto_int = genera_9_numeri(new bool[] { op.includi_numero_fisso1, op.includi_numero_fisso2, op.includi_numero_fisso3 }, new int[] { op.numero_fisso1, op.numero_fisso2, op.numero_fisso3 }, sit.numeri, op.rischio_50, op.costo_singola_schedina, new bool[] { op.preferisci_9_estratto, op.preferisci_9_ambo, op.preferisci_9_terno, op.preferisci_9_quaterna, op.preferisci_9_cinquina });
                     if (ugualianza_3gen(sis_9_num_normale_alto_int.combinazione, sis_9_num_normale_alto) == false)
                     {
@@ -826,17 +824,17 @@ namespace sistemi_free
                         conteggio = 0;
                     }
                     sis_9_num_normale_alto_int = genera_9_numeri(new bool[] { op.includi_numero_fisso1, op.includi_numero_fisso2, op.includi_numero_fisso3 }, new int[] { op.numero_fisso1, op.numero_fisso2, op.numero_fisso3 }, sit.numeri, op.rischio_25_2, op.costo_singola_schedina, new bool[] { op.preferisci_9_estratto, op.preferisci_9_ambo, op.preferisci_9_terno, op.preferisci_9_quaterna, op.preferisci_9_cinquina });
-                    if (ugualianza_3gen(sis_9_num_normale_alto_int.combinazione, rischio_25_a) == false)
+                    if (ugualianza_3gen(sis_9_num_normale_alto_int.combinazione, sis_9_num_rischio) == false)
                     {
-                        Array.Resize(ref rischio_25_a, (rischio_25_a.Length + 1));
-                        rischio_25_a[rischio_25_a.Length - 1] = sis_9_num_normale_alto_int;
+                        Array.Resize(ref sis_9_num_rischio, (sis_9_num_rischio.Length + 1));
+                        sis_9_num_rischio[sis_9_num_rischio.Length - 1] = sis_9_num_normale_alto_int;
                         conteggio = 0;
                     }
                 }
 
                 if (op.preferisci_8 == true)
                 {
-                    // Same three-step pattern. The third result goes to rischio_25_b.
+                    // Same three-step pattern. The third result goes to sis_8_num_rischio.
                     struttura_sistema_lotto sis_8_num_normale_alto_int = genera_8_numeri(new bool[] { op.includi_numero_fisso1, op.includi_numero_fisso2, op.includi_numero_fisso3 }, new int[] { op.numero_fisso1, op.numero_fisso2, op.numero_fisso3 }, sit.numeri, op.rischio_50, op.costo_singola_schedina, new bool[] { op.preferisci_8_estratto, op.preferisci_8_ambo, op.preferisci_8_terno, op.preferisci_8_quaterna, op.preferisci_8_cinquina });
                     if (ugualianza_3gen(sis_8_num_normale_alto_int.combinazione, sis_8_num_normale_alto) == false)
                     {
@@ -852,10 +850,10 @@ namespace sistemi_free
                         conteggio = 0;
                     }
                     sis_8_num_normale_alto_int = genera_8_numeri(new bool[] { op.includi_numero_fisso1, op.includi_numero_fisso2, op.includi_numero_fisso3 }, new int[] { op.numero_fisso1, op.numero_fisso2, op.numero_fisso3 }, sit.numeri, op.rischio_25_2, op.costo_singola_schedina, new bool[] { op.preferisci_8_estratto, op.preferisci_8_ambo, op.preferisci_8_terno, op.preferisci_8_quaterna, op.preferisci_8_cinquina });
-                    if (ugualianza_3gen(sis_8_num_normale_alto_int.combinazione, rischio_25_b) == false)
+                    if (ugualianza_3gen(sis_8_num_normale_alto_int.combinazione, sis_8_num_rischio) == false)
                     {
-                        Array.Resize(ref rischio_25_b, (rischio_25_b.Length + 1));
-                        rischio_25_b[rischio_25_b.Length - 1] = sis_8_num_normale_alto_int;
+                        Array.Resize(ref sis_8_num_rischio, (sis_8_num_rischio.Length + 1));
+                        sis_8_num_rischio[sis_8_num_rischio.Length - 1] = sis_8_num_normale_alto_int;
                         conteggio = 0;
                     }
                 }
@@ -976,13 +974,13 @@ namespace sistemi_free
             normali = new List<struttura_sistema_lotto[]>();
             normali.Add(sis_10_num_normale_alto);
             normali.Add(sis_10_num_normale_basso);
-            normali.Add(rischio_50);
+            normali.Add(sis_10_num_rischio);
             normali.Add(sis_9_num_normale_alto);
             normali.Add(sis_9_num_normale_basso);
-            normali.Add(rischio_25_a);
+            normali.Add(sis_9_num_rischio);
             normali.Add(sis_8_num_normale_alto);
             normali.Add(sis_8_num_normale_basso);
-            normali.Add(rischio_25_b);
+            normali.Add(sis_8_num_rischio);
             normali.Add(sis_7_num_normale_alto);
             normali.Add(sis_7_num_normale_basso);
             normali.Add(sis_7_num_rischio);

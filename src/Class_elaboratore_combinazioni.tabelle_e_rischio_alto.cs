@@ -159,15 +159,15 @@ namespace sistemi_free
 	int colonna_cinquina=5;
 	
 	// Full stake for the level, used when a single kind takes everything.
-	float estratto = 1;
-	// One fifth of the full stake, so a split of ambo*1 plus ambo*4 still adds up to the full
-	// stake: 0.2 + 0.8 = 1.
-	float ambo = 0.2f;
+	float puntata = 1;
+	// One fifth of the full stake, so a split of percentuale*1 plus percentuale*4 still adds up to
+	// the full stake: 0.2 + 0.8 = 1.
+	float percentuale = 0.2f;
 	
 	// The five exact single-kind cases come first, so a lone choice always gets the whole stake
 	// before the priority rules below apply.
 	if (puntate[colonna_estratto-1]==true && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
-		lotto.estratto=estratto;
+		lotto.estratto=puntata;
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
@@ -178,7 +178,7 @@ namespace sistemi_free
 	
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==true && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
-		lotto.ambo=estratto;
+		lotto.ambo=puntata;
 		lotto.terno=0;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
@@ -189,7 +189,7 @@ namespace sistemi_free
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==true && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
 		lotto.ambo=0;
-		lotto.terno=estratto;
+		lotto.terno=puntata;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
 		
@@ -200,7 +200,7 @@ namespace sistemi_free
 		lotto.estratto=0;
 		lotto.ambo=0;
 		lotto.terno=0;
-		lotto.quaterna=estratto;
+		lotto.quaterna=puntata;
 		lotto.cinquina=0;
 		
 		return lotto;
@@ -211,7 +211,7 @@ namespace sistemi_free
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
-		lotto.cinquina=estratto;
+		lotto.cinquina=puntata;
 		
 		return lotto;
 	}
@@ -226,7 +226,7 @@ namespace sistemi_free
 			lotto.ambo=0;
 			lotto.terno=0;
 			lotto.quaterna=0;
-			lotto.cinquina=estratto;
+			lotto.cinquina=puntata;
 			return lotto;
 		}
 		else {
@@ -237,16 +237,16 @@ namespace sistemi_free
 				lotto.ambo=0;
 				lotto.terno=0;
 				// One fifth goes to the lower kind and four fifths to the higher one.
-				lotto.quaterna=ambo*1;
-				lotto.cinquina=ambo*4;
+				lotto.quaterna=percentuale*1;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
+				lotto.terno=percentuale*1;
 				lotto.quaterna=0;
-				lotto.cinquina=ambo*4;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 		}
@@ -259,7 +259,7 @@ namespace sistemi_free
 			lotto.estratto=0;
 			lotto.ambo=0;
 			lotto.terno=0;
-			lotto.quaterna=estratto;
+			lotto.quaterna=puntata;
 			lotto.cinquina=0;
 			return lotto;
 		}
@@ -267,16 +267,16 @@ namespace sistemi_free
 			if (puntate[colonna_terno-1]==true) {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
-				lotto.quaterna=ambo*4;
+				lotto.terno=percentuale*1;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
+				lotto.ambo=percentuale*1;
 				lotto.terno=0;
-				lotto.quaterna=ambo*4;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
@@ -288,7 +288,7 @@ namespace sistemi_free
 		if (puntate[colonna_ambo-1]==false && puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
 			lotto.ambo=0;
-			lotto.terno=estratto;
+			lotto.terno=puntata;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
 			return lotto;
@@ -296,8 +296,8 @@ namespace sistemi_free
 		else {
 			if (puntate[colonna_ambo-1]==true) {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
-				lotto.terno=ambo*4;
+				lotto.ambo=percentuale*1;
+				lotto.terno=percentuale*4;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
@@ -305,9 +305,9 @@ namespace sistemi_free
 			else {
 				// Here estratto and terno share the stake 1:4. At levels 2 to 5 this case splits
 				// 2:3 instead.
-				lotto.estratto=ambo*1;
+				lotto.estratto=percentuale*1;
 				lotto.ambo=0;
-				lotto.terno=ambo*4;
+				lotto.terno=percentuale*4;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
@@ -319,7 +319,7 @@ namespace sistemi_free
 	if (puntate[colonna_ambo-1]==true) {
 		if (puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -327,7 +327,7 @@ namespace sistemi_free
 		}
 		else {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -337,7 +337,7 @@ namespace sistemi_free
 	
 	// Nothing chosen: the full stake defaults to ambo.
 	lotto.estratto=0;
-	lotto.ambo=estratto;
+	lotto.ambo=puntata;
 	lotto.terno=0;
 	lotto.quaterna=0;
 	lotto.cinquina=0;
@@ -353,11 +353,11 @@ namespace sistemi_free
 	int colonna_quaterna=4;
 	int colonna_cinquina=5;
 	
-	float estratto = 2;
-	float ambo = 0.4f;
+	float puntata = 2;
+	float percentuale = 0.4f;
 	
 	if (puntate[colonna_estratto-1]==true && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
-		lotto.estratto=estratto;
+		lotto.estratto=puntata;
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
@@ -368,7 +368,7 @@ namespace sistemi_free
 	
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==true && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
-		lotto.ambo=estratto;
+		lotto.ambo=puntata;
 		lotto.terno=0;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
@@ -379,7 +379,7 @@ namespace sistemi_free
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==true && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
 		lotto.ambo=0;
-		lotto.terno=estratto;
+		lotto.terno=puntata;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
 		
@@ -390,7 +390,7 @@ namespace sistemi_free
 		lotto.estratto=0;
 		lotto.ambo=0;
 		lotto.terno=0;
-		lotto.quaterna=estratto;
+		lotto.quaterna=puntata;
 		lotto.cinquina=0;
 		
 		return lotto;
@@ -401,7 +401,7 @@ namespace sistemi_free
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
-		lotto.cinquina=estratto;
+		lotto.cinquina=puntata;
 		
 		return lotto;
 	}
@@ -412,7 +412,7 @@ namespace sistemi_free
 			lotto.ambo=0;
 			lotto.terno=0;
 			lotto.quaterna=0;
-			lotto.cinquina=estratto;
+			lotto.cinquina=puntata;
 			return lotto;
 		}
 		else {
@@ -420,16 +420,16 @@ namespace sistemi_free
 				lotto.estratto=0;
 				lotto.ambo=0;
 				lotto.terno=0;
-				lotto.quaterna=ambo*1;
-				lotto.cinquina=ambo*4;
+				lotto.quaterna=percentuale*1;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
+				lotto.terno=percentuale*1;
 				lotto.quaterna=0;
-				lotto.cinquina=ambo*4;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 		}
@@ -440,7 +440,7 @@ namespace sistemi_free
 			lotto.estratto=0;
 			lotto.ambo=0;
 			lotto.terno=0;
-			lotto.quaterna=estratto;
+			lotto.quaterna=puntata;
 			lotto.cinquina=0;
 			return lotto;
 		}
@@ -448,16 +448,16 @@ namespace sistemi_free
 			if (puntate[colonna_terno-1]==true) {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
-				lotto.quaterna=ambo*4;
+				lotto.terno=percentuale*1;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
+				lotto.ambo=percentuale*1;
 				lotto.terno=0;
-				lotto.quaterna=ambo*4;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
@@ -468,7 +468,7 @@ namespace sistemi_free
 		if (puntate[colonna_ambo-1]==false && puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
 			lotto.ambo=0;
-			lotto.terno=estratto;
+			lotto.terno=puntata;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
 			return lotto;
@@ -476,17 +476,17 @@ namespace sistemi_free
 		else {
 			if (puntate[colonna_ambo-1]==true) {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
-				lotto.terno=ambo*4;
+				lotto.ambo=percentuale*1;
+				lotto.terno=percentuale*4;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				// Estratto with terno splits 2:3 here: 0.8 + 1.2 = 2.
-				lotto.estratto=ambo*2;
+				lotto.estratto=percentuale*2;
 				lotto.ambo=0;
-				lotto.terno=ambo*3;
+				lotto.terno=percentuale*3;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
@@ -497,7 +497,7 @@ namespace sistemi_free
 	if (puntate[colonna_ambo-1]==true) {
 		if (puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -505,7 +505,7 @@ namespace sistemi_free
 		}
 		else {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -515,7 +515,7 @@ namespace sistemi_free
 
 	// Nothing chosen: the full stake defaults to ambo.
 	lotto.estratto=0;
-	lotto.ambo=estratto;
+	lotto.ambo=puntata;
 	lotto.terno=0;
 	lotto.quaterna=0;
 	lotto.cinquina=0;
@@ -532,11 +532,11 @@ namespace sistemi_free
 	int colonna_quaterna=4;
 	int colonna_cinquina=5;
 	
-	float estratto = 3;
-	float ambo = 0.6f;
+	float puntata = 3;
+	float percentuale = 0.6f;
 	
 	if (puntate[colonna_estratto-1]==true && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
-		lotto.estratto=estratto;
+		lotto.estratto=puntata;
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
@@ -547,7 +547,7 @@ namespace sistemi_free
 	
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==true && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
-		lotto.ambo=estratto;
+		lotto.ambo=puntata;
 		lotto.terno=0;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
@@ -558,7 +558,7 @@ namespace sistemi_free
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==true && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
 		lotto.ambo=0;
-		lotto.terno=estratto;
+		lotto.terno=puntata;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
 		
@@ -569,7 +569,7 @@ namespace sistemi_free
 		lotto.estratto=0;
 		lotto.ambo=0;
 		lotto.terno=0;
-		lotto.quaterna=estratto;
+		lotto.quaterna=puntata;
 		lotto.cinquina=0;
 		
 		return lotto;
@@ -580,7 +580,7 @@ namespace sistemi_free
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
-		lotto.cinquina=estratto;
+		lotto.cinquina=puntata;
 		
 		return lotto;
 	}
@@ -591,7 +591,7 @@ namespace sistemi_free
 			lotto.ambo=0;
 			lotto.terno=0;
 			lotto.quaterna=0;
-			lotto.cinquina=estratto;
+			lotto.cinquina=puntata;
 			return lotto;
 		}
 		else {
@@ -599,16 +599,16 @@ namespace sistemi_free
 				lotto.estratto=0;
 				lotto.ambo=0;
 				lotto.terno=0;
-				lotto.quaterna=ambo*1;
-				lotto.cinquina=ambo*4;
+				lotto.quaterna=percentuale*1;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
+				lotto.terno=percentuale*1;
 				lotto.quaterna=0;
-				lotto.cinquina=ambo*4;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 		}
@@ -619,7 +619,7 @@ namespace sistemi_free
 			lotto.estratto=0;
 			lotto.ambo=0;
 			lotto.terno=0;
-			lotto.quaterna=estratto;
+			lotto.quaterna=puntata;
 			lotto.cinquina=0;
 			return lotto;
 		}
@@ -627,16 +627,16 @@ namespace sistemi_free
 			if (puntate[colonna_terno-1]==true) {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
-				lotto.quaterna=ambo*4;
+				lotto.terno=percentuale*1;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
+				lotto.ambo=percentuale*1;
 				lotto.terno=0;
-				lotto.quaterna=ambo*4;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
@@ -647,7 +647,7 @@ namespace sistemi_free
 		if (puntate[colonna_ambo-1]==false && puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
 			lotto.ambo=0;
-			lotto.terno=estratto;
+			lotto.terno=puntata;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
 			return lotto;
@@ -655,17 +655,17 @@ namespace sistemi_free
 		else {
 			if (puntate[colonna_ambo-1]==true) {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
-				lotto.terno=ambo*4;
+				lotto.ambo=percentuale*1;
+				lotto.terno=percentuale*4;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				// 2:3 split: 1.2 + 1.8 = 3.
-				lotto.estratto=ambo*2;
+				lotto.estratto=percentuale*2;
 				lotto.ambo=0;
-				lotto.terno=ambo*3;
+				lotto.terno=percentuale*3;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
@@ -676,7 +676,7 @@ namespace sistemi_free
 	if (puntate[colonna_ambo-1]==true) {
 		if (puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -684,7 +684,7 @@ namespace sistemi_free
 		}
 		else {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -693,7 +693,7 @@ namespace sistemi_free
 	}
 	
 	lotto.estratto=0;
-	lotto.ambo=estratto;
+	lotto.ambo=puntata;
 	lotto.terno=0;
 	lotto.quaterna=0;
 	lotto.cinquina=0;
@@ -710,11 +710,11 @@ namespace sistemi_free
 	int colonna_quaterna=4;
 	int colonna_cinquina=5;
 	
-	float estratto = 4;
-	float ambo = 0.8f;
+	float puntata = 4;
+	float percentuale = 0.8f;
 	
 	if (puntate[colonna_estratto-1]==true && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
-		lotto.estratto=estratto;
+		lotto.estratto=puntata;
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
@@ -725,7 +725,7 @@ namespace sistemi_free
 	
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==true && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
-		lotto.ambo=estratto;
+		lotto.ambo=puntata;
 		lotto.terno=0;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
@@ -736,7 +736,7 @@ namespace sistemi_free
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==true && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
 		lotto.ambo=0;
-		lotto.terno=estratto;
+		lotto.terno=puntata;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
 		
@@ -747,7 +747,7 @@ namespace sistemi_free
 		lotto.estratto=0;
 		lotto.ambo=0;
 		lotto.terno=0;
-		lotto.quaterna=estratto;
+		lotto.quaterna=puntata;
 		lotto.cinquina=0;
 		
 		return lotto;
@@ -758,7 +758,7 @@ namespace sistemi_free
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
-		lotto.cinquina=estratto;
+		lotto.cinquina=puntata;
 		
 		return lotto;
 	}
@@ -769,7 +769,7 @@ namespace sistemi_free
 			lotto.ambo=0;
 			lotto.terno=0;
 			lotto.quaterna=0;
-			lotto.cinquina=estratto;
+			lotto.cinquina=puntata;
 			return lotto;
 		}
 		else {
@@ -777,16 +777,16 @@ namespace sistemi_free
 				lotto.estratto=0;
 				lotto.ambo=0;
 				lotto.terno=0;
-				lotto.quaterna=ambo*1;
-				lotto.cinquina=ambo*4;
+				lotto.quaterna=percentuale*1;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
+				lotto.terno=percentuale*1;
 				lotto.quaterna=0;
-				lotto.cinquina=ambo*4;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 		}
@@ -797,7 +797,7 @@ namespace sistemi_free
 			lotto.estratto=0;
 			lotto.ambo=0;
 			lotto.terno=0;
-			lotto.quaterna=estratto;
+			lotto.quaterna=puntata;
 			lotto.cinquina=0;
 			return lotto;
 		}
@@ -805,16 +805,16 @@ namespace sistemi_free
 			if (puntate[colonna_terno-1]==true) {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
-				lotto.quaterna=ambo*4;
+				lotto.terno=percentuale*1;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
+				lotto.ambo=percentuale*1;
 				lotto.terno=0;
-				lotto.quaterna=ambo*4;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
@@ -825,7 +825,7 @@ namespace sistemi_free
 		if (puntate[colonna_ambo-1]==false && puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
 			lotto.ambo=0;
-			lotto.terno=estratto;
+			lotto.terno=puntata;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
 			return lotto;
@@ -833,17 +833,17 @@ namespace sistemi_free
 		else {
 			if (puntate[colonna_ambo-1]==true) {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
-				lotto.terno=ambo*4;
+				lotto.ambo=percentuale*1;
+				lotto.terno=percentuale*4;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				// 2:3 split: 1.6 + 2.4 = 4.
-				lotto.estratto=ambo*2;
+				lotto.estratto=percentuale*2;
 				lotto.ambo=0;
-				lotto.terno=ambo*3;
+				lotto.terno=percentuale*3;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
@@ -854,7 +854,7 @@ namespace sistemi_free
 	if (puntate[colonna_ambo-1]==true) {
 		if (puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -862,7 +862,7 @@ namespace sistemi_free
 		}
 		else {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -871,7 +871,7 @@ namespace sistemi_free
 	}
 	
 	lotto.estratto=0;
-	lotto.ambo=estratto;
+	lotto.ambo=puntata;
 	lotto.terno=0;
 	lotto.quaterna=0;
 	lotto.cinquina=0;
@@ -888,11 +888,11 @@ namespace sistemi_free
 	int colonna_quaterna=4;
 	int colonna_cinquina=5;
 	
-	float estratto = 5;
-	float ambo = 1;
+	float puntata = 5;
+	float percentuale = 1;
 	
 	if (puntate[colonna_estratto-1]==true && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
-		lotto.estratto=estratto;
+		lotto.estratto=puntata;
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
@@ -903,7 +903,7 @@ namespace sistemi_free
 	
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==true && puntate[colonna_terno-1]==false && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
-		lotto.ambo=estratto;
+		lotto.ambo=puntata;
 		lotto.terno=0;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
@@ -914,7 +914,7 @@ namespace sistemi_free
 	if (puntate[colonna_estratto-1]==false && puntate[colonna_ambo-1]==false && puntate[colonna_terno-1]==true && puntate[colonna_quaterna-1]==false && puntate[colonna_cinquina-1]==false ) {
 		lotto.estratto=0;
 		lotto.ambo=0;
-		lotto.terno=estratto;
+		lotto.terno=puntata;
 		lotto.quaterna=0;
 		lotto.cinquina=0;
 		
@@ -925,7 +925,7 @@ namespace sistemi_free
 		lotto.estratto=0;
 		lotto.ambo=0;
 		lotto.terno=0;
-		lotto.quaterna=estratto;
+		lotto.quaterna=puntata;
 		lotto.cinquina=0;
 		
 		return lotto;
@@ -936,7 +936,7 @@ namespace sistemi_free
 		lotto.ambo=0;
 		lotto.terno=0;
 		lotto.quaterna=0;
-		lotto.cinquina=estratto;
+		lotto.cinquina=puntata;
 		
 		return lotto;
 	}
@@ -947,7 +947,7 @@ namespace sistemi_free
 			lotto.ambo=0;
 			lotto.terno=0;
 			lotto.quaterna=0;
-			lotto.cinquina=estratto;
+			lotto.cinquina=puntata;
 			return lotto;
 		}
 		else {
@@ -955,16 +955,16 @@ namespace sistemi_free
 				lotto.estratto=0;
 				lotto.ambo=0;
 				lotto.terno=0;
-				lotto.quaterna=ambo*1;
-				lotto.cinquina=ambo*4;
+				lotto.quaterna=percentuale*1;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
+				lotto.terno=percentuale*1;
 				lotto.quaterna=0;
-				lotto.cinquina=ambo*4;
+				lotto.cinquina=percentuale*4;
 				return lotto;
 			}
 		}
@@ -975,7 +975,7 @@ namespace sistemi_free
 			lotto.estratto=0;
 			lotto.ambo=0;
 			lotto.terno=0;
-			lotto.quaterna=estratto;
+			lotto.quaterna=puntata;
 			lotto.cinquina=0;
 			return lotto;
 		}
@@ -983,16 +983,16 @@ namespace sistemi_free
 			if (puntate[colonna_terno-1]==true) {
 				lotto.estratto=0;
 				lotto.ambo=0;
-				lotto.terno=ambo*1;
-				lotto.quaterna=ambo*4;
+				lotto.terno=percentuale*1;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
+				lotto.ambo=percentuale*1;
 				lotto.terno=0;
-				lotto.quaterna=ambo*4;
+				lotto.quaterna=percentuale*4;
 				lotto.cinquina=0;
 				return lotto;
 			}
@@ -1003,7 +1003,7 @@ namespace sistemi_free
 		if (puntate[colonna_ambo-1]==false && puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
 			lotto.ambo=0;
-			lotto.terno=estratto;
+			lotto.terno=puntata;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
 			return lotto;
@@ -1011,17 +1011,17 @@ namespace sistemi_free
 		else {
 			if (puntate[colonna_ambo-1]==true) {
 				lotto.estratto=0;
-				lotto.ambo=ambo*1;
-				lotto.terno=ambo*4;
+				lotto.ambo=percentuale*1;
+				lotto.terno=percentuale*4;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
 			}
 			else {
 				// 2:3 split: 2 + 3 = 5.
-				lotto.estratto=ambo*2;
+				lotto.estratto=percentuale*2;
 				lotto.ambo=0;
-				lotto.terno=ambo*3;
+				lotto.terno=percentuale*3;
 				lotto.quaterna=0;
 				lotto.cinquina=0;
 				return lotto;
@@ -1032,7 +1032,7 @@ namespace sistemi_free
 	if (puntate[colonna_ambo-1]==true) {
 		if (puntate[colonna_estratto-1]==false) {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -1040,7 +1040,7 @@ namespace sistemi_free
 		}
 		else {
 			lotto.estratto=0;
-			lotto.ambo=estratto;
+			lotto.ambo=puntata;
 			lotto.terno=0;
 			lotto.quaterna=0;
 			lotto.cinquina=0;
@@ -1049,7 +1049,7 @@ namespace sistemi_free
 	}
 	
 	lotto.estratto=0;
-	lotto.ambo=estratto;
+	lotto.ambo=puntata;
 	lotto.terno=0;
 	lotto.quaterna=0;
 	lotto.cinquina=0;
