@@ -46,8 +46,8 @@ namespace sistemi_free.componenti
             int layoutFuerRecyclerViewItem = Resource.Layout.Recyclerview_lista_archivio;
             // attachToRoot is false because the RecyclerView adds the row itself; passing the
             // parent still lets the layout's own size parameters apply.
-            Android.Views.View itemZeile = Android.Views.LayoutInflater.From(parent.Context).Inflate(layoutFuerRecyclerViewItem , parent, false);
-            ImageAdapterViewHolder1 vh = new ImageAdapterViewHolder1(itemZeile);
+            Android.Views.View riga = Android.Views.LayoutInflater.From(parent.Context).Inflate(layoutFuerRecyclerViewItem , parent, false);
+            ImageAdapterViewHolder1 vh = new ImageAdapterViewHolder1(riga);
             return vh;
         }
 
@@ -59,81 +59,81 @@ namespace sistemi_free.componenti
         {
             // Throws if position is outside the list, for example when the list shrinks without
             // the adapter being notified.
-            Class_lista_archivio auflistung = lista_numeri[position];
+            Class_lista_archivio estrazione = lista_numeri[position];
             // The cast succeeds because OnCreateViewHolder only ever creates
             // ImageAdapterViewHolder1; a second holder type would make myHolder null here.
             var myHolder = viewHolder as ImageAdapterViewHolder1;
 
-            myHolder.estrazione.Text= auflistung.estrazione;
-            myHolder.data.Text = auflistung.data;
+            myHolder.estrazione.Text= estrazione.estrazione;
+            myHolder.data.Text = estrazione.data;
 
             // Index 0 goes to the field ending in 1, index 4 to the field ending in 5. The same
             // five-slot mapping repeats for every wheel below.
-            myHolder.bari1.Text = auflistung.bari[0];
-            myHolder.bari2.Text = auflistung.bari[1];
-            myHolder.bari3.Text = auflistung.bari[2];
-            myHolder.bari4.Text = auflistung.bari[3];
-            myHolder.bari5.Text = auflistung.bari[4];
+            myHolder.bari1.Text = estrazione.bari[0];
+            myHolder.bari2.Text = estrazione.bari[1];
+            myHolder.bari3.Text = estrazione.bari[2];
+            myHolder.bari4.Text = estrazione.bari[3];
+            myHolder.bari5.Text = estrazione.bari[4];
 
-            myHolder.cagliari1.Text = auflistung.cagliari[0];
-            myHolder.cagliari2.Text = auflistung.cagliari[1];
-            myHolder.cagliari3.Text = auflistung.cagliari[2];
-            myHolder.cagliari4.Text = auflistung.cagliari[3];
-            myHolder.cagliari5.Text = auflistung.cagliari[4];
+            myHolder.cagliari1.Text = estrazione.cagliari[0];
+            myHolder.cagliari2.Text = estrazione.cagliari[1];
+            myHolder.cagliari3.Text = estrazione.cagliari[2];
+            myHolder.cagliari4.Text = estrazione.cagliari[3];
+            myHolder.cagliari5.Text = estrazione.cagliari[4];
 
-            myHolder.firenze1.Text = auflistung.firenze[0];
-            myHolder.firenze2.Text = auflistung.firenze[1];
-            myHolder.firenze3.Text = auflistung.firenze[2];
-            myHolder.firenze4.Text = auflistung.firenze[3];
-            myHolder.firenze5.Text = auflistung.firenze[4];
+            myHolder.firenze1.Text = estrazione.firenze[0];
+            myHolder.firenze2.Text = estrazione.firenze[1];
+            myHolder.firenze3.Text = estrazione.firenze[2];
+            myHolder.firenze4.Text = estrazione.firenze[3];
+            myHolder.firenze5.Text = estrazione.firenze[4];
 
-            myHolder.genova1.Text = auflistung.genova[0];
-            myHolder.genova2.Text = auflistung.genova[1];
-            myHolder.genova3.Text = auflistung.genova[2];
-            myHolder.genova4.Text = auflistung.genova[3];
-            myHolder.genova5.Text = auflistung.genova[4];
+            myHolder.genova1.Text = estrazione.genova[0];
+            myHolder.genova2.Text = estrazione.genova[1];
+            myHolder.genova3.Text = estrazione.genova[2];
+            myHolder.genova4.Text = estrazione.genova[3];
+            myHolder.genova5.Text = estrazione.genova[4];
 
-            myHolder.milano1.Text = auflistung.milano[0];
-            myHolder.milano2.Text = auflistung.milano[1];
-            myHolder.milano3.Text = auflistung.milano[2];
-            myHolder.milano4.Text = auflistung.milano[3];
-            myHolder.milano5.Text = auflistung.milano[4];
+            myHolder.milano1.Text = estrazione.milano[0];
+            myHolder.milano2.Text = estrazione.milano[1];
+            myHolder.milano3.Text = estrazione.milano[2];
+            myHolder.milano4.Text = estrazione.milano[3];
+            myHolder.milano5.Text = estrazione.milano[4];
 
-            myHolder.napoli1.Text = auflistung.napoli[0];
-            myHolder.napoli2.Text = auflistung.napoli[1];
-            myHolder.napoli3.Text = auflistung.napoli[2];
-            myHolder.napoli4.Text = auflistung.napoli[3];
-            myHolder.napoli5.Text = auflistung.napoli[4];
+            myHolder.napoli1.Text = estrazione.napoli[0];
+            myHolder.napoli2.Text = estrazione.napoli[1];
+            myHolder.napoli3.Text = estrazione.napoli[2];
+            myHolder.napoli4.Text = estrazione.napoli[3];
+            myHolder.napoli5.Text = estrazione.napoli[4];
 
-            myHolder.palermo1.Text = auflistung.palermo[0];
-            myHolder.palermo2.Text = auflistung.palermo[1];
-            myHolder.palermo3.Text = auflistung.palermo[2];
-            myHolder.palermo4.Text = auflistung.palermo[3];
-            myHolder.palermo5.Text = auflistung.palermo[4];
+            myHolder.palermo1.Text = estrazione.palermo[0];
+            myHolder.palermo2.Text = estrazione.palermo[1];
+            myHolder.palermo3.Text = estrazione.palermo[2];
+            myHolder.palermo4.Text = estrazione.palermo[3];
+            myHolder.palermo5.Text = estrazione.palermo[4];
 
-            myHolder.roma1.Text = auflistung.roma[0];
-            myHolder.roma2.Text = auflistung.roma[1];
-            myHolder.roma3.Text = auflistung.roma[2];
-            myHolder.roma4.Text = auflistung.roma[3];
-            myHolder.roma5.Text = auflistung.roma[4];
+            myHolder.roma1.Text = estrazione.roma[0];
+            myHolder.roma2.Text = estrazione.roma[1];
+            myHolder.roma3.Text = estrazione.roma[2];
+            myHolder.roma4.Text = estrazione.roma[3];
+            myHolder.roma5.Text = estrazione.roma[4];
 
-            myHolder.torino1.Text = auflistung.torino[0];
-            myHolder.torino2.Text = auflistung.torino[1];
-            myHolder.torino3.Text = auflistung.torino[2];
-            myHolder.torino4.Text = auflistung.torino[3];
-            myHolder.torino5.Text = auflistung.torino[4];
+            myHolder.torino1.Text = estrazione.torino[0];
+            myHolder.torino2.Text = estrazione.torino[1];
+            myHolder.torino3.Text = estrazione.torino[2];
+            myHolder.torino4.Text = estrazione.torino[3];
+            myHolder.torino5.Text = estrazione.torino[4];
 
-            myHolder.venezia1.Text = auflistung.venezia[0];
-            myHolder.venezia2.Text = auflistung.venezia[1];
-            myHolder.venezia3.Text = auflistung.venezia[2];
-            myHolder.venezia4.Text = auflistung.venezia[3];
-            myHolder.venezia5.Text = auflistung.venezia[4];
+            myHolder.venezia1.Text = estrazione.venezia[0];
+            myHolder.venezia2.Text = estrazione.venezia[1];
+            myHolder.venezia3.Text = estrazione.venezia[2];
+            myHolder.venezia4.Text = estrazione.venezia[3];
+            myHolder.venezia5.Text = estrazione.venezia[4];
 
-            myHolder.nazionale1.Text = auflistung.nazionale[0];
-            myHolder.nazionale2.Text = auflistung.nazionale[1];
-            myHolder.nazionale3.Text = auflistung.nazionale[2];
-            myHolder.nazionale4.Text = auflistung.nazionale[3];
-            myHolder.nazionale5.Text = auflistung.nazionale[4];
+            myHolder.nazionale1.Text = estrazione.nazionale[0];
+            myHolder.nazionale2.Text = estrazione.nazionale[1];
+            myHolder.nazionale3.Text = estrazione.nazionale[2];
+            myHolder.nazionale4.Text = estrazione.nazionale[3];
+            myHolder.nazionale5.Text = estrazione.nazionale[4];
 
             // Holders are reused, so the handler is removed before it is added again; without the
             // removal each rebind would add one more handler and one tap would open several

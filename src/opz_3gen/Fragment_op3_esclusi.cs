@@ -28,31 +28,31 @@ namespace sistemi_free.opz_3gen
             // All handlers are attached before the stored values are restored below. Each
             // restoring assignment therefore fires its handler and writes the same value back into
             // the options.
-            escludi_pari.CheckedChange += Escludi_pari_TextChanged;
+            escludi_pari.CheckedChange += Escludi_pari_CheckedChange;
             var escludi_dispari = view.FindViewById<Switch>(Resource.Id.escludi_dispari);
-            escludi_dispari.CheckedChange += Escludi_dispari_TextChanged;
+            escludi_dispari.CheckedChange += Escludi_dispari_CheckedChange;
             var escludi_1_10 = view.FindViewById<Switch>(Resource.Id.escludi_1_10);
-            escludi_1_10.CheckedChange += Escludi_1_10_TextChanged;
+            escludi_1_10.CheckedChange += Escludi_1_10_CheckedChange;
             var escludi_1_20 = view.FindViewById<Switch>(Resource.Id.escludi_1_20);
-            escludi_1_20.CheckedChange += Escludi_1_20_TextChanged;
+            escludi_1_20.CheckedChange += Escludi_1_20_CheckedChange;
             var escludi_1_30 = view.FindViewById<Switch>(Resource.Id.escludi_1_30);
-            escludi_1_30.CheckedChange += Escludi_1_30_TextChanged;
+            escludi_1_30.CheckedChange += Escludi_1_30_CheckedChange;
             var escludi_40_50 = view.FindViewById<Switch>(Resource.Id.escludi_40_50);
-            escludi_40_50.CheckedChange += Escludi_40_50_TextChanged;
+            escludi_40_50.CheckedChange += Escludi_40_50_CheckedChange;
             var escludi_40_60 = view.FindViewById<Switch>(Resource.Id.escludi_40_60);
-            escludi_40_60.CheckedChange += Escludi_40_60_TextChanged;
+            escludi_40_60.CheckedChange += Escludi_40_60_CheckedChange;
             var escludi_81_90 = view.FindViewById<Switch>(Resource.Id.escludi_81_90);
-            escludi_81_90.CheckedChange += Escludi_81_90_TextChanged;
+            escludi_81_90.CheckedChange += Escludi_81_90_CheckedChange;
             var escludi_71_90 = view.FindViewById<Switch>(Resource.Id.escludi_71_90);
-            escludi_71_90.CheckedChange += Escludi_71_90_TextChanged;
+            escludi_71_90.CheckedChange += Escludi_71_90_CheckedChange;
             var escludi_61_90 = view.FindViewById<Switch>(Resource.Id.escludi_61_90);
-            escludi_61_90.CheckedChange += Escludi_61_90_TextChanged;
+            escludi_61_90.CheckedChange += Escludi_61_90_CheckedChange;
             var escludi_somma = view.FindViewById<Switch>(Resource.Id.escludi_somma);
             escludi_somma.CheckedChange += Escludi_somma_CheckedChange;
             var somma_maggiore = view.FindViewById<RadioButton>(Resource.Id.escludi_somma_maggiore);
-            somma_maggiore.CheckedChange += Pre_somma_maggiore_CheckedChange1;
+            somma_maggiore.CheckedChange += Escludi_somma_maggiore_CheckedChange;
             var somma_minore = view.FindViewById<RadioButton>(Resource.Id.escludi_somma_minore);
-            somma_minore.CheckedChange += Pre_somma_minore_CheckedChange1;
+            somma_minore.CheckedChange += Escludi_somma_minore_CheckedChange;
             var somma_uguale = view.FindViewById<RadioButton>(Resource.Id.escludi_somma_uguale);
             somma_uguale.CheckedChange += Escludi_somma_uguale_CheckedChange;
             edit_escludi_somma = view.FindViewById<EditText>(Resource.Id.escludi_somma_edit);
@@ -101,13 +101,13 @@ namespace sistemi_free.opz_3gen
         /// Every radio handler writes its own kind when its button becomes checked. The sum rule
         /// kept in the options is the last one written.
         /// </summary>
-        private void Pre_somma_minore_CheckedChange1(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_somma_minore_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (RadioButton)sender;
             if (e.IsChecked)
                 MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.minore;
         }
 
-        private void Pre_somma_maggiore_CheckedChange1(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_somma_maggiore_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (RadioButton)sender;
             if (e.IsChecked)
                 MainActivity.opzioni_compilatore.escludi_somma_tipo_somma = opzione_3gen.tipo_somma.maggiore;
@@ -187,47 +187,47 @@ namespace sistemi_free.opz_3gen
         /// Each range switch mirrors its Checked state into the option of the same name. Reading
         /// item.Checked gives the same value as e.IsChecked at this point.
         /// </summary>
-        private void Escludi_61_90_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_61_90_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_61_90 = item.Checked;
         }
 
-        private void Escludi_71_90_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_71_90_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_71_90 = item.Checked;
         }
 
-        private void Escludi_81_90_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_81_90_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_81_90 = item.Checked;
         }
 
-        private void Escludi_40_60_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_40_60_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_40_60 = item.Checked;
         }
 
-        private void Escludi_40_50_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_40_50_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_40_50 = item.Checked;
         }
 
-        private void Escludi_1_30_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_1_30_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_1_30 = item.Checked;
         }
 
-        private void Escludi_1_20_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_1_20_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_1_20 = item.Checked;
         }
 
-        private void Escludi_1_10_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_1_10_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_1_10 = item.Checked;
         }
 
-        private void Escludi_dispari_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_dispari_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_dispari = item.Checked;
         }
@@ -236,7 +236,7 @@ namespace sistemi_free.opz_3gen
         /// The even and odd switches are independent. Both can be on at the same time, and the
         /// dialog does not stop that.
         /// </summary>
-        private void Escludi_pari_TextChanged(object sender, CompoundButton.CheckedChangeEventArgs e) {
+        private void Escludi_pari_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e) {
             var item = (Switch)sender;
             MainActivity.opzioni_compilatore.escludi_pari = item.Checked;
         }

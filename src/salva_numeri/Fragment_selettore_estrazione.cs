@@ -25,7 +25,7 @@ namespace sistemi_free.salva_numeri
     public class Fragment_selettore_estrazione : DialogFragment
     {
         private struttura_selettore_estrazione struttura;
-        private string tipo;
+        private string nome_gruppo;
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -36,12 +36,12 @@ namespace sistemi_free.salva_numeri
         /// </summary>
         string[] numeri = new string[0];
         /// <summary>
-        /// tipo_selezione becomes the name of the saved group.
+        /// nome_gruppo becomes the name of the saved group.
         /// </summary>
-        public Fragment_selettore_estrazione(struttura_selettore_estrazione stru,string tipo_selezione)
+        public Fragment_selettore_estrazione(struttura_selettore_estrazione stru,string nome_gruppo)
         {
             struttura = stru;
-            tipo = tipo_selezione;
+            this.nome_gruppo = nome_gruppo;
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -378,7 +378,7 @@ namespace sistemi_free.salva_numeri
             Class_numeri_salvati numeri_salva = new Class_numeri_salvati();
             // The numeri array is passed as it is, and later taps replace it with a new array
             // rather than editing it.
-            numeri_salva.inserisci_numeri(numeri, tipo);
+            numeri_salva.inserisci_numeri(numeri, nome_gruppo);
             Toast.MakeText(Application.Context,"Numeri salvati",ToastLength.Short).Show();
             this.Dismiss();
         }

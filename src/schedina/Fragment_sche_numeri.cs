@@ -790,10 +790,10 @@ namespace sistemi_free.schedina
         /// </summary>
         static void calcolo_euro()
         {
-            // Holds how many numbers are selected, from 0 to 10. Every payout lookup below uses a
-            // - 1 as its table index, so that part of the method assumes at least one number is
-            // selected.
-            int a = ritorna_numero_selezionati();
+            // Holds how many numbers are selected, from 0 to 10. Every payout lookup below uses
+            // numero_selezionati - 1 as its table index, so that part of the method assumes at least
+            // one number is selected.
+            int numero_selezionati = ritorna_numero_selezionati();
             // Starts the combination from an empty array and grows it one slot per selected
             // number, so it always lists the numbers in ascending order, as strings, from "1" to
             // "90".
@@ -871,21 +871,21 @@ namespace sistemi_free.schedina
             // 83.33, so a stake of 1 yields about 250. Table entries are 0 where there are too few
             // numbers for the bet, so those terms add nothing.
             if (determia == 0)
-                vincita_estratta = costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1]
-                   + 0 * estratto_determinato[a - 1]
-                   + costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1]
-                   + costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1]
-                   + costo_ter * terno[a - 1] * combinazioni_terno[a - 1]
-                   + costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1]
-                   + costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1];
+                vincita_estratta = costo_estraz * estratto[numero_selezionati - 1] * combinazioni_estratto[numero_selezionati - 1]
+                   + 0 * estratto_determinato[numero_selezionati - 1]
+                   + costo_ambe * ambetto[numero_selezionati - 1] * combinazioni_ambetto[numero_selezionati - 1]
+                   + costo_ab * ambo[numero_selezionati - 1] * combinazioni_ambo[numero_selezionati - 1]
+                   + costo_ter * terno[numero_selezionati - 1] * combinazioni_terno[numero_selezionati - 1]
+                   + costo_qua * quaterna[numero_selezionati - 1] * combinazioni_quaterna[numero_selezionati - 1]
+                   + costo_cin * cinquina[numero_selezionati - 1] * combinazioni_cinquina[numero_selezionati - 1];
             else
-                vincita_estratta = costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1]
-                    + costo_det * estratto_determinato[a - 1]
-                    + costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1]
-                    + costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1]
-                    + costo_ter * terno[a - 1] * combinazioni_terno[a - 1]
-                    + costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1]
-                    + costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1];
+                vincita_estratta = costo_estraz * estratto[numero_selezionati - 1] * combinazioni_estratto[numero_selezionati - 1]
+                    + costo_det * estratto_determinato[numero_selezionati - 1]
+                    + costo_ambe * ambetto[numero_selezionati - 1] * combinazioni_ambetto[numero_selezionati - 1]
+                    + costo_ab * ambo[numero_selezionati - 1] * combinazioni_ambo[numero_selezionati - 1]
+                    + costo_ter * terno[numero_selezionati - 1] * combinazioni_terno[numero_selezionati - 1]
+                    + costo_qua * quaterna[numero_selezionati - 1] * combinazioni_quaterna[numero_selezionati - 1]
+                    + costo_cin * cinquina[numero_selezionati - 1] * combinazioni_cinquina[numero_selezionati - 1];
 
             // With "tutte" checked, the single-wheel payout is multiplied by the count of single
             // wheels and one eleventh of it is added. With tutte and no single wheel, numero_ruote
@@ -893,24 +893,24 @@ namespace sistemi_free.schedina
             if (tutte)
             {
                 vincita_schedina.Text = ((vincita_estratta) * (numero_ruote) + (vincita_estratta / 11)).ToString("0.00");
-                dett_estratto.Text = "ESTRATTO = Costo giocata: " + costo_estraz + " Possibili combinazioni: " + combinazioni_estratto[a - 1] + " Vincita singola combinazione: " + estratto[a - 1].ToString() + " Euro Vincita totale combianzioni: " + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1] * numero_ruote + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1]) / 11).ToString("0.00") + " Euro";
-                dett_determinato.Text = "ESTATTO DETERMINATO = Costo giocata: " + (costo_det * determia) + " Vincita totale combianzioni: " + (costo_det * estratto_determinato[a - 1] * numero_ruote + (costo_det * estratto_determinato[a - 1]) / 11).ToString("0.00");
-                dett_ambo.Text = "AMBO = Costo giocata: " + costo_ab + " Possibili combinazioni: " + combinazioni_ambo[a - 1] + " Vincita singola combinazione: " + ambo[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1] * numero_ruote + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1]) / 11).ToString("0.00") + " Euro";
-                dett_ambetto.Text = "AMBETTO = Costo giocata: " + costo_ambe + " Possibili combinazioni: " + combinazioni_ambetto[a - 1] + " Vincita singola combinazione: " + ambetto[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1] * numero_ruote + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1]) / 11).ToString("0.00") + " Euro";
-                dett_terno.Text = "TERNO = Costo giocata: " + costo_ter + " Possibili combinazioni: " + combinazioni_terno[a - 1] + " Vincita singola combinazione: " + terno[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1] * numero_ruote + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1]) / 11).ToString("0.00") + " Euro";
-                dett_quaterna.Text = "QUATERNA = Costo giocata: " + costo_qua + " Possibili combinazioni: " + combinazioni_quaterna[a - 1] + " Vincita singola combinazione: " + quaterna[a - 1] + " Euro Vincita totale combianzioni: " + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1] * numero_ruote + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1]) / 11).ToString("0.00") + " Euro";
-                dett_cinquina.Text = "CINQUINA = Costo giocata: " + costo_cin + " Possibili combinazioni: " + combinazioni_cinquina[a - 1] + " Vincita singola combinazione: " + cinquina[a - 1] + " Euro Vincita totale combianzioni: " + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1] * numero_ruote + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1]) / 11).ToString("0.00") + " Euro";
+                dett_estratto.Text = "ESTRATTO = Costo giocata: " + costo_estraz + " Possibili combinazioni: " + combinazioni_estratto[numero_selezionati - 1] + " Vincita singola combinazione: " + estratto[numero_selezionati - 1].ToString() + " Euro Vincita totale combianzioni: " + (costo_estraz * estratto[numero_selezionati - 1] * combinazioni_estratto[numero_selezionati - 1] * numero_ruote + (costo_estraz * estratto[numero_selezionati - 1] * combinazioni_estratto[numero_selezionati - 1]) / 11).ToString("0.00") + " Euro";
+                dett_determinato.Text = "ESTATTO DETERMINATO = Costo giocata: " + (costo_det * determia) + " Vincita totale combianzioni: " + (costo_det * estratto_determinato[numero_selezionati - 1] * numero_ruote + (costo_det * estratto_determinato[numero_selezionati - 1]) / 11).ToString("0.00");
+                dett_ambo.Text = "AMBO = Costo giocata: " + costo_ab + " Possibili combinazioni: " + combinazioni_ambo[numero_selezionati - 1] + " Vincita singola combinazione: " + ambo[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_ab * ambo[numero_selezionati - 1] * combinazioni_ambo[numero_selezionati - 1] * numero_ruote + (costo_ab * ambo[numero_selezionati - 1] * combinazioni_ambo[numero_selezionati - 1]) / 11).ToString("0.00") + " Euro";
+                dett_ambetto.Text = "AMBETTO = Costo giocata: " + costo_ambe + " Possibili combinazioni: " + combinazioni_ambetto[numero_selezionati - 1] + " Vincita singola combinazione: " + ambetto[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_ambe * ambetto[numero_selezionati - 1] * combinazioni_ambetto[numero_selezionati - 1] * numero_ruote + (costo_ambe * ambetto[numero_selezionati - 1] * combinazioni_ambetto[numero_selezionati - 1]) / 11).ToString("0.00") + " Euro";
+                dett_terno.Text = "TERNO = Costo giocata: " + costo_ter + " Possibili combinazioni: " + combinazioni_terno[numero_selezionati - 1] + " Vincita singola combinazione: " + terno[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_ter * terno[numero_selezionati - 1] * combinazioni_terno[numero_selezionati - 1] * numero_ruote + (costo_ter * terno[numero_selezionati - 1] * combinazioni_terno[numero_selezionati - 1]) / 11).ToString("0.00") + " Euro";
+                dett_quaterna.Text = "QUATERNA = Costo giocata: " + costo_qua + " Possibili combinazioni: " + combinazioni_quaterna[numero_selezionati - 1] + " Vincita singola combinazione: " + quaterna[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_qua * quaterna[numero_selezionati - 1] * combinazioni_quaterna[numero_selezionati - 1] * numero_ruote + (costo_qua * quaterna[numero_selezionati - 1] * combinazioni_quaterna[numero_selezionati - 1]) / 11).ToString("0.00") + " Euro";
+                dett_cinquina.Text = "CINQUINA = Costo giocata: " + costo_cin + " Possibili combinazioni: " + combinazioni_cinquina[numero_selezionati - 1] + " Vincita singola combinazione: " + cinquina[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_cin * cinquina[numero_selezionati - 1] * combinazioni_cinquina[numero_selezionati - 1] * numero_ruote + (costo_cin * cinquina[numero_selezionati - 1] * combinazioni_cinquina[numero_selezionati - 1]) / 11).ToString("0.00") + " Euro";
             }
             else
             {
                 vincita_schedina.Text = ((vincita_estratta) * (numero_ruote)).ToString("0.00");
-                dett_estratto.Text = "ESTRATTO = Costo giocata: " + costo_estraz + " Possibili combinazioni: " + combinazioni_estratto[a - 1] + " Vincita singola combinazione: " + estratto[a - 1].ToString() + " Euro Vincita totale combianzioni: " + (costo_estraz * estratto[a - 1] * combinazioni_estratto[a - 1] * numero_ruote).ToString("0.00") + " Euro";
-                dett_determinato.Text = "ESTATTO DETERMINATO = Costo giocata: " + (costo_det * determia) + " Vincita totale combianzioni: " + (costo_det * estratto_determinato[a - 1] * numero_ruote).ToString("0.00");
-                dett_ambo.Text = "AMBO = Costo giocata: " + costo_ab + " Possibili combinazioni: " + combinazioni_ambo[a - 1] + " Vincita singola combinazione: " + ambo[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ab * ambo[a - 1] * combinazioni_ambo[a - 1] * numero_ruote).ToString("0.00") + " Euro";
-                dett_ambetto.Text = "AMBETTO = Costo giocata: " + costo_ambe + " Possibili combinazioni: " + combinazioni_ambetto[a - 1] + " Vincita singola combinazione: " + ambetto[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ambe * ambetto[a - 1] * combinazioni_ambetto[a - 1] * numero_ruote).ToString("0.00") + " Euro";
-                dett_terno.Text = "TERNO = Costo giocata: " + costo_ter + " Possibili combinazioni: " + combinazioni_terno[a - 1] + " Vincita singola combinazione: " + terno[a - 1] + " Euro Vincita totale combianzioni: " + (costo_ter * terno[a - 1] * combinazioni_terno[a - 1] * numero_ruote).ToString("0.00") + " Euro";
-                dett_quaterna.Text = "QUATERNA = Costo giocata: " + costo_qua + " Possibili combinazioni: " + combinazioni_quaterna[a - 1] + " Vincita singola combinazione: " + quaterna[a - 1] + " Euro Vincita totale combianzioni: " + (costo_qua * quaterna[a - 1] * combinazioni_quaterna[a - 1] * numero_ruote).ToString("0.00") + " Euro";
-                dett_cinquina.Text = "CINQUINA = Costo giocata: " + costo_cin + " Possibili combinazioni: " + combinazioni_cinquina[a - 1] + " Vincita singola combinazione: " + cinquina[a - 1] + " Euro Vincita totale combianzioni: " + (costo_cin * cinquina[a - 1] * combinazioni_cinquina[a - 1] * numero_ruote).ToString("0.00") + " Euro";
+                dett_estratto.Text = "ESTRATTO = Costo giocata: " + costo_estraz + " Possibili combinazioni: " + combinazioni_estratto[numero_selezionati - 1] + " Vincita singola combinazione: " + estratto[numero_selezionati - 1].ToString() + " Euro Vincita totale combianzioni: " + (costo_estraz * estratto[numero_selezionati - 1] * combinazioni_estratto[numero_selezionati - 1] * numero_ruote).ToString("0.00") + " Euro";
+                dett_determinato.Text = "ESTATTO DETERMINATO = Costo giocata: " + (costo_det * determia) + " Vincita totale combianzioni: " + (costo_det * estratto_determinato[numero_selezionati - 1] * numero_ruote).ToString("0.00");
+                dett_ambo.Text = "AMBO = Costo giocata: " + costo_ab + " Possibili combinazioni: " + combinazioni_ambo[numero_selezionati - 1] + " Vincita singola combinazione: " + ambo[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_ab * ambo[numero_selezionati - 1] * combinazioni_ambo[numero_selezionati - 1] * numero_ruote).ToString("0.00") + " Euro";
+                dett_ambetto.Text = "AMBETTO = Costo giocata: " + costo_ambe + " Possibili combinazioni: " + combinazioni_ambetto[numero_selezionati - 1] + " Vincita singola combinazione: " + ambetto[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_ambe * ambetto[numero_selezionati - 1] * combinazioni_ambetto[numero_selezionati - 1] * numero_ruote).ToString("0.00") + " Euro";
+                dett_terno.Text = "TERNO = Costo giocata: " + costo_ter + " Possibili combinazioni: " + combinazioni_terno[numero_selezionati - 1] + " Vincita singola combinazione: " + terno[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_ter * terno[numero_selezionati - 1] * combinazioni_terno[numero_selezionati - 1] * numero_ruote).ToString("0.00") + " Euro";
+                dett_quaterna.Text = "QUATERNA = Costo giocata: " + costo_qua + " Possibili combinazioni: " + combinazioni_quaterna[numero_selezionati - 1] + " Vincita singola combinazione: " + quaterna[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_qua * quaterna[numero_selezionati - 1] * combinazioni_quaterna[numero_selezionati - 1] * numero_ruote).ToString("0.00") + " Euro";
+                dett_cinquina.Text = "CINQUINA = Costo giocata: " + costo_cin + " Possibili combinazioni: " + combinazioni_cinquina[numero_selezionati - 1] + " Vincita singola combinazione: " + cinquina[numero_selezionati - 1] + " Euro Vincita totale combianzioni: " + (costo_cin * cinquina[numero_selezionati - 1] * combinazioni_cinquina[numero_selezionati - 1] * numero_ruote).ToString("0.00") + " Euro";
             }
             // Stored as the formatted text, not as a number, so whatever reads massima_vincita
             // gets the two-decimal string.
@@ -974,73 +974,73 @@ namespace sistemi_free.schedina
             // Replaced with a fresh 13-slot array on each call, so earlier selections never carry
             // over into the shared ticket.
             giocata = new bool[13] { false, false, false, false, false, false, false, false, false, false, false, false, false, };
-            float pre = 0;
+            float totale = 0;
             if (che[0].Checked)
             {
-                pre += (float)200;
+                totale += (float)200;
                 giocata[0] = true;
             }
             if (che[1].Checked)
             {
-                pre += (float)100;
+                totale += (float)100;
                 giocata[1] = true;
             }
             if (che[2].Checked)
             {
-                pre += (float)50;
+                totale += (float)50;
                 giocata[2] = true;
             }
             if (che[3].Checked)
             {
-                pre += (float)20;
+                totale += (float)20;
                 giocata[3] = true;
             }
             if (che[4].Checked)
             {
-                pre += (float)10;
+                totale += (float)10;
                 giocata[4] = true;
             }
             if (che[5].Checked)
             {
-                pre += (float)5;
+                totale += (float)5;
                 giocata[5] = true;
             }
             if (che[6].Checked)
             {
-                pre += (float)3;
+                totale += (float)3;
                 giocata[6] = true;
             }
             if (che[7].Checked)
             {
-                pre += (float)2;
+                totale += (float)2;
                 giocata[7] = true;
             }
             if (che[8].Checked)
             {
-                pre += (float)1;
+                totale += (float)1;
                 giocata[8] = true;
             }
             if (che[9].Checked)
             {
-                pre += (float)0.5;
+                totale += (float)0.5;
                 giocata[9] = true;
             }
             if (che[10].Checked)
             {
-                pre += (float)0.2;
+                totale += (float)0.2;
                 giocata[10] = true;
             }
             if (che[11].Checked)
             {
-                pre += (float)0.1;
+                totale += (float)0.1;
                 giocata[11] = true;
             }
             if (che[12].Checked)
             {
-                pre += (float)0.05;
+                totale += (float)0.05;
                 giocata[12] = true;
             }
-            return pre;
+            return totale;
         }
     }
 }

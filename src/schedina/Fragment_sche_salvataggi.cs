@@ -280,8 +280,8 @@ namespace sistemi_free.schedina
         /// </summary>
         void avvia1_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[0].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[0].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[0].Text + ".sc");
 
 
@@ -290,8 +290,8 @@ namespace sistemi_free.schedina
 
         void avvia2_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[1].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[1].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[1].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -300,8 +300,8 @@ namespace sistemi_free.schedina
 
         void avvia3_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[2].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[2].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[2].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -309,8 +309,8 @@ namespace sistemi_free.schedina
         }
         void avvia4_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[3].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[3].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[3].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -319,8 +319,8 @@ namespace sistemi_free.schedina
 
         void avvia5_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[4].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[4].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[4].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -329,8 +329,8 @@ namespace sistemi_free.schedina
 
         void avvia6_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[5].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[5].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[5].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -339,8 +339,8 @@ namespace sistemi_free.schedina
 
         void avvia7_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[6].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[6].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[6].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -349,8 +349,8 @@ namespace sistemi_free.schedina
 
         void avvia8_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[7].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[7].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[7].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -359,8 +359,8 @@ namespace sistemi_free.schedina
 
         void avvia9_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[8].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[8].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[8].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -368,8 +368,8 @@ namespace sistemi_free.schedina
 
         void avvia10_Click(object sender, EventArgs e)
         {
-            sistemi_free.Class_operazioni schedina = new sistemi_free.Class_operazioni();
-            schedina.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[9].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
+            sistemi_free.Class_operazioni operazioni = new sistemi_free.Class_operazioni();
+            operazioni.carica_schedina(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[9].Text + ".sc", ref MainActivity.SCHEDINA_GLOBALE);
             sistemi_free.schedina.Fragment_sche_numeri.carica_remoto(MainActivity.percorso_cartella_schedine + "/" + textView_nome_file[9].Text + ".sc");
 
             sistemi_free.schedina.Fragment_schedina_operazioni.salvataggio_caricato();
@@ -850,7 +850,7 @@ namespace sistemi_free.schedina
 
                 for (int i = inizio; i < fine; i++)
                 {
-                    Class_operazioni schedina = new Class_operazioni();
+                    Class_operazioni operazioni = new Class_operazioni();
                     stru_schedina ss = new stru_schedina();
                     FileInfo nf = informazioni_su_schedine[i];
 
@@ -858,7 +858,7 @@ namespace sistemi_free.schedina
                     // Only slips that carica_schedina reads with result 0 are added. A file that
                     // fails to load leaves no card, so later slips shift to lower slots and a page
                     // can show fewer than ten cards.
-                    if (schedina.carica_schedina(nf.FullName, ref ss) == 0)
+                    if (operazioni.carica_schedina(nf.FullName, ref ss) == 0)
                     {
                         componenti.Class_lista_salvataggi_schedina sa = new componenti.Class_lista_salvataggi_schedina();
                         // The name is stored without its extension. The load and delete handlers

@@ -40,7 +40,7 @@ namespace sistemi_free.sistemi
         /// Wheel names as stored in lotto.ruota. The position of a name in this array is what
         /// ritorna_ruota returns.
         /// </summary>
-        string[] ruote_ = new string[]{"Bari","Cagliari","Firenze","Genova","Milano","Napoli","Palermo","Roma","Torino","Venezia","Tutte","Nazionale"};
+        string[] nomi_ruote = new string[]{"Bari","Cagliari","Firenze","Genova","Milano","Napoli","Palermo","Roma","Torino","Venezia","Tutte","Nazionale"};
       
         /// <summary>
         /// pos must be a valid index into lista_combinazioni, or the lookup throws here, before the
@@ -163,7 +163,7 @@ namespace sistemi_free.sistemi
             numeri[88] = view.FindViewById<TextView>(Resource.Id.textView89);
             numeri[89] = view.FindViewById<TextView>(Resource.Id.textView90);
 
-            // These checkboxes are filled in the order nazionale, bari … venezia, tutte. ruote_
+            // These checkboxes are filled in the order nazionale, bari … venezia, tutte. nomi_ruote
             // lists the same names in a different order.
             ruote[0] = view.FindViewById<CheckBox>(Resource.Id.nazionale);
             ruote[1] = view.FindViewById<CheckBox>(Resource.Id.bari);
@@ -284,7 +284,7 @@ namespace sistemi_free.sistemi
             dividi_valori(lotto.terno, ref costo_terno);
             dividi_valori(lotto.quaterna, ref costo_quaterna);
             dividi_valori(lotto.cinquina, ref costo_cinquina);
-            // ruote holds nazionale first, then Bari..Tutte as ruote_: index + 1, Nazionale to 0.
+            // ruote holds nazionale first, then Bari..Tutte as nomi_ruote: index + 1, Nazionale to 0.
             // An unknown name ticks Bari.
             ruote[(ritorna_ruota(lotto.ruota) + 1) % 12].Checked = true;
             carica_ruote(lotto.ruota);
@@ -455,87 +455,87 @@ namespace sistemi_free.sistemi
         /// </summary>
         private float costo_estrazione(CheckBox[] che, ref bool[] giocata)
         {
-            float intero = 0;
+            float totale = 0;
             // giocata is always replaced by a new array of 13 entries. Whatever the caller passed
             // in is discarded, and the array marks exactly which boxes were ticked.
             giocata = new bool[13];
             if (che[0].Checked)
             {
-                intero = intero + 200;
+                totale = totale + 200;
                 giocata[0] = true;
             }
             if (che[1].Checked)
             {
-                intero = intero + 100;
+                totale = totale + 100;
                 giocata[1] = true;
             }
             if (che[2].Checked)
             {
-                intero = intero + 50;
+                totale = totale + 50;
                 giocata[2] = true;
             }
             if (che[3].Checked)
             {
-                intero = intero + 20;
+                totale = totale + 20;
                 giocata[3] = true;
             }
             if (che[4].Checked)
             {
-                intero = intero + 10;
+                totale = totale + 10;
                 giocata[4] = true;
             }
             if (che[5].Checked)
             {
-                intero = intero + 5;
+                totale = totale + 5;
                 giocata[5] = true;
             }
             if (che[6].Checked)
             {
-                intero = intero + 3;
+                totale = totale + 3;
                 giocata[6] = true;
             }
             if (che[7].Checked)
             {
-                intero = intero + 2;
+                totale = totale + 2;
                 giocata[7] = true;
             }
             if (che[8].Checked)
             {
-                intero = intero + 1;
+                totale = totale + 1;
                 giocata[8] = true;
             }
             if (che[9].Checked)
             {
                 // Small amounts are added as floats, so a sum such as 0.1 + 0.2 may not be exactly
                 // 0.3.
-                intero = intero + 0.5f;
+                totale = totale + 0.5f;
                 giocata[9] = true;
             }
             if (che[10].Checked)
             {
-                intero = intero + 0.2f;
+                totale = totale + 0.2f;
                 giocata[10] = true;
             }
             if (che[11].Checked)
             {
-                intero = intero + 0.1f;
+                totale = totale + 0.1f;
                 giocata[11] = true;
             }
             if (che[12].Checked)
             {
-                intero = intero + 0.05f;
+                totale = totale + 0.05f;
                 giocata[12] = true;
             }
-            return intero;
+            return totale;
         }
         /// <summary>
-        /// Returns the position of nome in ruote_, comparing with exact, case-sensitive string
+        /// Returns the position of nome in nomi_ruote, comparing with exact, case-sensitive string
         /// equality. An unmatched name or null returns 0, the same value as "Bari".
         /// </summary>
         private int ritorna_ruota(string nome)
         {
-            for (int a = 0; a < ruote_.Length; a++)
-                if (nome == ruote_[a])
+            for (int a = 0; a < nomi_ruote.Length; a++)
+                if (nome == nomi_ruote[a])
                     return a;
             return 0;
         }

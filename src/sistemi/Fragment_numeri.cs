@@ -25,7 +25,7 @@ namespace sistemi_free.sistemi
         /// These are static, so the values set by the last fragment created apply to every
         /// instance.
         /// </summary>
-        public static int NUMERO_COMBINAZIONI;
+        public static int NUMERI_SISTEMA;
         public static int MASSIMO_COMBINAZIONI;
 
         readonly TextView[] numeri = new TextView[90];
@@ -61,7 +61,7 @@ namespace sistemi_free.sistemi
             {
                 case Class_operazioni.enum_sistemi.personalizzato15:
 
-                    NUMERO_COMBINAZIONI = 15;
+                    NUMERI_SISTEMA = 15;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers15;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -74,7 +74,7 @@ namespace sistemi_free.sistemi
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato20:
 
-                    NUMERO_COMBINAZIONI = 20;
+                    NUMERI_SISTEMA = 20;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers20;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -85,7 +85,7 @@ namespace sistemi_free.sistemi
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato25:
 
-                    NUMERO_COMBINAZIONI = 25;
+                    NUMERI_SISTEMA = 25;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers25;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -96,7 +96,7 @@ namespace sistemi_free.sistemi
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato30:
 
-                    NUMERO_COMBINAZIONI = 30;
+                    NUMERI_SISTEMA = 30;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers30;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -107,7 +107,7 @@ namespace sistemi_free.sistemi
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato35:
 
-                    NUMERO_COMBINAZIONI = 35;
+                    NUMERI_SISTEMA = 35;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers35;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -118,7 +118,7 @@ namespace sistemi_free.sistemi
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato40:
 
-                    NUMERO_COMBINAZIONI = 40;
+                    NUMERI_SISTEMA = 40;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers40;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -129,7 +129,7 @@ namespace sistemi_free.sistemi
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato45:
 
-                    NUMERO_COMBINAZIONI = 45;
+                    NUMERI_SISTEMA = 45;
                     MASSIMO_COMBINAZIONI = c.massimo_sistema_pers45;
 
                     view = inflater.Inflate(Resource.Layout.FragmentSistemiPersonalizzati, container, false);
@@ -312,7 +312,7 @@ namespace sistemi_free.sistemi
 
                             // A saved value already in the selection is skipped, so loading
                             // several lists never adds duplicates. This merge does not check the
-                            // NUMERO_COMBINAZIONI limit that numeri_click enforces.
+                            // NUMERI_SISTEMA limit that numeri_click enforces.
                             for (int k = 0; k < MainActivity.SISTEMA_GLOBALE.numeri.Length; k++)
                             {
                                 if (MainActivity.SISTEMA_GLOBALE.numeri[k] == MainActivity.LISTA_NUMERI_SALVATI[i].numeri[j])
@@ -403,7 +403,7 @@ namespace sistemi_free.sistemi
         {
             int[] num_t = new int[] { };
 
-            for (int i = 0; i < NUMERO_COMBINAZIONI; i++)
+            for (int i = 0; i < NUMERI_SISTEMA; i++)
             {
 
                 bool esito = false;
@@ -411,7 +411,7 @@ namespace sistemi_free.sistemi
 
 
                 // Each pick is redrawn until it differs from every earlier one. This ends only
-                // because NUMERO_COMBINAZIONI (at most 45) stays below the 90 possible values.
+                // because NUMERI_SISTEMA (at most 45) stays below the 90 possible values.
                 do
                 {
 
@@ -525,12 +525,12 @@ namespace sistemi_free.sistemi
             if (!controllo)
             {
 
-                // A new number is refused once the selection already holds NUMERO_COMBINAZIONI
+                // A new number is refused once the selection already holds NUMERI_SISTEMA
                 // entries. A deselect is still allowed, because that path never reaches this
                 // check.
-                if (MainActivity.SISTEMA_GLOBALE.numeri.Length == NUMERO_COMBINAZIONI)
+                if (MainActivity.SISTEMA_GLOBALE.numeri.Length == NUMERI_SISTEMA)
                 {
-                    Android.Widget.Toast.MakeText(attivita, "hai raggiunto il numero massimo di " + NUMERO_COMBINAZIONI + " combinazioni", Android.Widget.ToastLength.Long).Show();
+                    Android.Widget.Toast.MakeText(attivita, "hai raggiunto il numero massimo di " + NUMERI_SISTEMA + " combinazioni", Android.Widget.ToastLength.Long).Show();
 
                     return;
                 }

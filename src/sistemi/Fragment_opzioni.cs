@@ -35,7 +35,7 @@ namespace sistemi_free.sistemi
         /// other classes that read them.
         /// </summary>
         public static int MASSIMO_COMBINAZIONI=new int();
-        public static int NUMERO_COMBINAZIONI = new int();
+        public static int NUMERI_SISTEMA = new int();
 
         private EditText edit_salva;
         private CheckBox[] ruota;
@@ -64,43 +64,43 @@ namespace sistemi_free.sistemi
             {
 
                 case Class_operazioni.enum_sistemi.personalizzato15:
-                    NUMERO_COMBINAZIONI = 15;
+                    NUMERI_SISTEMA = 15;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers15;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato20:
-                    NUMERO_COMBINAZIONI = 20;
+                    NUMERI_SISTEMA = 20;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers20;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato25:
-                    NUMERO_COMBINAZIONI = 25;
+                    NUMERI_SISTEMA = 25;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers25;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato30:
-                    NUMERO_COMBINAZIONI = 30;
+                    NUMERI_SISTEMA = 30;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers30;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato35:
-                    NUMERO_COMBINAZIONI = 35;
+                    NUMERI_SISTEMA = 35;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers35;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato40:
-                    NUMERO_COMBINAZIONI = 40;
+                    NUMERI_SISTEMA = 40;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers40;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
                     break;
                 case Class_operazioni.enum_sistemi.personalizzato45:
-                    NUMERO_COMBINAZIONI = 45;
+                    NUMERI_SISTEMA = 45;
                     MASSIMO_COMBINAZIONI = a.massimo_sistema_pers45;
                     view = inflater.Inflate(Resource.Layout.fragment_opzioni_15, container, false);
                     carica_sistemi_3gen(view);
@@ -407,12 +407,12 @@ namespace sistemi_free.sistemi
          
             // The expected count is read from Fragment_numeri, not from this class. Its static
             // value has to match the system type in use.
-            if(MainActivity.SISTEMA_GLOBALE.numeri.Length!=Fragment_numeri.NUMERO_COMBINAZIONI)
+            if(MainActivity.SISTEMA_GLOBALE.numeri.Length!=Fragment_numeri.NUMERI_SISTEMA)
                 
             {
                 Toast.MakeText(Android.App.Application.Context, "Hai inserito "+
                     MainActivity.SISTEMA_GLOBALE.numeri.Length.ToString()+" numeri invece di " 
-                    + Fragment_numeri.NUMERO_COMBINAZIONI.ToString(), ToastLength.Long).Show();
+                    + Fragment_numeri.NUMERI_SISTEMA.ToString(), ToastLength.Long).Show();
                 return;
             }
             // Counts the selected wheels. Only whether the count is zero matters.
@@ -436,8 +436,8 @@ namespace sistemi_free.sistemi
 
             // The empty arrays and the list are passed by ref to the generation step, which fills
             // them. They are then handed on to build the system.
-            struttura_sistema_lotto[] num_lososti=new struttura_sistema_lotto[0];
-            struttura_sistema_lotto[] num_vietati = new struttura_sistema_lotto[0];
+            struttura_sistema_lotto[] preferiti=new struttura_sistema_lotto[0];
+            struttura_sistema_lotto[] preferiti_fissi = new struttura_sistema_lotto[0];
 
             List<struttura_sistema_lotto[]> combinazioni = new List<struttura_sistema_lotto[]>();
 
@@ -447,7 +447,7 @@ namespace sistemi_free.sistemi
             // A false result stops everything here, so SISTEMA_GLOBALE is only replaced after a
             // successful generation.
             bool b = x.elabora_3gen_versione1(MainActivity.opzioni_compilatore
-                ,ref num_lososti, ref num_vietati, ref combinazioni, MainActivity.SISTEMA_GLOBALE);
+                ,ref preferiti, ref preferiti_fissi, ref combinazioni, MainActivity.SISTEMA_GLOBALE);
 
             if (!b)
             {
@@ -457,7 +457,7 @@ namespace sistemi_free.sistemi
 
 
             MainActivity.SISTEMA_GLOBALE = x.ritorna_sistema_3generazione_versione1(MainActivity.opzioni_compilatore
-                , ref quote, num_lososti, num_vietati, combinazioni, MainActivity.SISTEMA_GLOBALE);
+                , ref quote, preferiti, preferiti_fissi, combinazioni, MainActivity.SISTEMA_GLOBALE);
 
             // The call below still runs when fewer tickets were produced than requested. The
             // warning only tells the user, and the shorter list is shown.

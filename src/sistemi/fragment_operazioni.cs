@@ -34,19 +34,19 @@ namespace sistemi_free.sistemi
 		private RadioButton rad_an_me;
 		private RadioButton rad_an_me_gi;
 
-		private TextView d2;
-		private TextView d3;
-		private TextView d4;
-		private TextView d5;
-		private TextView d51;
-		private TextView d6;
+		private TextView test_ambo;
+		private TextView test_terno;
+		private TextView test_quaterna;
+		private TextView test_cinquina;
+		private TextView test_vin_due;
+		private TextView test_vin_tre;
 
-		private TextView s0;
-		private TextView s1;
-		private TextView s2;
-		private TextView s3;
-		private TextView s4;
-		private TextView s5;
+		private TextView test_vin_quattro;
+		private TextView test_vin_cinque;
+		private TextView test_vin_due_tutte;
+		private TextView test_vin_tre_tutte;
+		private TextView test_vin_quattro_tutte;
+		private TextView test_vin_cinque_tutte;
 
 		/// <summary>
 		/// These views are public static so other code can refresh the totals. They refer to
@@ -140,19 +140,19 @@ namespace sistemi_free.sistemi
 			esegui_test.Click += Esegui_test_Click;
 
 
-			d2 = view.FindViewById<TextView>(Resource.Id.test_d2);
-			d3 = view.FindViewById<TextView>(Resource.Id.test_d3);
-			d4 = view.FindViewById<TextView>(Resource.Id.test_d4);
-			d5 = view.FindViewById<TextView>(Resource.Id.test_d5);
-			d51 = view.FindViewById<TextView>(Resource.Id.test_d51);
-			d6 = view.FindViewById<TextView>(Resource.Id.test_d6);
+			test_ambo = view.FindViewById<TextView>(Resource.Id.test_d2);
+			test_terno = view.FindViewById<TextView>(Resource.Id.test_d3);
+			test_quaterna = view.FindViewById<TextView>(Resource.Id.test_d4);
+			test_cinquina = view.FindViewById<TextView>(Resource.Id.test_d5);
+			test_vin_due = view.FindViewById<TextView>(Resource.Id.test_d51);
+			test_vin_tre = view.FindViewById<TextView>(Resource.Id.test_d6);
 
-			s0 = view.FindViewById<TextView>(Resource.Id.test_s0);
-			s1 = view.FindViewById<TextView>(Resource.Id.test_s1);
-			s2 = view.FindViewById<TextView>(Resource.Id.test_s2);
-			s3 = view.FindViewById<TextView>(Resource.Id.test_s3);
-			s4 = view.FindViewById<TextView>(Resource.Id.test_s4);
-			s5 = view.FindViewById<TextView>(Resource.Id.test_s5);
+			test_vin_quattro = view.FindViewById<TextView>(Resource.Id.test_s0);
+			test_vin_cinque = view.FindViewById<TextView>(Resource.Id.test_s1);
+			test_vin_due_tutte = view.FindViewById<TextView>(Resource.Id.test_s2);
+			test_vin_tre_tutte = view.FindViewById<TextView>(Resource.Id.test_s3);
+			test_vin_quattro_tutte = view.FindViewById<TextView>(Resource.Id.test_s4);
+			test_vin_cinque_tutte = view.FindViewById<TextView>(Resource.Id.test_s5);
 
 
 
@@ -237,19 +237,19 @@ namespace sistemi_free.sistemi
 				res = test.esegui_test(MainActivity.SISTEMA_GLOBALE.lista_combinazioni, anno, ref eseguito);
 				if (eseguito == false) return;
 
-				d2.Text = " " + res.ambo.ToString();
-				d3.Text = " " + res.terno.ToString();
-				d4.Text = " " + res.quaterna.ToString();
-				d5.Text = " " + res.cinquina.ToString();
-				d51.Text = " " + res.vin_due.ToString("0.00") + " Euro";
-				d6.Text = " " + res.vin_tre.ToString("0.00") + " Euro";
+				test_ambo.Text = " " + res.ambo.ToString();
+				test_terno.Text = " " + res.terno.ToString();
+				test_quaterna.Text = " " + res.quaterna.ToString();
+				test_cinquina.Text = " " + res.cinquina.ToString();
+				test_vin_due.Text = " " + res.vin_due.ToString("0.00") + " Euro";
+				test_vin_tre.Text = " " + res.vin_tre.ToString("0.00") + " Euro";
 
-				s0.Text = " " + res.vin_quattro.ToString("0.00") + " Euro";
-				s1.Text = " " + res.vin_cinque.ToString("0.00") + " Euro";
-				s2.Text = " " + res.vin_due_tutte.ToString("0.00") + " Euro";
-				s3.Text = " " + res.vin_tre_tutte.ToString("0.00") + " Euro";
-				s4.Text = " " + res.vin_quattro_tutte.ToString("0.00") + " Euro";
-				s5.Text = " " + res.vin_cinque_tutte.ToString("0.00") + " Euro";
+				test_vin_quattro.Text = " " + res.vin_quattro.ToString("0.00") + " Euro";
+				test_vin_cinque.Text = " " + res.vin_cinque.ToString("0.00") + " Euro";
+				test_vin_due_tutte.Text = " " + res.vin_due_tutte.ToString("0.00") + " Euro";
+				test_vin_tre_tutte.Text = " " + res.vin_tre_tutte.ToString("0.00") + " Euro";
+				test_vin_quattro_tutte.Text = " " + res.vin_quattro_tutte.ToString("0.00") + " Euro";
+				test_vin_cinque_tutte.Text = " " + res.vin_cinque_tutte.ToString("0.00") + " Euro";
 			}
 
 			if (rad_an_me.Checked == true)
@@ -257,19 +257,19 @@ namespace sistemi_free.sistemi
 				res = test.esegui_test(MainActivity.SISTEMA_GLOBALE.lista_combinazioni, anno, mese, ref eseguito);
 				if (eseguito == false) return;
 
-				d2.Text = " " + res.ambo.ToString();
-				d3.Text = " " + res.terno.ToString();
-				d4.Text = " " + res.quaterna.ToString();
-				d5.Text = " " + res.cinquina.ToString();
-				d51.Text = " " + res.vin_due.ToString("0.00") + " Euro";
-				d6.Text = " " + res.vin_tre.ToString("0.00") + " Euro";
+				test_ambo.Text = " " + res.ambo.ToString();
+				test_terno.Text = " " + res.terno.ToString();
+				test_quaterna.Text = " " + res.quaterna.ToString();
+				test_cinquina.Text = " " + res.cinquina.ToString();
+				test_vin_due.Text = " " + res.vin_due.ToString("0.00") + " Euro";
+				test_vin_tre.Text = " " + res.vin_tre.ToString("0.00") + " Euro";
 
-				s0.Text = " " + res.vin_quattro.ToString("0.00") + " Euro";
-				s1.Text = " " + res.vin_cinque.ToString("0.00") + " Euro";
-				s2.Text = " " + res.vin_due_tutte.ToString("0.00") + " Euro";
-				s3.Text = " " + res.vin_tre_tutte.ToString("0.00") + " Euro";
-				s4.Text = " " + res.vin_quattro_tutte.ToString("0.00") + " Euro";
-				s5.Text = " " + res.vin_cinque_tutte.ToString("0.00") + " Euro";
+				test_vin_quattro.Text = " " + res.vin_quattro.ToString("0.00") + " Euro";
+				test_vin_cinque.Text = " " + res.vin_cinque.ToString("0.00") + " Euro";
+				test_vin_due_tutte.Text = " " + res.vin_due_tutte.ToString("0.00") + " Euro";
+				test_vin_tre_tutte.Text = " " + res.vin_tre_tutte.ToString("0.00") + " Euro";
+				test_vin_quattro_tutte.Text = " " + res.vin_quattro_tutte.ToString("0.00") + " Euro";
+				test_vin_cinque_tutte.Text = " " + res.vin_cinque_tutte.ToString("0.00") + " Euro";
 			}
 
 			if (rad_an_me_gi.Checked == true)
@@ -277,19 +277,19 @@ namespace sistemi_free.sistemi
 				res = test.esegui_test(MainActivity.SISTEMA_GLOBALE.lista_combinazioni, anno, mese, giorno, ref eseguito);
 				if (eseguito == false) return;
 
-				d2.Text = " " + res.ambo.ToString();
-				d3.Text = " " + res.terno.ToString();
-				d4.Text = " " + res.quaterna.ToString();
-				d5.Text = " " + res.cinquina.ToString();
-				d51.Text = " " + res.vin_due.ToString("0.00") + " Euro";
-				d6.Text = " " + res.vin_tre.ToString("0.00") + " Euro";
+				test_ambo.Text = " " + res.ambo.ToString();
+				test_terno.Text = " " + res.terno.ToString();
+				test_quaterna.Text = " " + res.quaterna.ToString();
+				test_cinquina.Text = " " + res.cinquina.ToString();
+				test_vin_due.Text = " " + res.vin_due.ToString("0.00") + " Euro";
+				test_vin_tre.Text = " " + res.vin_tre.ToString("0.00") + " Euro";
 
-				s0.Text = " " + res.vin_quattro.ToString("0.00") + " Euro";
-				s1.Text = " " + res.vin_cinque.ToString("0.00") + " Euro";
-				s2.Text = " " + res.vin_due_tutte.ToString("0.00") + " Euro";
-				s3.Text = " " + res.vin_tre_tutte.ToString("0.00") + " Euro";
-				s4.Text = " " + res.vin_quattro_tutte.ToString("0.00") + " Euro";
-				s5.Text = " " + res.vin_cinque_tutte.ToString("0.00") + " Euro";
+				test_vin_quattro.Text = " " + res.vin_quattro.ToString("0.00") + " Euro";
+				test_vin_cinque.Text = " " + res.vin_cinque.ToString("0.00") + " Euro";
+				test_vin_due_tutte.Text = " " + res.vin_due_tutte.ToString("0.00") + " Euro";
+				test_vin_tre_tutte.Text = " " + res.vin_tre_tutte.ToString("0.00") + " Euro";
+				test_vin_quattro_tutte.Text = " " + res.vin_quattro_tutte.ToString("0.00") + " Euro";
+				test_vin_cinque_tutte.Text = " " + res.vin_cinque_tutte.ToString("0.00") + " Euro";
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace sistemi_free.sistemi
 			}
 
 
-			int tipo_salvataggio = 0;
+			int esito_salvataggio = 0;
 
 			Class_operazioni.enum_sistemi tipo_sistema = MainActivity.SISTEMA_GLOBALE.tipo_sistema;
 
@@ -430,9 +430,9 @@ namespace sistemi_free.sistemi
 
 			// New saves go to the project folder as "<name>.s". The name has already been checked
 			// by controllo_testo_salvataggio, so it contains none of the path separators.
-			tipo_salvataggio = operazioni.salva_sistema(MainActivity.percorso_cartella_progetti + "/" + edit_salva.Text + ".s", ref MainActivity.SISTEMA_GLOBALE);
+			esito_salvataggio = operazioni.salva_sistema(MainActivity.percorso_cartella_progetti + "/" + edit_salva.Text + ".s", ref MainActivity.SISTEMA_GLOBALE);
 
-			if (tipo_salvataggio == 0)
+			if (esito_salvataggio == 0)
 			{
 				// the file shown, so saving again under this name overwrites it
 				nome_salvataggio.Text = edit_salva.Text;

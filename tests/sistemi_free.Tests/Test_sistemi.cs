@@ -54,7 +54,7 @@ namespace sistemi_free.Tests
             }
             Assert.Contains("[activity] Activity_sistemi", eventi);
             Assert.Empty(MainActivity.SISTEMA_GLOBALE.numeri);
-            Assert.Equal(numeri_sistema, Fragment_numeri.NUMERO_COMBINAZIONI);
+            Assert.Equal(numeri_sistema, Fragment_numeri.NUMERI_SISTEMA);
             Assert.Equal("sistema personalizzato " + numeri_sistema, MainActivity.SISTEMA_GLOBALE.tipo_sistema_testo);
         }
 
