@@ -213,12 +213,12 @@ namespace sistemi_free.Tests
         [InlineData("Sistemi free@3@sistema personalizzato 15@@@@@True", 10)]
         public void carica_sistema_codici(string contenuto, int atteso)
         {
-            string x = Path.Combine(Dispositivo.radice, "x.s");
+            string percorso = Path.Combine(Dispositivo.radice, "x.s");
             Directory.CreateDirectory(Dispositivo.radice);
-            File.Delete(x);
-            if (contenuto != null) File.WriteAllText(x, contenuto);
+            File.Delete(percorso);
+            if (contenuto != null) File.WriteAllText(percorso, contenuto);
             sistema s = new sistema();
-            Assert.Equal(atteso, new Class_operazioni().carica_sistema(x, ref s));
+            Assert.Equal(atteso, new Class_operazioni().carica_sistema(percorso, ref s));
         }
 
         [Theory]

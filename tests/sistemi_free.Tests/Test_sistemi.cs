@@ -232,11 +232,11 @@ namespace sistemi_free.Tests
             Assert.Contains("[toast] Sistema salvato", Dispositivo.esegui("type edit_salva due", "tap but_salva"));
             Assert.Contains("[toast] Esiste già un salvataggio con questo nome", Dispositivo.esegui("type edit_salva uno", "tap but_salva"));
 
-            string file = File.ReadAllText(Path.Combine(MainActivity.percorso_cartella_progetti, "due.s"));
-            Assert.StartsWith("Sistemi free@2@sistema personalizzato 15@" + string.Join(";", MainActivity.SISTEMA_GLOBALE.numeri), file);
-            Assert.Equal(schedine.Count, file.Split('@')[4].Split(';').Length);
+            string contenuto = File.ReadAllText(Path.Combine(MainActivity.percorso_cartella_progetti, "due.s"));
+            Assert.StartsWith("Sistemi free@2@sistema personalizzato 15@" + string.Join(";", MainActivity.SISTEMA_GLOBALE.numeri), contenuto);
+            Assert.Equal(schedine.Count, contenuto.Split('@')[4].Split(';').Length);
             // options row 10: ambi vertibili
-            Assert.Equal("True", file.Split('@')[5].Split(';')[10]);
+            Assert.Equal("True", contenuto.Split('@')[5].Split(';')[10]);
         }
 
         // the generator as Elabora joins it, on numbers 1, 4, 7 … 88 and the Bari wheel
@@ -253,13 +253,13 @@ namespace sistemi_free.Tests
         {
             sistema sit = new sistema { numeri = trenta, ruote = new bool[12], lista_combinazioni = new List<struttura_sistema_lotto>() };
             sit.ruote[0] = true;
-            var x = new Class_elaboratore_combinazioni();
+            var elaboratore = new Class_elaboratore_combinazioni();
             var preferiti = new struttura_sistema_lotto[0];
             var fissi = new struttura_sistema_lotto[0];
             var normali = new List<struttura_sistema_lotto[]>();
             string[] quote = new string[0];
-            bool ok = x.elabora_3gen_versione1(op, ref preferiti, ref fissi, ref normali, sit);
-            lista = ok ? x.ritorna_sistema_3generazione_versione1(op, ref quote, preferiti, fissi, normali, sit).lista_combinazioni : null;
+            bool ok = elaboratore.elabora_3gen_versione1(op, ref preferiti, ref fissi, ref normali, sit);
+            lista = ok ? elaboratore.ritorna_sistema_3generazione_versione1(op, ref quote, preferiti, fissi, normali, sit).lista_combinazioni : null;
             return ok;
         }
 
