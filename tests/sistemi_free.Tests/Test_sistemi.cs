@@ -171,13 +171,18 @@ namespace sistemi_free.Tests
             Assert.Equal(250f, numero("test_d51"), 1);
         }
 
-        [Fact]
-        public async Task elabora_con_esclusi_e_preferiti_finisce_senza_numeri_esclusi()
+        // numbers 1-20 in the 20-number editor, then the Opzioni steps given, 3 preferred of 5 tickets on Bari
+        static void venti_numeri_tre_preferiti(params string[] opzioni)
         {
             apri("btn_pers20");
             Dispositivo.esegui(Enumerable.Range(1, 20).Select(n => "tap Numero_" + n).ToArray());
-            Dispositivo.esegui("tab 1", "tap Button_Preferiti", "tap Switch_consecutivi_pre", "back", "tap Button_esclusi", "tap escludi_1_10", "back",
-                "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 3", "back", "tap checkruotaBA", "seek SbSchedine_15 4");
+            Dispositivo.esegui(opzioni.Prepend("tab 1").Concat(new[] { "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 3", "back", "tap checkruotaBA", "seek SbSchedine_15 4" }).ToArray());
+        }
+
+        [Fact]
+        public async Task elabora_con_esclusi_e_preferiti_finisce_senza_numeri_esclusi()
+        {
+            venti_numeri_tre_preferiti("tap Button_Preferiti", "tap Switch_consecutivi_pre", "back", "tap Button_esclusi", "tap escludi_1_10", "back");
             // Elabora runs on the main thread: a loop that does not end fails here with a TimeoutException
             string testo = await Task.Run(() => Dispositivo.esegui("tap Button_elabora")).WaitAsync(TimeSpan.FromMinutes(2));
             Assert.Contains("[toast] Combinazioni aggiornate", testo);
@@ -188,12 +193,9 @@ namespace sistemi_free.Tests
         [Fact]
         public void elabora_con_somma_preferita_sceglie_i_numeri_entro_lo_scarto()
         {
-            apri("btn_pers20");
-            Dispositivo.esegui(Enumerable.Range(1, 20).Select(n => "tap Numero_" + n).ToArray());
             // maggiore, then uguale 10 with scarto 5: the preferred numbers are 5 to 15
-            Dispositivo.esegui("tab 1", "tap Button_Preferiti", "tap Switch_somma_pre", "tap Radio_tipo_somma_maggiore_pre", "tap Radio_tipo_somma_uguale_pre",
-                "type Edit_somma_pre 10", "type Edit_somma_scarto_pre 5", "back",
-                "tap button_tipo_elaborazione", "seek seekBar_selezione_preferiti 3", "back", "tap checkruotaBA", "seek SbSchedine_15 4");
+            venti_numeri_tre_preferiti("tap Button_Preferiti", "tap Switch_somma_pre", "tap Radio_tipo_somma_maggiore_pre", "tap Radio_tipo_somma_uguale_pre",
+                "type Edit_somma_pre 10", "type Edit_somma_scarto_pre 5", "back");
             Assert.Contains("[toast] Combinazioni aggiornate", Dispositivo.esegui("tap Button_elabora"));
             Assert.All(schedine.Take(3).SelectMany(numeri), n => Assert.InRange(n, 5, 15));
         }
