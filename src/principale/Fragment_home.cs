@@ -482,10 +482,6 @@ namespace sistemi_free.principale
                     numeri = 5;
                     break;
             }
-            // Stored before the thread starts so the edit and save handlers trim to this count
-            // even while the animation runs; a second tap during a run changes it even though that
-            // run is ignored.
-            numeri_attivi = numeri;
             // thread 1
             var t = new Thread(() => { try { progesso_generatore(numeri); } catch (Exception) { } });
             t.Start();
@@ -549,7 +545,9 @@ namespace sistemi_free.principale
 
             // Set only after the visibility posts, so while the flag is true the UI already shows
             // the right number of slots; it is cleared only at the very end, after the blink
-            // sequence.
+            // sequence. The count is stored only for a run that starts, so the edit and save
+            // handlers trim to the slots shown; a tap during a run changes nothing.
+            numeri_attivi = num;
             gen_attivo = true;
 
 
