@@ -298,14 +298,6 @@ namespace sistemi_free
         //-----1.
         public int salva_sistema(string percorso,ref sistema sit)
         {
-            // Any existing file is removed and an empty one created before the null checks, so
-            // when this returns 1 the path holds an empty file rather than the previous save.
-            if (File.Exists(percorso))
-            {
-                File.Delete(percorso);
-            }
-            File.Create(percorso).Dispose();
-
             // Return codes: 0 saved, 1 a required field is null, 2 any exception while building or
             // writing the text.
             if (sit.lista_combinazioni == null) { return 1; }
@@ -422,6 +414,14 @@ namespace sistemi_free
                         testo += sit.ruote[i];
                     }
                 }
+
+                // Any existing file is replaced only once the whole text is built, so a null
+                // field or a failure above leaves the previous save as it was.
+                if (File.Exists(percorso))
+                {
+                    File.Delete(percorso);
+                }
+                File.Create(percorso).Dispose();
 
                 classi.Class_io cls_io = new classi.Class_io();
                 cls_io.scrivi_testo(percorso, testo);
@@ -1120,14 +1120,8 @@ namespace sistemi_free
         //-----7.
         public int salva_schedina(string percorso, stru_schedina sche)
         {
-            // As with salva_sistema, any old file is deleted and an empty one created before
-            // writing. Return codes: 0 saved, 2 any exception.
-            if (File.Exists(percorso))
-            {
-                File.Delete(percorso);
-            }
-            File.Create(percorso).Dispose();
-
+            // As with salva_sistema, any old file is replaced only once the text is built.
+            // Return codes: 0 saved, 2 any exception.
             try
             {
                 // Fourteen '@' fields: tag, version, numbers, determinato, wheels, then play flags
@@ -1235,6 +1229,14 @@ namespace sistemi_free
                 testo += sche.costo_schedina;
                 testo += "@";
                 testo += sche.massima_vincita;
+
+                // Any existing file is replaced only once the whole text is built, so a null
+                // field or a failure above leaves the previous save as it was.
+                if (File.Exists(percorso))
+                {
+                    File.Delete(percorso);
+                }
+                File.Create(percorso).Dispose();
 
                 classi.Class_io cls_io = new classi.Class_io();
                 cls_io.scrivi_testo(percorso, testo);
