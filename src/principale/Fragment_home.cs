@@ -433,9 +433,9 @@ namespace sistemi_free.principale
 
         private void Edit_generatore_Click(object sender,EventArgs e)
         {
-            // numeri_generati turns true only after the first complete run, so the slip cannot
-            // open on values from an unfinished animation. Later runs leave it true, even while a
-            // new animation is still going.
+            // numeri_generati turns true only after the first complete run, and gen_attivo holds
+            // during every run, so the slip never opens on values from an unfinished animation.
+            if (gen_attivo) return;
             if (!numeri_generati)
             {
                 Android.Widget.Toast.MakeText(attivita.ApplicationContext, "Genera i numeri", ToastLength.Long).Show();

@@ -32,10 +32,11 @@ namespace sistemi_free.Tests
             Assert.Equal(3, gruppo.numeri.Distinct().Count());
             Assert.All(gruppo.numeri, n => Assert.InRange(int.Parse(n), 1, 90));
 
-            // a tap during a run is ignored, and so is its count
+            // a tap during a run is ignored, and so is its count; the slip waits for the run's end
             Device.TimeoutMs = 0;
-            Dispositivo.esegui("tap numeri25", "wait 100", "tap numeri10");
+            string durante = Dispositivo.esegui("tap numeri25", "wait 100", "tap numeri10", "tap edit_numero_generatore");
             Device.TimeoutMs = 30000;
+            Assert.DoesNotContain("[activity]", durante);
             Dispositivo.esegui("wait 10", "tap sav_numeri_random");
             Assert.Equal(5, MainActivity.LISTA_NUMERI_SALVATI[^1].numeri.Length);
         }
