@@ -343,7 +343,7 @@ namespace sistemi_free
                 case 10:
                     // Example: with 10 numbers and 2 ambi, euro.ambo = 2 * 5.22 = 10.44.
                     euro.ambo = ambo*5.22f;
-                    euro.terno = terno*32.25f;
+                    euro.terno = terno*35.25f;
                     euro.quaterna = quaterna*537.14f;
                     euro.cinquina = cinquina*22380.95f;
                     break;
@@ -351,7 +351,7 @@ namespace sistemi_free
                     euro.ambo = ambo * 6.53f;
                     euro.terno = terno * 50.36f;
                     euro.quaterna = quaterna * 895.24f;
-                    euro.cinquina = cinquina * 47619f;
+                    euro.cinquina = cinquina * 44761.90f;
                     break;
                 case 8:
                     euro.ambo = ambo * 8.39f;

@@ -335,7 +335,7 @@ namespace sistemi_free.vin {
 				case 10:
 					vincit.estratto = estratto * 1.12f;
 					vincit.ambo = ambo * 5.22f;
-					vincit.terno = terno * 32.25f;
+					vincit.terno = terno * 35.25f;
 					vincit.quaterna = quaterna * 537.14f;
 					vincit.cinquina = cinquina * 22380.95f;
 					break;
@@ -345,7 +345,7 @@ namespace sistemi_free.vin {
 					vincit.ambo = ambo * 6.53f;
 					vincit.terno = terno * 50.36f;
 					vincit.quaterna = quaterna * 895.24f;
-					vincit.cinquina = cinquina * 47619f;
+					vincit.cinquina = cinquina * 44761.90f;
 					break;
 
 				case 8:

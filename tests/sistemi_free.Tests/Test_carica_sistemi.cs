@@ -159,6 +159,12 @@ namespace sistemi_free.Tests
             Dispositivo.esegui("back", "tap imageButton_vincita_" + (3 - v));
             Assert.Equal("Totale Euro Ruota=0 Tutte=0", testo("tot_euro"));
             Assert.Equal("Nessuna vincita", testo("riga_controllo_vincite"));
+
+            // the same 3 hits on a ticket of 10 numbers: 3 estratti x 1.12 and 1 terno x 35.25
+            Dispositivo.avvia(pulisci: true);
+            salva("dieci", nuovo(new[] { "24", "14", "7", "2", "4", "5", "8", "11", "12", "13" }));
+            Dispositivo.esegui("menu Openfile", "tap imageButton_vincita_1");
+            Assert.StartsWith("Totale Euro Ruota=" + 38.61f + " ", testo("tot_euro"));
         }
 
         [Fact]

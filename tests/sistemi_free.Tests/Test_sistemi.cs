@@ -161,14 +161,16 @@ namespace sistemi_free.Tests
         [Fact]
         public void test_su_un_giorno_paga_ogni_misura_di_schedina()
         {
-            // Bari of 30/12/2021: 34 67 53 50 79; a cinquina on 9 numbers, an ambo on 2
+            // Bari of 30/12/2021: 34 67 53 50 79; a cinquina on 9 numbers, an ambo on 2, a terno on 10
             apri_sistema(new struttura_sistema_lotto { combinazione = "34,67,53,50,79,1,2,3,4,".Split(','), cinquina = 1, ruota = "Bari" },
-                new struttura_sistema_lotto { combinazione = "34,67,,,,,,,,".Split(','), ambo = 1, ruota = "Bari" });
+                new struttura_sistema_lotto { combinazione = "34,67,,,,,,,,".Split(','), ambo = 1, ruota = "Bari" },
+                new struttura_sistema_lotto { combinazione = "34,67,53,1,2,3,4,5,6,7".Split(','), terno = 1, ruota = "Bari" });
             Dispositivo.esegui("tab 3", "tap r_anno_mese_giorno", "pick spi_anno 0", "pick spi_mese 11", "pick spi_giorno 0", "tap esegui_operazione");
 
             Assert.Equal(1, numero("test_d5"));
-            Assert.Equal(47619f, numero("test_s1"), 1);
+            Assert.Equal(44761.90f, numero("test_s1"), 1);
             Assert.Equal(250f, numero("test_d51"), 1);
+            Assert.Equal(35.25f, numero("test_d6"), 1);
         }
 
         // numbers 1-20 in the 20-number editor, then the Opzioni steps given, 3 preferred of 5 tickets on Bari
