@@ -653,14 +653,14 @@ namespace sistemi_free.vin {
 							int nume_ant = Convert.ToInt32(sche.combinazione[i]) - 1;
 							// Draw numbers run from 1 to 90, so the neighbour below 1 (0) and the
 							// one above 90 (91) are dropped. For 1 only 2 is added; for 90 only
-							// 89.
-							if(nume_ant != 0) {
+							// 89. The hit itself is no neighbour: one drawn number is no ambetto.
+							if(nume_ant != 0 && nume_ant.ToString() != num_vin[n]) {
 								//devo gestire se il numero che aggiungo è 0 quindi non valido
 								numeri_vicini[indice_array] = nume_ant.ToString();
 								indice_array++;
 							}
 							int nume_suc = Convert.ToInt32(sche.combinazione[i]) + 1;
-							if(nume_suc != 91) {
+							if(nume_suc != 91 && nume_suc.ToString() != num_vin[n]) {
 								//devo gestire se il numero che aggiungo è 91 quindi non valido
 								numeri_vicini[indice_array] = nume_suc.ToString();
 								indice_array++;

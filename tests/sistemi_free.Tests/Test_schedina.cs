@@ -188,6 +188,8 @@ namespace sistemi_free.Tests
         [InlineData("10,20", 0, "determinato", 2, 0, "10-20")]
         [InlineData("10,20,30", 0, "ambo", 0, 3, "10-20-30")]
         [InlineData("10,21", 0, "ambetto", 0, 1, "10")]
+        // 10 is the hit, and no second number is drawn beside 11
+        [InlineData("10,11", 0, "ambetto", 0, 0, "10")]
         [InlineData("10,20,30,40", 0, "terno", 0, 4, "10-20-30-40")]
         [InlineData("10,20,30,40,50", 0, "quaterna", 0, 5, "10-20-30-40-50")]
         [InlineData("10,20,30,40,50", 0, "cinquina", 0, 1, "10-20-30-40-50")]
