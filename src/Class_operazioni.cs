@@ -6,6 +6,7 @@ using sistemi_free.opz_3gen;
 using sistemi_free.sistemi;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 
@@ -348,11 +349,11 @@ namespace sistemi_free
                              riga_combinazione.combinazione[7] + "," +
                              riga_combinazione.combinazione[8] + "," +
                              riga_combinazione.combinazione[9] + "," +
-                             riga_combinazione.estratto + "," +
-                             riga_combinazione.ambo + "," +
-                             riga_combinazione.terno + "," +
-                             riga_combinazione.quaterna + "," +
-                             riga_combinazione.cinquina + "," + riga_combinazione.ruota;
+                             riga_combinazione.estratto.ToString(CultureInfo.InvariantCulture) + "," +
+                             riga_combinazione.ambo.ToString(CultureInfo.InvariantCulture) + "," +
+                             riga_combinazione.terno.ToString(CultureInfo.InvariantCulture) + "," +
+                             riga_combinazione.quaterna.ToString(CultureInfo.InvariantCulture) + "," +
+                             riga_combinazione.cinquina.ToString(CultureInfo.InvariantCulture) + "," + riga_combinazione.ruota;
                     // No separator after the last combination, so splitting on ';' gives exactly
                     // one entry per combination. An empty list leaves this field empty.
                     if (i == sit.lista_combinazioni.Count - 1)
@@ -543,14 +544,13 @@ namespace sistemi_free
                             clsistema.combinazione[7] = valori_combinazione[7];
                             clsistema.combinazione[8] = valori_combinazione[8];
                             clsistema.combinazione[9] = valori_combinazione[9];
-                            // Convert.ToSingle parses with the current culture, as the default
-                            // float-to-string did when saving. A file therefore reads back
-                            // correctly only under a culture with the same decimal separator.
-                            clsistema.estratto = Convert.ToSingle(valori_combinazione[10]);
-                            clsistema.ambo = Convert.ToSingle(valori_combinazione[11]);
-                            clsistema.terno = Convert.ToSingle(valori_combinazione[12]);
-                            clsistema.quaterna = Convert.ToSingle(valori_combinazione[13]);
-                            clsistema.cinquina = Convert.ToSingle(valori_combinazione[14]);
+                            // The stakes are written and read with the invariant culture's '.',
+                            // so a phone whose decimal separator is ',' reads them back too.
+                            clsistema.estratto = Convert.ToSingle(valori_combinazione[10], CultureInfo.InvariantCulture);
+                            clsistema.ambo = Convert.ToSingle(valori_combinazione[11], CultureInfo.InvariantCulture);
+                            clsistema.terno = Convert.ToSingle(valori_combinazione[12], CultureInfo.InvariantCulture);
+                            clsistema.quaterna = Convert.ToSingle(valori_combinazione[13], CultureInfo.InvariantCulture);
+                            clsistema.cinquina = Convert.ToSingle(valori_combinazione[14], CultureInfo.InvariantCulture);
                             // Version 1 files have no wheel column, so every combination is
                             // assigned "Tutte".
                             clsistema.ruota = "Tutte";
@@ -628,11 +628,11 @@ namespace sistemi_free
                             clsistema.combinazione[7] = valori_combinazione[7];
                             clsistema.combinazione[8] = valori_combinazione[8];
                             clsistema.combinazione[9] = valori_combinazione[9];
-                            clsistema.estratto = Convert.ToSingle(valori_combinazione[10]);
-                            clsistema.ambo = Convert.ToSingle(valori_combinazione[11]);
-                            clsistema.terno = Convert.ToSingle(valori_combinazione[12]);
-                            clsistema.quaterna = Convert.ToSingle(valori_combinazione[13]);
-                            clsistema.cinquina = Convert.ToSingle(valori_combinazione[14]);
+                            clsistema.estratto = Convert.ToSingle(valori_combinazione[10], CultureInfo.InvariantCulture);
+                            clsistema.ambo = Convert.ToSingle(valori_combinazione[11], CultureInfo.InvariantCulture);
+                            clsistema.terno = Convert.ToSingle(valori_combinazione[12], CultureInfo.InvariantCulture);
+                            clsistema.quaterna = Convert.ToSingle(valori_combinazione[13], CultureInfo.InvariantCulture);
+                            clsistema.cinquina = Convert.ToSingle(valori_combinazione[14], CultureInfo.InvariantCulture);
                             clsistema.ruota = valori_combinazione[15];
                             sit.lista_combinazioni.Add(clsistema);
                         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using Android.Host;
 using Android.Support.V7.Widget;
@@ -114,6 +115,22 @@ namespace sistemi_free.Tests
 
         [Fact]
         public void apri_carica_nel_editor_il_sistema_salvato()
+        {
+            // on an Italian phone, whose decimal separator is the comma that parts the values
+            CultureInfo prima = CultureInfo.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("it-IT");
+            try
+            {
+                apri_e_confronta();
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                CultureInfo.CurrentCulture = prima;
+            }
+        }
+
+        static void apri_e_confronta()
         {
             Dispositivo.avvia(pulisci: true);
             sistema s = nuovo(new[] { "1", "3", "20", "34", "50", "53", "67", "79", "7", "14", "24", "30", "86", "41", "71" });
