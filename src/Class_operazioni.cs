@@ -416,14 +416,8 @@ namespace sistemi_free
                     }
                 }
 
-                // Any existing file is replaced only once the whole text is built, so a null
-                // field or a failure above leaves the previous save as it was.
-                if (File.Exists(percorso))
-                {
-                    File.Delete(percorso);
-                }
-                File.Create(percorso).Dispose();
-
+                // scrivi_testo replaces any existing file, and only here, once the whole text is
+                // built, so a null field or a failure above leaves the previous save as it was.
                 classi.Class_io cls_io = new classi.Class_io();
                 cls_io.scrivi_testo(percorso, testo);
 
@@ -1230,14 +1224,8 @@ namespace sistemi_free
                 testo += "@";
                 testo += sche.massima_vincita;
 
-                // Any existing file is replaced only once the whole text is built, so a null
-                // field or a failure above leaves the previous save as it was.
-                if (File.Exists(percorso))
-                {
-                    File.Delete(percorso);
-                }
-                File.Create(percorso).Dispose();
-
+                // scrivi_testo replaces any existing file, and only here, once the whole text is
+                // built, so a null field or a failure above leaves the previous save as it was.
                 classi.Class_io cls_io = new classi.Class_io();
                 cls_io.scrivi_testo(percorso, testo);
                 return 0;

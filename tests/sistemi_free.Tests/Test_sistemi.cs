@@ -234,11 +234,12 @@ namespace sistemi_free.Tests
             // again under the same name: the same file
             Assert.Contains("[toast] Sistema aggiornato", Dispositivo.esegui("tap but_salva"));
             // a save that fails keeps the file as it was
-            string salvato = File.ReadAllText(Path.Combine(MainActivity.percorso_cartella_progetti, "uno.s"));
+            string uno = Path.Combine(MainActivity.percorso_cartella_progetti, "uno.s");
+            string salvato = File.ReadAllText(uno);
             sistema senza_numeri = MainActivity.SISTEMA_GLOBALE;
             senza_numeri.numeri = null;
-            Assert.Equal(1, new Class_operazioni().salva_sistema(Path.Combine(MainActivity.percorso_cartella_progetti, "uno.s"), ref senza_numeri));
-            Assert.Equal(salvato, File.ReadAllText(Path.Combine(MainActivity.percorso_cartella_progetti, "uno.s")));
+            Assert.Equal(1, new Class_operazioni().salva_sistema(uno, ref senza_numeri));
+            Assert.Equal(salvato, File.ReadAllText(uno));
             Assert.Contains("[toast] Sistema salvato", Dispositivo.esegui("type edit_salva due", "tap but_salva"));
             Assert.Contains("[toast] Esiste già un salvataggio con questo nome", Dispositivo.esegui("type edit_salva uno", "tap but_salva"));
 
